@@ -1,0 +1,638 @@
+using FapiAccessLayer.ProductFapiConfiguration;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+    public partial class AcousticCoupling
+    {
+        /// <summary>
+        /// Earhook choices for version 6.2, with the same ids 0 to 12 and names as 6.0 and 6.1 in a
+        /// separate type. Converting between versions has to go through the id or the name.
+        /// </summary>
+        public sealed class AcpEarhookStep_6_2 : Step
+        {
+            /// <summary>
+            /// Set by the static constructor with id -1, outside 0 to 12.
+            /// </summary>
+            public static readonly AcpEarhookStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Ids have no gaps from 0. Stored ids rely on these numbers.
+            /// </summary>
+            public static readonly AcpEarhookStep_6_2 Undefined = new AcpEarhookStep_6_2(0, "Undefined");
+            public static readonly AcpEarhookStep_6_2 StandardEarhookWithDamper = new AcpEarhookStep_6_2(1, "StandardEarhookWithDamper");
+            public static readonly AcpEarhookStep_6_2 StandardEarhookWithoutDamper = new AcpEarhookStep_6_2(2, "StandardEarhookWithoutDamper");
+            public static readonly AcpEarhookStep_6_2 ThinTube3 = new AcpEarhookStep_6_2(3, "ThinTube3");
+            public static readonly AcpEarhookStep_6_2 ERU3Dome = new AcpEarhookStep_6_2(4, "ERU3Dome");
+            public static readonly AcpEarhookStep_6_2 ERUMold = new AcpEarhookStep_6_2(5, "ERUMold");
+            public static readonly AcpEarhookStep_6_2 ERUCustom = new AcpEarhookStep_6_2(6, "ERUCustom");
+            public static readonly AcpEarhookStep_6_2 ITEStandardReceiver = new AcpEarhookStep_6_2(7, "ITEStandardReceiver");
+            public static readonly AcpEarhookStep_6_2 SmallEarhookWithDamper = new AcpEarhookStep_6_2(8, "SmallEarhookWithDamper");
+            public static readonly AcpEarhookStep_6_2 SmallEarhookWithoutDamper = new AcpEarhookStep_6_2(9, "SmallEarhookWithoutDamper");
+            public static readonly AcpEarhookStep_6_2 ThinTube3P = new AcpEarhookStep_6_2(10, "ThinTube3P");
+            public static readonly AcpEarhookStep_6_2 ITEDome = new AcpEarhookStep_6_2(11, "ITEDome");
+            public static readonly AcpEarhookStep_6_2 ITEMold = new AcpEarhookStep_6_2(12, "ITEMold");
+            /// <summary>
+            /// Assigned in the static constructor. Static field initializers have already run in
+            /// textual order, so no entry passed in is null.
+            /// </summary>
+            public static readonly Steps<AcpEarhookStep_6_2> Steps;
+
+            /// <summary>
+            /// Cast from an id. For example, (AcpEarhookStep_6_2)10 resolves to ThinTube3P.
+            /// </summary>
+            public static explicit operator AcpEarhookStep_6_2(int id) => Steps.GetStepByID(id);
+            /// <summary>
+            /// Cast from a name, keyed by the constructor's name string.
+            /// </summary>
+            public static explicit operator AcpEarhookStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback is created and passed first, then ids 0 to 12.
+            /// </summary>
+            static AcpEarhookStep_6_2()
+            {
+
+                UnknownStepValue = new AcpEarhookStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpEarhook");
+                // A field missing from this list cannot be found by either cast.
+                Steps = new Steps<AcpEarhookStep_6_2>(UnknownStepValue, Undefined, StandardEarhookWithDamper, StandardEarhookWithoutDamper, ThinTube3, ERU3Dome, ERUMold, ERUCustom, ITEStandardReceiver, SmallEarhookWithDamper, SmallEarhookWithoutDamper, ThinTube3P, ITEDome, ITEMold);
+            }
+
+            /// <summary>
+            /// Private, so only the fields above exist as instances.
+            /// </summary>
+            private AcpEarhookStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Table set selector for version 6.2. Ids 0 to 3 map to "Set 1" to "Set 4".
+        /// </summary>
+        public sealed class AcpEarhookToTableMappingStep_6_2 : Step
+        {
+            public static readonly AcpEarhookToTableMappingStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// The name has a space and differs from the field name Set_1.
+            /// </summary>
+            public static readonly AcpEarhookToTableMappingStep_6_2 Set_1 = new AcpEarhookToTableMappingStep_6_2(0, "Set 1");
+            public static readonly AcpEarhookToTableMappingStep_6_2 Set_2 = new AcpEarhookToTableMappingStep_6_2(1, "Set 2");
+            public static readonly AcpEarhookToTableMappingStep_6_2 Set_3 = new AcpEarhookToTableMappingStep_6_2(2, "Set 3");
+            public static readonly AcpEarhookToTableMappingStep_6_2 Set_4 = new AcpEarhookToTableMappingStep_6_2(3, "Set 4");
+            /// <summary>
+            /// Built in the static constructor after the four sets exist.
+            /// </summary>
+            public static readonly Steps<AcpEarhookToTableMappingStep_6_2> Steps;
+
+            public static explicit operator AcpEarhookToTableMappingStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpEarhookToTableMappingStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback at -1 goes first.
+            /// </summary>
+            static AcpEarhookToTableMappingStep_6_2()
+            {
+
+                UnknownStepValue = new AcpEarhookToTableMappingStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpEarhookToTableMapping");
+                Steps = new Steps<AcpEarhookToTableMappingStep_6_2>(UnknownStepValue, Set_1, Set_2, Set_3, Set_4);
+            }
+
+            private AcpEarhookToTableMappingStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Earmold choices for version 6.2, with the same ids as 6.0 and 6.1: Earmold3Short 2,
+        /// EarmoldShort 8.
+        /// </summary>
+        public sealed class AcpEarMoldStep_6_2 : Step
+        {
+            public static readonly AcpEarMoldStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Undefined (0) is a catalogue entry, separate from the -1 fallback.
+            /// </summary>
+            public static readonly AcpEarMoldStep_6_2 Undefined = new AcpEarMoldStep_6_2(0, "Undefined");
+            public static readonly AcpEarMoldStep_6_2 EarmoldNone = new AcpEarMoldStep_6_2(1, "EarmoldNone");
+            public static readonly AcpEarMoldStep_6_2 Earmold3Short = new AcpEarMoldStep_6_2(2, "Earmold3Short");
+            public static readonly AcpEarMoldStep_6_2 Earmold3Long = new AcpEarMoldStep_6_2(3, "Earmold3Long");
+            public static readonly AcpEarMoldStep_6_2 RicSMoldLong = new AcpEarMoldStep_6_2(4, "RicSMoldLong");
+            public static readonly AcpEarMoldStep_6_2 RicMMoldLong = new AcpEarMoldStep_6_2(5, "RicMMoldLong");
+            public static readonly AcpEarMoldStep_6_2 RicPMoldLong = new AcpEarMoldStep_6_2(6, "RicPMoldLong");
+            public static readonly AcpEarMoldStep_6_2 EarmoldSPLong = new AcpEarMoldStep_6_2(7, "EarmoldSPLong");
+            public static readonly AcpEarMoldStep_6_2 EarmoldShort = new AcpEarMoldStep_6_2(8, "EarmoldShort");
+            public static readonly AcpEarMoldStep_6_2 EarmoldLong = new AcpEarMoldStep_6_2(9, "EarmoldLong");
+            /// <summary>
+            /// Assigned in the static constructor after the ten values exist.
+            /// </summary>
+            public static readonly Steps<AcpEarMoldStep_6_2> Steps;
+
+            public static explicit operator AcpEarMoldStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpEarMoldStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 9.
+            /// </summary>
+            static AcpEarMoldStep_6_2()
+            {
+
+                UnknownStepValue = new AcpEarMoldStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpEarMold");
+                Steps = new Steps<AcpEarMoldStep_6_2>(UnknownStepValue, Undefined, EarmoldNone, Earmold3Short, Earmold3Long, RicSMoldLong, RicMMoldLong, RicPMoldLong, EarmoldSPLong, EarmoldShort, EarmoldLong);
+            }
+
+            private AcpEarMoldStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Horn choices for version 6.2, with ids 0 to 8. HornNone and NoHorn have different ids.
+        /// </summary>
+        public sealed class AcpHornStep_6_2 : Step
+        {
+            public static readonly AcpHornStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Id 0 is HornNone. There is no "Undefined" entry.
+            /// </summary>
+            public static readonly AcpHornStep_6_2 HornNone = new AcpHornStep_6_2(0, "HornNone");
+            public static readonly AcpHornStep_6_2 NoHorn = new AcpHornStep_6_2(1, "NoHorn");
+            public static readonly AcpHornStep_6_2 Libby_4 = new AcpHornStep_6_2(2, "Libby_4");
+            public static readonly AcpHornStep_6_2 Libby_3 = new AcpHornStep_6_2(3, "Libby_3");
+            public static readonly AcpHornStep_6_2 Horn_13 = new AcpHornStep_6_2(4, "Horn_13");
+            public static readonly AcpHornStep_6_2 Horn_6C5 = new AcpHornStep_6_2(5, "Horn_6C5");
+            public static readonly AcpHornStep_6_2 Horn_6C10 = new AcpHornStep_6_2(6, "Horn_6C10");
+            public static readonly AcpHornStep_6_2 CFA_2 = new AcpHornStep_6_2(7, "CFA_2");
+            public static readonly AcpHornStep_6_2 CFA_3 = new AcpHornStep_6_2(8, "CFA_3");
+            /// <summary>
+            /// Filled by the static constructor after the nine values exist.
+            /// </summary>
+            public static readonly Steps<AcpHornStep_6_2> Steps;
+
+            public static explicit operator AcpHornStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpHornStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 8.
+            /// </summary>
+            static AcpHornStep_6_2()
+            {
+
+                UnknownStepValue = new AcpHornStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpHorn");
+                Steps = new Steps<AcpHornStep_6_2>(UnknownStepValue, HornNone, NoHorn, Libby_4, Libby_3, Horn_13, Horn_6C5, Horn_6C10, CFA_2, CFA_3);
+            }
+
+            private AcpHornStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Tube length choices for version 6.2, with ids 0 to 10. XP n is n and XP n P is n + 5, so
+        /// XP5P is 10.
+        /// </summary>
+        public sealed class AcpLifeTubeLengthStep_6_2 : Step
+        {
+            public static readonly AcpLifeTubeLengthStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Undefined is id 0. Unmatched ids and names resolve through the fallback at -1.
+            /// </summary>
+            public static readonly AcpLifeTubeLengthStep_6_2 Undefined = new AcpLifeTubeLengthStep_6_2(0, "Undefined");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP1 = new AcpLifeTubeLengthStep_6_2(1, "XP1");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP2 = new AcpLifeTubeLengthStep_6_2(2, "XP2");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP3 = new AcpLifeTubeLengthStep_6_2(3, "XP3");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP4 = new AcpLifeTubeLengthStep_6_2(4, "XP4");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP5 = new AcpLifeTubeLengthStep_6_2(5, "XP5");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP1P = new AcpLifeTubeLengthStep_6_2(6, "XP1P");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP2P = new AcpLifeTubeLengthStep_6_2(7, "XP2P");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP3P = new AcpLifeTubeLengthStep_6_2(8, "XP3P");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP4P = new AcpLifeTubeLengthStep_6_2(9, "XP4P");
+            public static readonly AcpLifeTubeLengthStep_6_2 XP5P = new AcpLifeTubeLengthStep_6_2(10, "XP5P");
+            /// <summary>
+            /// Built in the static constructor after the eleven values exist.
+            /// </summary>
+            public static readonly Steps<AcpLifeTubeLengthStep_6_2> Steps;
+
+            public static explicit operator AcpLifeTubeLengthStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpLifeTubeLengthStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 10.
+            /// </summary>
+            static AcpLifeTubeLengthStep_6_2()
+            {
+
+                UnknownStepValue = new AcpLifeTubeLengthStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpLifeTubeLength");
+                Steps = new Steps<AcpLifeTubeLengthStep_6_2>(UnknownStepValue, Undefined, XP1, XP2, XP3, XP4, XP5, XP1P, XP2P, XP3P, XP4P, XP5P);
+            }
+
+            private AcpLifeTubeLengthStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Vent choices for version 6.2, with ids 0 to 21, the same as 6.0 and 6.1.
+        /// AcpVentSelectedStep_6_2 below lists the same ids and names, but the two types are not
+        /// interchangeable without mapping through an id or name.
+        /// </summary>
+        public sealed class AcpVentStep_6_2 : Step
+        {
+            public static readonly AcpVentStep_6_2 UnknownStepValue;
+            public static readonly AcpVentStep_6_2 Undefined = new AcpVentStep_6_2(0, "Undefined");
+            /// <summary>
+            /// Ids 1 to 8 are the diameter vents, with sizes written into the name.
+            /// </summary>
+            public static readonly AcpVentStep_6_2 Vent_0_0mm = new AcpVentStep_6_2(1, "Vent_0_0mm");
+            public static readonly AcpVentStep_6_2 Vent_0_8mm = new AcpVentStep_6_2(2, "Vent_0_8mm");
+            public static readonly AcpVentStep_6_2 Vent_1_0mm = new AcpVentStep_6_2(3, "Vent_1_0mm");
+            public static readonly AcpVentStep_6_2 Vent_1_3mm = new AcpVentStep_6_2(4, "Vent_1_3mm");
+            public static readonly AcpVentStep_6_2 Vent_1_6mm = new AcpVentStep_6_2(5, "Vent_1_6mm");
+            public static readonly AcpVentStep_6_2 Vent_2_0mm = new AcpVentStep_6_2(6, "Vent_2_0mm");
+            public static readonly AcpVentStep_6_2 Vent_2_5mm = new AcpVentStep_6_2(7, "Vent_2_5mm");
+            public static readonly AcpVentStep_6_2 Vent_3_0mm = new AcpVentStep_6_2(8, "Vent_3_0mm");
+            public static readonly AcpVentStep_6_2 Vent_Open = new AcpVentStep_6_2(9, "Vent_Open");
+            /// <summary>
+            /// The BTE entries (10 to 15) and ITE entries (16 to 21) pair up by an offset of 6, for
+            /// example HDSleeve_Vented_BTE 13 and HDSleeve_Vented_ITE 19.
+            /// </summary>
+            public static readonly AcpVentStep_6_2 HDOpenDome_BTE = new AcpVentStep_6_2(10, "HDOpenDome_BTE");
+            public static readonly AcpVentStep_6_2 HDSemiOpenDome_TulipDome_BTE = new AcpVentStep_6_2(11, "HDSemiOpenDome_TulipDome_BTE");
+            public static readonly AcpVentStep_6_2 HDClosedDome_BTE = new AcpVentStep_6_2(12, "HDClosedDome_BTE");
+            public static readonly AcpVentStep_6_2 HDSleeve_Vented_BTE = new AcpVentStep_6_2(13, "HDSleeve_Vented_BTE");
+            public static readonly AcpVentStep_6_2 HDSleeve_UnVented_BTE = new AcpVentStep_6_2(14, "HDSleeve_UnVented_BTE");
+            public static readonly AcpVentStep_6_2 HDSleeve_xClosed_BTE = new AcpVentStep_6_2(15, "HDSleeve_xClosed_BTE");
+            public static readonly AcpVentStep_6_2 HDOpenDome_ITE = new AcpVentStep_6_2(16, "HDOpenDome_ITE");
+            public static readonly AcpVentStep_6_2 HDSemiOpenDome_TulipDome_ITE = new AcpVentStep_6_2(17, "HDSemiOpenDome_TulipDome_ITE");
+            public static readonly AcpVentStep_6_2 HDClosedDome_ITE = new AcpVentStep_6_2(18, "HDClosedDome_ITE");
+            public static readonly AcpVentStep_6_2 HDSleeve_Vented_ITE = new AcpVentStep_6_2(19, "HDSleeve_Vented_ITE");
+            public static readonly AcpVentStep_6_2 HDSleeve_UnVented_ITE = new AcpVentStep_6_2(20, "HDSleeve_UnVented_ITE");
+            public static readonly AcpVentStep_6_2 HDSleeve_xClosed_ITE = new AcpVentStep_6_2(21, "HDSleeve_xClosed_ITE");
+            /// <summary>
+            /// Assigned in the static constructor after the twenty-two values exist.
+            /// </summary>
+            public static readonly Steps<AcpVentStep_6_2> Steps;
+
+            public static explicit operator AcpVentStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpVentStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The order below follows ids 0 to 21 after the leading fallback.
+            /// </summary>
+            static AcpVentStep_6_2()
+            {
+
+                UnknownStepValue = new AcpVentStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpVent");
+                Steps = new Steps<AcpVentStep_6_2>(UnknownStepValue, Undefined, Vent_0_0mm, Vent_0_8mm, Vent_1_0mm, Vent_1_3mm, Vent_1_6mm, Vent_2_0mm, Vent_2_5mm, Vent_3_0mm, Vent_Open, HDOpenDome_BTE, HDSemiOpenDome_TulipDome_BTE, HDClosedDome_BTE, HDSleeve_Vented_BTE, HDSleeve_UnVented_BTE, HDSleeve_xClosed_BTE, HDOpenDome_ITE, HDSemiOpenDome_TulipDome_ITE, HDClosedDome_ITE, HDSleeve_Vented_ITE, HDSleeve_UnVented_ITE, HDSleeve_xClosed_ITE);
+            }
+
+            private AcpVentStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Vent category for version 6.2: Open 0, SemiOpen 1, Closed 2. There is no "Undefined"
+        /// entry, so id 0 is a real category.
+        /// </summary>
+        public sealed class AcpVentCategoryStep_6_2 : Step
+        {
+            public static readonly AcpVentCategoryStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Id 0 means Open, not "unset".
+            /// </summary>
+            public static readonly AcpVentCategoryStep_6_2 Open = new AcpVentCategoryStep_6_2(0, "Open");
+            public static readonly AcpVentCategoryStep_6_2 SemiOpen = new AcpVentCategoryStep_6_2(1, "SemiOpen");
+            public static readonly AcpVentCategoryStep_6_2 Closed = new AcpVentCategoryStep_6_2(2, "Closed");
+            /// <summary>
+            /// Filled by the static constructor after the three values exist.
+            /// </summary>
+            public static readonly Steps<AcpVentCategoryStep_6_2> Steps;
+
+            public static explicit operator AcpVentCategoryStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpVentCategoryStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback at -1 goes first, then ids 0 to 2.
+            /// </summary>
+            static AcpVentCategoryStep_6_2()
+            {
+
+                UnknownStepValue = new AcpVentCategoryStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpVentCategory");
+                Steps = new Steps<AcpVentCategoryStep_6_2>(UnknownStepValue, Open, SemiOpen, Closed);
+            }
+
+            private AcpVentCategoryStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// The same three categories and ids as AcpVentCategoryStep_6_2, declared as a separate
+        /// type. Each has its own catalogue and fallback, and a value of one is never equal to a
+        /// value of the other.
+        /// </summary>
+        public sealed class AcpVentCategoryForSelectedVentStep_6_2 : Step
+        {
+            public static readonly AcpVentCategoryForSelectedVentStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Id 0 is Open, matching AcpVentCategoryStep_6_2.Open by id and name only.
+            /// </summary>
+            public static readonly AcpVentCategoryForSelectedVentStep_6_2 Open = new AcpVentCategoryForSelectedVentStep_6_2(0, "Open");
+            public static readonly AcpVentCategoryForSelectedVentStep_6_2 SemiOpen = new AcpVentCategoryForSelectedVentStep_6_2(1, "SemiOpen");
+            public static readonly AcpVentCategoryForSelectedVentStep_6_2 Closed = new AcpVentCategoryForSelectedVentStep_6_2(2, "Closed");
+            /// <summary>
+            /// Assigned in the static constructor after the three values exist.
+            /// </summary>
+            public static readonly Steps<AcpVentCategoryForSelectedVentStep_6_2> Steps;
+
+            public static explicit operator AcpVentCategoryForSelectedVentStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpVentCategoryForSelectedVentStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, with its own name string, so it is distinguishable from the
+            /// category type's fallback.
+            /// </summary>
+            static AcpVentCategoryForSelectedVentStep_6_2()
+            {
+
+                UnknownStepValue = new AcpVentCategoryForSelectedVentStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpVentCategoryForSelectedVent");
+                Steps = new Steps<AcpVentCategoryForSelectedVentStep_6_2>(UnknownStepValue, Open, SemiOpen, Closed);
+            }
+
+            private AcpVentCategoryForSelectedVentStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Selected vent for version 6.2, with the same ids 0 to 21 and names as AcpVentStep_6_2
+        /// but a separate type. Converting between them requires an explicit cast through the id or
+        /// name.
+        /// </summary>
+        public sealed class AcpVentSelectedStep_6_2 : Step
+        {
+            public static readonly AcpVentSelectedStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Undefined (0) is a real entry, distinct from the -1 fallback.
+            /// </summary>
+            public static readonly AcpVentSelectedStep_6_2 Undefined = new AcpVentSelectedStep_6_2(0, "Undefined");
+            /// <summary>
+            /// Ids 1 to 8 are diameter vents, and Vent_Open follows at 9.
+            /// </summary>
+            public static readonly AcpVentSelectedStep_6_2 Vent_0_0mm = new AcpVentSelectedStep_6_2(1, "Vent_0_0mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_0_8mm = new AcpVentSelectedStep_6_2(2, "Vent_0_8mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_1_0mm = new AcpVentSelectedStep_6_2(3, "Vent_1_0mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_1_3mm = new AcpVentSelectedStep_6_2(4, "Vent_1_3mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_1_6mm = new AcpVentSelectedStep_6_2(5, "Vent_1_6mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_2_0mm = new AcpVentSelectedStep_6_2(6, "Vent_2_0mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_2_5mm = new AcpVentSelectedStep_6_2(7, "Vent_2_5mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_3_0mm = new AcpVentSelectedStep_6_2(8, "Vent_3_0mm");
+            public static readonly AcpVentSelectedStep_6_2 Vent_Open = new AcpVentSelectedStep_6_2(9, "Vent_Open");
+            /// <summary>
+            /// BTE ids 10 to 15 and ITE ids 16 to 21 follow the same +6 pairing as in
+            /// AcpVentStep_6_2.
+            /// </summary>
+            public static readonly AcpVentSelectedStep_6_2 HDOpenDome_BTE = new AcpVentSelectedStep_6_2(10, "HDOpenDome_BTE");
+            public static readonly AcpVentSelectedStep_6_2 HDSemiOpenDome_TulipDome_BTE = new AcpVentSelectedStep_6_2(11, "HDSemiOpenDome_TulipDome_BTE");
+            public static readonly AcpVentSelectedStep_6_2 HDClosedDome_BTE = new AcpVentSelectedStep_6_2(12, "HDClosedDome_BTE");
+            public static readonly AcpVentSelectedStep_6_2 HDSleeve_Vented_BTE = new AcpVentSelectedStep_6_2(13, "HDSleeve_Vented_BTE");
+            public static readonly AcpVentSelectedStep_6_2 HDSleeve_UnVented_BTE = new AcpVentSelectedStep_6_2(14, "HDSleeve_UnVented_BTE");
+            public static readonly AcpVentSelectedStep_6_2 HDSleeve_xClosed_BTE = new AcpVentSelectedStep_6_2(15, "HDSleeve_xClosed_BTE");
+            public static readonly AcpVentSelectedStep_6_2 HDOpenDome_ITE = new AcpVentSelectedStep_6_2(16, "HDOpenDome_ITE");
+            public static readonly AcpVentSelectedStep_6_2 HDSemiOpenDome_TulipDome_ITE = new AcpVentSelectedStep_6_2(17, "HDSemiOpenDome_TulipDome_ITE");
+            public static readonly AcpVentSelectedStep_6_2 HDClosedDome_ITE = new AcpVentSelectedStep_6_2(18, "HDClosedDome_ITE");
+            public static readonly AcpVentSelectedStep_6_2 HDSleeve_Vented_ITE = new AcpVentSelectedStep_6_2(19, "HDSleeve_Vented_ITE");
+            public static readonly AcpVentSelectedStep_6_2 HDSleeve_UnVented_ITE = new AcpVentSelectedStep_6_2(20, "HDSleeve_UnVented_ITE");
+            public static readonly AcpVentSelectedStep_6_2 HDSleeve_xClosed_ITE = new AcpVentSelectedStep_6_2(21, "HDSleeve_xClosed_ITE");
+            /// <summary>
+            /// Built in the static constructor after the twenty-two values exist.
+            /// </summary>
+            public static readonly Steps<AcpVentSelectedStep_6_2> Steps;
+
+            public static explicit operator AcpVentSelectedStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AcpVentSelectedStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 21.
+            /// </summary>
+            static AcpVentSelectedStep_6_2()
+            {
+
+                UnknownStepValue = new AcpVentSelectedStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AcpVentSelected");
+                // This list has to stay in step with AcpVentStep_6_2 for id and name mapping
+                // between the two types to line up.
+                Steps = new Steps<AcpVentSelectedStep_6_2>(UnknownStepValue, Undefined, Vent_0_0mm, Vent_0_8mm, Vent_1_0mm, Vent_1_3mm, Vent_1_6mm, Vent_2_0mm, Vent_2_5mm, Vent_3_0mm, Vent_Open, HDOpenDome_BTE, HDSemiOpenDome_TulipDome_BTE, HDClosedDome_BTE, HDSleeve_Vented_BTE, HDSleeve_UnVented_BTE, HDSleeve_xClosed_BTE, HDOpenDome_ITE, HDSemiOpenDome_TulipDome_ITE, HDClosedDome_ITE, HDSleeve_Vented_ITE, HDSleeve_UnVented_ITE, HDSleeve_xClosed_ITE);
+            }
+
+            private AcpVentSelectedStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+        /// <summary>
+        /// Vent type for version 6.2, with ids 0 to 2 and name strings containing spaces.
+        /// </summary>
+        public sealed class AovVentTypeStep_6_2 : Step
+        {
+            public static readonly AovVentTypeStep_6_2 UnknownStepValue;
+            public static readonly AovVentTypeStep_6_2 Non_Optimized_Vent = new AovVentTypeStep_6_2(0, "Non Optimized Vent");
+            public static readonly AovVentTypeStep_6_2 Aov_Vent = new AovVentTypeStep_6_2(1, "Aov Vent");
+            public static readonly AovVentTypeStep_6_2 Aev_Vent = new AovVentTypeStep_6_2(2, "Aev Vent");
+            /// <summary>
+            /// Assigned in the static constructor after the three values exist.
+            /// </summary>
+            public static readonly Steps<AovVentTypeStep_6_2> Steps;
+
+            public static explicit operator AovVentTypeStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator AovVentTypeStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 2.
+            /// </summary>
+            static AovVentTypeStep_6_2()
+            {
+
+                UnknownStepValue = new AovVentTypeStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - AovVentType");
+                Steps = new Steps<AovVentTypeStep_6_2>(UnknownStepValue, Non_Optimized_Vent, Aov_Vent, Aev_Vent);
+            }
+
+            private AovVentTypeStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Upper frequency limit for version 6.2. Id n is 4400 + 200·n Hz, so id 4 is 5200 Hz and
+        /// id 8 is 6000 Hz.
+        /// </summary>
+        public sealed class EceFmaxStep_6_2 : Step
+        {
+            public static readonly EceFmaxStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// The name string is "4400 Hz", not the field name.
+            /// </summary>
+            public static readonly EceFmaxStep_6_2 _4400_Hz = new EceFmaxStep_6_2(0, "4400 Hz");
+            public static readonly EceFmaxStep_6_2 _4600_Hz = new EceFmaxStep_6_2(1, "4600 Hz");
+            public static readonly EceFmaxStep_6_2 _4800_Hz = new EceFmaxStep_6_2(2, "4800 Hz");
+            public static readonly EceFmaxStep_6_2 _5000_Hz = new EceFmaxStep_6_2(3, "5000 Hz");
+            public static readonly EceFmaxStep_6_2 _5200_Hz = new EceFmaxStep_6_2(4, "5200 Hz");
+            public static readonly EceFmaxStep_6_2 _5400_Hz = new EceFmaxStep_6_2(5, "5400 Hz");
+            public static readonly EceFmaxStep_6_2 _5600_Hz = new EceFmaxStep_6_2(6, "5600 Hz");
+            public static readonly EceFmaxStep_6_2 _5800_Hz = new EceFmaxStep_6_2(7, "5800 Hz");
+            public static readonly EceFmaxStep_6_2 _6000_Hz = new EceFmaxStep_6_2(8, "6000 Hz");
+            /// <summary>
+            /// Filled by the static constructor after the nine values exist.
+            /// </summary>
+            public static readonly Steps<EceFmaxStep_6_2> Steps;
+
+            public static explicit operator EceFmaxStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator EceFmaxStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ascending ids 0 to 8.
+            /// </summary>
+            static EceFmaxStep_6_2()
+            {
+
+                UnknownStepValue = new EceFmaxStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - EceFmax");
+                Steps = new Steps<EceFmaxStep_6_2>(UnknownStepValue, _4400_Hz, _4600_Hz, _4800_Hz, _5000_Hz, _5200_Hz, _5400_Hz, _5600_Hz, _5800_Hz, _6000_Hz);
+            }
+
+            private EceFmaxStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Lower frequency limit for version 6.2. Id n is 800 + 200·n Hz, so id 5 is 1800 Hz and id
+        /// 7 is 2200 Hz.
+        /// </summary>
+        public sealed class EceFminStep_6_2 : Step
+        {
+            public static readonly EceFminStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// The name string is "800 Hz", with a space and unit.
+            /// </summary>
+            public static readonly EceFminStep_6_2 _800_Hz = new EceFminStep_6_2(0, "800 Hz");
+            public static readonly EceFminStep_6_2 _1000_Hz = new EceFminStep_6_2(1, "1000 Hz");
+            public static readonly EceFminStep_6_2 _1200_Hz = new EceFminStep_6_2(2, "1200 Hz");
+            public static readonly EceFminStep_6_2 _1400_Hz = new EceFminStep_6_2(3, "1400 Hz");
+            public static readonly EceFminStep_6_2 _1600_Hz = new EceFminStep_6_2(4, "1600 Hz");
+            public static readonly EceFminStep_6_2 _1800_Hz = new EceFminStep_6_2(5, "1800 Hz");
+            public static readonly EceFminStep_6_2 _2000_Hz = new EceFminStep_6_2(6, "2000 Hz");
+            public static readonly EceFminStep_6_2 _2200_Hz = new EceFminStep_6_2(7, "2200 Hz");
+            /// <summary>
+            /// Assigned in the static constructor after the eight values exist.
+            /// </summary>
+            public static readonly Steps<EceFminStep_6_2> Steps;
+
+            public static explicit operator EceFminStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator EceFminStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 7.
+            /// </summary>
+            static EceFminStep_6_2()
+            {
+
+                UnknownStepValue = new EceFminStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - EceFmin");
+                Steps = new Steps<EceFminStep_6_2>(UnknownStepValue, _800_Hz, _1000_Hz, _1200_Hz, _1400_Hz, _1600_Hz, _1800_Hz, _2000_Hz, _2200_Hz);
+            }
+
+            private EceFminStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Same ids and frequencies as EceFmaxStep_6_2 (4400 + 200·n Hz), but a distinct type with
+        /// its own catalogue.
+        /// </summary>
+        public sealed class EffectiveCouplingEstimationFmaxStep_6_2 : Step
+        {
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Covers "4400 Hz" at id 0 to "6000 Hz" at id 8.
+            /// </summary>
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _4400_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(0, "4400 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _4600_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(1, "4600 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _4800_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(2, "4800 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _5000_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(3, "5000 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _5200_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(4, "5200 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _5400_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(5, "5400 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _5600_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(6, "5600 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _5800_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(7, "5800 Hz");
+            public static readonly EffectiveCouplingEstimationFmaxStep_6_2 _6000_Hz = new EffectiveCouplingEstimationFmaxStep_6_2(8, "6000 Hz");
+            /// <summary>
+            /// Built in the static constructor after the nine values exist.
+            /// </summary>
+            public static readonly Steps<EffectiveCouplingEstimationFmaxStep_6_2> Steps;
+
+            public static explicit operator EffectiveCouplingEstimationFmaxStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator EffectiveCouplingEstimationFmaxStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 8.
+            /// </summary>
+            static EffectiveCouplingEstimationFmaxStep_6_2()
+            {
+
+                UnknownStepValue = new EffectiveCouplingEstimationFmaxStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - EffectiveCouplingEstimationFmax");
+                Steps = new Steps<EffectiveCouplingEstimationFmaxStep_6_2>(UnknownStepValue, _4400_Hz, _4600_Hz, _4800_Hz, _5000_Hz, _5200_Hz, _5400_Hz, _5600_Hz, _5800_Hz, _6000_Hz);
+            }
+
+            private EffectiveCouplingEstimationFmaxStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+
+
+        /// <summary>
+        /// Same ids and frequencies as EceFminStep_6_2 (800 + 200·n Hz), held in a separate type.
+        /// </summary>
+        public sealed class EffectiveCouplingEstimationFminStep_6_2 : Step
+        {
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 UnknownStepValue;
+            /// <summary>
+            /// Covers "800 Hz" at id 0 to "2200 Hz" at id 7.
+            /// </summary>
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _800_Hz = new EffectiveCouplingEstimationFminStep_6_2(0, "800 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _1000_Hz = new EffectiveCouplingEstimationFminStep_6_2(1, "1000 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _1200_Hz = new EffectiveCouplingEstimationFminStep_6_2(2, "1200 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _1400_Hz = new EffectiveCouplingEstimationFminStep_6_2(3, "1400 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _1600_Hz = new EffectiveCouplingEstimationFminStep_6_2(4, "1600 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _1800_Hz = new EffectiveCouplingEstimationFminStep_6_2(5, "1800 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _2000_Hz = new EffectiveCouplingEstimationFminStep_6_2(6, "2000 Hz");
+            public static readonly EffectiveCouplingEstimationFminStep_6_2 _2200_Hz = new EffectiveCouplingEstimationFminStep_6_2(7, "2200 Hz");
+            /// <summary>
+            /// Assigned in the static constructor after the eight values exist.
+            /// </summary>
+            public static readonly Steps<EffectiveCouplingEstimationFminStep_6_2> Steps;
+
+            public static explicit operator EffectiveCouplingEstimationFminStep_6_2(int id) => Steps.GetStepByID(id);
+            public static explicit operator EffectiveCouplingEstimationFminStep_6_2(string name) => Steps.GetStepByName(name);
+
+            /// <summary>
+            /// The fallback goes first, then ids 0 to 7.
+            /// </summary>
+            static EffectiveCouplingEstimationFminStep_6_2()
+            {
+
+                UnknownStepValue = new EffectiveCouplingEstimationFminStep_6_2(-1, $"UnknownStepValue - AcousticCoupling 6.2 - EffectiveCouplingEstimationFmin");
+                Steps = new Steps<EffectiveCouplingEstimationFminStep_6_2>(UnknownStepValue, _800_Hz, _1000_Hz, _1200_Hz, _1400_Hz, _1600_Hz, _1800_Hz, _2000_Hz, _2200_Hz);
+            }
+
+            private EffectiveCouplingEstimationFminStep_6_2(int id, string name) : base(id, name)
+            {
+            }
+        }
+    }
+}

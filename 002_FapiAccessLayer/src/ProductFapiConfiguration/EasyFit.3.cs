@@ -1,0 +1,8 @@
+using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Interfaces;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+	public partial class EasyFit
+	{
+	}
+}

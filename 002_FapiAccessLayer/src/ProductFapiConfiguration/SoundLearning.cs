@@ -1,0 +1,10 @@
+namespace FapiAccessLayer.ProductFapiConfiguration {
+	using FapiAccessLayer.Abstractions;
+	using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
+
+	/// <summary>
+	/// Holds no members of its own; it serves only as a named container for this feature.
+	/// </summary>
+	public class SoundLearning {
+	}
+}

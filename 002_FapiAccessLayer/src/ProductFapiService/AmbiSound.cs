@@ -1,0 +1,8 @@
+using FapiAccessLayer;
+
+namespace FapiAccessLayer.ProductFapiService
+{
+    public partial class AmbiSound : FapiAccessLayer.ProductFapiConfiguration.AmbiSound
+    {
+    }
+}

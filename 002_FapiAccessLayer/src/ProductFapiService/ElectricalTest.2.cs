@@ -1,0 +1,50 @@
+using System;
+using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using FapiAccessLayer.Abstractions;
+
+namespace FapiAccessLayer.ProductFapiService
+{
+    public partial class ElectricalTest : ProductFapiConfiguration.ElectricalTest
+    {
+        /// <summary>
+        /// Marked obsolete, so any use raises a compiler warning that points callers at a newer
+        /// version.
+        /// </summary>
+        [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
+        public static class Parameters_2_0
+        {
+            /// <summary>
+            /// Each entry pairs a numeric ID (service 210, index, parameter type) with a named ID
+            /// under "ElectricalTest". Both halves must name the same value, so change them
+            /// together.
+            /// </summary>
+            public static readonly FapiParameter ActiveFwMode = new FapiParameter( new NumericFapiParameterID( 210, 12, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "ActiveFwMode" ) );
+            public static readonly FapiParameter ArdPinValue = new FapiParameter( new NumericFapiParameterID( 210, 11, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "ArdPinValue" ) );
+            public static readonly FapiParameter FelixUserControlPadValue = new FapiParameter( new NumericFapiParameterID( 210, 9, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "FelixUserControlPadValue" ) );
+            /// <summary>
+            /// HiFirmwareReady and TestConfiguration both use index 0. Only the parameter type,
+            /// ClientOutputStatus versus ClientInput, tells them apart.
+            /// </summary>
+            public static readonly FapiParameter HiFirmwareReady = new FapiParameter( new NumericFapiParameterID( 210, 0, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "HiFirmwareReady" ) );
+            public static readonly FapiParameter LevelMeterMicFVector = new FapiParameter( new NumericFapiParameterID( 210, 7, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "LevelMeterMicFVector" ) );
+            public static readonly FapiParameter LevelMeterMicRVector = new FapiParameter( new NumericFapiParameterID( 210, 8, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "LevelMeterMicRVector" ) );
+            public static readonly FapiParameter MiWlsFMinusFrequency = new FapiParameter( new NumericFapiParameterID( 210, 3, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "MiWlsFMinusFrequency" ) );
+            public static readonly FapiParameter MiWlsFPlusFrequency = new FapiParameter( new NumericFapiParameterID( 210, 2, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "MiWlsFPlusFrequency" ) );
+            public static readonly FapiParameter MiWlsFZeroFrequency = new FapiParameter( new NumericFapiParameterID( 210, 1, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "MiWlsFZeroFrequency" ) );
+            /// <summary>
+            /// Index 13 is the highest here. Indices 0 to 13 of ClientOutputStatus each occur
+            /// exactly once, so a new value needs a free index.
+            /// </summary>
+            public static readonly FapiParameter MiWlsTransceiverTestResult = new FapiParameter( new NumericFapiParameterID( 210, 13, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "MiWlsTransceiverTestResult" ) );
+            /// <summary>
+            /// This is the only ClientInput parameter, and the only one that Communication_2_0
+            /// writes.
+            /// </summary>
+            public static readonly FapiParameter TestConfiguration = new FapiParameter( new NumericFapiParameterID( 210, 0, FapiParameterType.ClientInput ), new NamedFapiParameterID( "ElectricalTest", "TestConfiguration" ) );
+            public static readonly FapiParameter UserControlValue = new FapiParameter( new NumericFapiParameterID( 210, 10, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "UserControlValue" ) );
+            public static readonly FapiParameter WakeupCorrelationValue = new FapiParameter( new NumericFapiParameterID( 210, 6, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "WakeupCorrelationValue" ) );
+            public static readonly FapiParameter WirelessMiSyncState = new FapiParameter( new NumericFapiParameterID( 210, 4, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "WirelessMiSyncState" ) );
+            public static readonly FapiParameter WirelessMiTrimSuccess = new FapiParameter( new NumericFapiParameterID( 210, 5, FapiParameterType.ClientOutputStatus ), new NamedFapiParameterID( "ElectricalTest", "WirelessMiTrimSuccess" ) );
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using SHS.SAT.Fitting.Da.FapiSerializer;
+using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using FapiAccessLayer.ProductFapiConfiguration;
+
+namespace FapiAccessLayer.ProductFapiService
+{
+    public partial class Indicators : global::FapiAccessLayer.ProductFapiConfiguration.Indicators
+    {
+        /// <summary>
+        /// Reads the results of a 2.1 request. Each ID below must match what Communication_2_1
+        /// reads or writes, or the value comes from the wrong slot.
+        /// </summary>
+        [ImplementsService(Name = "Indicators", ID = 18, Version = "2.1", IsReleased = true)]
+        public class SettingViewer_2_1 : FapiSettingViewer
+        {
+            /// <summary>
+            /// The base constructor takes the same two arguments in the opposite order. Every
+            /// accessor wraps the same fapiRequest. Step accessors get unknownStepCallback for raw
+            /// values outside their step set, and number accessors get no callback.
+            /// </summary>
+            public SettingViewer_2_1(IUnknownStepCallback unknownStepCallback, FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            {
+                // ProductInput 2. Using ClientInput or ClientOutput here would read a different
+                // value.
+                HighQualitySound = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 2, FapiParameterType.ProductInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                // ClientInput 12 is read only by the 2.x viewers.
+                IndicatorAutoOff = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 12, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                // The step set must be the 2_1 one that Communication_2_1 writes with.
+                IndicatorBatteryInterval = new ReadOnlyStepParameterAccessor<IndicatorBatteryIntervalStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 9, FapiParameterType.ClientInput), IndicatorBatteryIntervalStep_2_1.Steps), unknownStepCallback);
+                IndicatorFrequencyShift = new ReadOnlyStepParameterAccessor<IndicatorFrequencyShiftStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 1, FapiParameterType.ClientInput), IndicatorFrequencyShiftStep_2_1.Steps), unknownStepCallback);
+                IndicatorLoudness = new ReadOnlyStepParameterAccessor<IndicatorLoudnessStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 10, FapiParameterType.ClientInput), IndicatorLoudnessStep_2_1.Steps), unknownStepCallback);
+                IndicatorLowBattery = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 3, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                IndicatorProgramChange = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 4, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                IndicatorRfOnOff = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 8, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                IndicatorSoundProfile = new ReadOnlyStepParameterAccessor<IndicatorSoundProfileStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 0, FapiParameterType.ClientInput), IndicatorSoundProfileStep_2_1.Steps), unknownStepCallback);
+                IndicatorVolumeChange = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 5, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                IndicatorVolumeChangeLimit = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 6, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                IndicatorVolumeControlPowerOnPosition = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 7, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
+                // Number accessors decode with ufix<8,0>, so values come out as whole numbers
+                // 0..255.
+                PhoneClipRingToneId = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 11, FapiParameterType.ProductInput), new FormatParameter("ufix<8,0>")));
+                // ProductInput 13, as in Parameters_2_1.
+                RepeatStartupMelody = new ReadOnlyStepParameterAccessor<RepeatStartupMelodyStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 13, FapiParameterType.ProductInput), RepeatStartupMelodyStep_2_1.Steps), unknownStepCallback);
+                // Same index 11 as PhoneClipRingToneId, told apart only by ClientOutput.
+                SoundIdForBluetoothOn = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 11, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForLowBatteryHiPrio = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 10, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForPowerOn = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 6, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForProgramChangeHp1 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 0, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForProgramChangeHp2 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 1, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForProgramChangeHp3 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 2, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForProgramChangeHp4 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 3, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForProgramChangeHp5 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 4, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForProgramChangeHp6 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 5, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForVcChangeUp = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 7, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForVcPowerOnPosition = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 9, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                SoundIdForVcUpperLimit = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 8, FapiParameterType.ClientOutput), new FormatParameter("ufix<8,0>")));
+                // Command results use FapiParameterType.Command with the command number as index:
+                // 0 TriggerIndicatorEvent, 1 PlayIndicator, 2 StopPlayingIndicator, 3
+                // TriggerBatteryConditionIndicator.
+                PlayIndicator = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 1, FapiParameterType.Command)));
+                StopPlayingIndicator = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 2, FapiParameterType.Command)));
+                TriggerBatteryConditionIndicator = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 3, FapiParameterType.Command)));
+                TriggerIndicatorEvent = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(Service.ServiceId, 0, FapiParameterType.Command)));
+            }
+
+            /// <summary>
+            /// Getter-only properties can be set only in the constructor, so a viewer stays bound
+            /// to one request.
+            /// </summary>
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> HighQualitySound { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorAutoOff { get; }
+            public virtual ReadOnlyStepParameterAccessor<IndicatorBatteryIntervalStep_2_1> IndicatorBatteryInterval { get; }
+            public virtual ReadOnlyStepParameterAccessor<IndicatorFrequencyShiftStep_2_1> IndicatorFrequencyShift { get; }
+            public virtual ReadOnlyStepParameterAccessor<IndicatorLoudnessStep_2_1> IndicatorLoudness { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorLowBattery { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorProgramChange { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorRfOnOff { get; }
+            public virtual ReadOnlyStepParameterAccessor<IndicatorSoundProfileStep_2_1> IndicatorSoundProfile { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorVolumeChange { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorVolumeChangeLimit { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> IndicatorVolumeControlPowerOnPosition { get; }
+            public virtual ReadOnlyNumberParameterAccessor PhoneClipRingToneId { get; }
+            public virtual ReadOnlyStepParameterAccessor<RepeatStartupMelodyStep_2_1> RepeatStartupMelody { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForBluetoothOn { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForLowBatteryHiPrio { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForPowerOn { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForProgramChangeHp1 { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForProgramChangeHp2 { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForProgramChangeHp3 { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForProgramChangeHp4 { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForProgramChangeHp5 { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForProgramChangeHp6 { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForVcChangeUp { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForVcPowerOnPosition { get; }
+            public virtual ReadOnlyNumberParameterAccessor SoundIdForVcUpperLimit { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor PlayIndicator { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor StopPlayingIndicator { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor TriggerBatteryConditionIndicator { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor TriggerIndicatorEvent { get; }
+        }
+    }
+}

@@ -1,0 +1,342 @@
+using System;
+using SHS.SAT.Fitting.Da.FapiSerializer;
+using FapiAccessLayer.ProductFapiConfiguration;
+
+namespace FapiAccessLayer.ProductFapiService
+{
+    public partial class Indicators : global::FapiAccessLayer.ProductFapiConfiguration.Indicators
+    {
+        /// <summary>
+        /// Name and ID must equal Service ("Indicators", 18). There is no Get/SetIndicatorAutoOff
+        /// in this version.
+        /// </summary>
+        [ImplementsService(Name = "Indicators", ID = 18, Version = "3.0", IsReleased = true)]
+        public class Communication_3_0 : FapiRequestGenerator
+        {
+            /// <summary>
+            /// Requests go through the builder handed to the base class.
+            /// </summary>
+            public Communication_3_0(IFapiRequestBuilder fapiRequestBuilder)
+                : base (fapiRequestBuilder)
+            {
+            }
+
+            /// <summary>
+            /// Each method hands one entry to RequestBuilder and returns this for chaining. A Get
+            /// and its Set must use the same index, size and type.
+            /// </summary>
+            public virtual Communication_3_0 GetHighQualitySound()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 2, 1, FapiParameterType.ProductInput);
+                return this;
+            }
+
+            /// <summary>
+            /// Size 1 with the shared OnOffLowercaseStep.
+            /// </summary>
+            public virtual Communication_3_0 SetHighQualitySound(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep highQualitySound)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 2, 1, FapiParameterType.ProductInput, highQualitySound);
+                return this;
+            }
+
+            /// <summary>
+            /// Size 2, the same as in the setter below.
+            /// </summary>
+            public virtual Communication_3_0 GetIndicatorBatteryInterval()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 9, 2, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            /// <summary>
+            /// Takes the 3_0 step set. Each version has its own.
+            /// </summary>
+            public virtual Communication_3_0 SetIndicatorBatteryInterval(IndicatorBatteryIntervalStep_3_0 indicatorBatteryInterval)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 9, 2, FapiParameterType.ClientInput, indicatorBatteryInterval);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorFrequencyShift()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 1, 2, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorFrequencyShift(IndicatorFrequencyShiftStep_3_0 indicatorFrequencyShift)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 1, 2, FapiParameterType.ClientInput, indicatorFrequencyShift);
+                return this;
+            }
+
+            /// <summary>
+            /// Size 3, like the sound profile.
+            /// </summary>
+            public virtual Communication_3_0 GetIndicatorLoudness()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 10, 3, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorLoudness(IndicatorLoudnessStep_3_0 indicatorLoudness)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 10, 3, FapiParameterType.ClientInput, indicatorLoudness);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorLowBattery()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 3, 1, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorLowBattery(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorLowBattery)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 3, 1, FapiParameterType.ClientInput, indicatorLowBattery);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorProgramChange()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 4, 1, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorProgramChange(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorProgramChange)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 4, 1, FapiParameterType.ClientInput, indicatorProgramChange);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorRfOnOff()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 8, 1, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorRfOnOff(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorRfOnOff)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 8, 1, FapiParameterType.ClientInput, indicatorRfOnOff);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorSoundProfile()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 0, 3, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorSoundProfile(IndicatorSoundProfileStep_3_0 indicatorSoundProfile)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 0, 3, FapiParameterType.ClientInput, indicatorSoundProfile);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorVolumeChange()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 5, 1, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorVolumeChange(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeChange)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 5, 1, FapiParameterType.ClientInput, indicatorVolumeChange);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorVolumeChangeLimit()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 6, 1, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorVolumeChangeLimit(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeChangeLimit)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 6, 1, FapiParameterType.ClientInput, indicatorVolumeChangeLimit);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetIndicatorVolumeControlPowerOnPosition()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 7, 1, FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_3_0 SetIndicatorVolumeControlPowerOnPosition(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 7, 1, FapiParameterType.ClientInput, indicatorVolumeControlPowerOnPosition);
+                return this;
+            }
+
+            /// <summary>
+            /// Size 8 matches the ufix&lt;8,0&gt; used when writing.
+            /// </summary>
+            public virtual Communication_3_0 GetPhoneClipRingToneId()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 11, 8, FapiParameterType.ProductInput);
+                return this;
+            }
+
+            /// <summary>
+            /// Converted through ufix&lt;8,0&gt;, range 0..255 with no fraction. For example, 12.0
+            /// is written as raw 12.
+            /// </summary>
+            public virtual Communication_3_0 SetPhoneClipRingToneId(double phoneClipRingToneId)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 11, 8, FapiParameterType.ProductInput, new FormatParameter("ufix<8,0>"), phoneClipRingToneId);
+                return this;
+            }
+
+            /// <summary>
+            /// Bypasses the format conversion. The caller must keep the uint within 0..255 for size
+            /// 8.
+            /// </summary>
+            public virtual Communication_3_0 SetRawPhoneClipRingToneId(uint phoneClipRingToneId)
+            {
+                RequestBuilder.WriteRawScalar(Service.ServiceId, 11, 8, FapiParameterType.ProductInput, phoneClipRingToneId);
+                return this;
+            }
+
+            /// <summary>
+            /// ProductInput 12 from 3.0 on, where 2.x used 13.
+            /// </summary>
+            public virtual Communication_3_0 GetRepeatStartupMelody()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 12, 2, FapiParameterType.ProductInput);
+                return this;
+            }
+
+            /// <summary>
+            /// Must use the same index 12 as the getter above.
+            /// </summary>
+            public virtual Communication_3_0 SetRepeatStartupMelody(RepeatStartupMelodyStep_3_0 repeatStartupMelody)
+            {
+                RequestBuilder.WriteScalar(Service.ServiceId, 12, 2, FapiParameterType.ProductInput, repeatStartupMelody);
+                return this;
+            }
+
+            /// <summary>
+            /// SoundIdFor* are ClientOutput with size 8 and have getters only.
+            /// </summary>
+            public virtual Communication_3_0 GetSoundIdForBluetoothOn()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 11, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForLowBatteryHiPrio()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 10, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForPowerOn()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 6, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForProgramChangeHp1()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 0, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForProgramChangeHp2()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 1, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForProgramChangeHp3()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 2, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForProgramChangeHp4()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 3, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForProgramChangeHp5()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 4, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForProgramChangeHp6()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 5, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForVcChangeUp()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 7, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForVcPowerOnPosition()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 9, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            public virtual Communication_3_0 GetSoundIdForVcUpperLimit()
+            {
+                RequestBuilder.ReadScalar(Service.ServiceId, 8, 8, FapiParameterType.ClientOutput);
+                return this;
+            }
+
+            /// <summary>
+            /// Command 0 with one 6-bit argument, 0..63, the same as Commands_3_0.
+            /// </summary>
+            public virtual Communication_3_0 SendTriggerIndicatorEventCommand(double indicatorEventNumber)
+            {
+                RequestBuilder.SendCommand(Service.ServiceId, 0, new FapiCommandParameters(
+                    new BinaryArgument[] 
+                    { 
+                        new BinaryArgument(new FormatParameter("ufix<6,0>").ConvertDoubleToRawValue(indicatorEventNumber), 6),
+                    }));
+                return this;
+            }
+
+            /// <summary>
+            /// Command 1 with one 8-bit argument, 0..255.
+            /// </summary>
+            public virtual Communication_3_0 SendPlayIndicatorCommand(double indicatorNumber)
+            {
+                RequestBuilder.SendCommand(Service.ServiceId, 1, new FapiCommandParameters(
+                    new BinaryArgument[] 
+                    { 
+                        new BinaryArgument(new FormatParameter("ufix<8,0>").ConvertDoubleToRawValue(indicatorNumber), 8),
+                    }));
+                return this;
+            }
+
+            /// <summary>
+            /// Commands 2 and 3 send an empty argument list.
+            /// </summary>
+            public virtual Communication_3_0 SendStopPlayingIndicatorCommand()
+            {
+                RequestBuilder.SendCommand(Service.ServiceId, 2, new FapiCommandParameters(
+                    new BinaryArgument[] 
+                    { 
+                    }));
+                return this;
+            }
+
+            public virtual Communication_3_0 SendTriggerBatteryConditionIndicatorCommand()
+            {
+                RequestBuilder.SendCommand(Service.ServiceId, 3, new FapiCommandParameters(
+                    new BinaryArgument[] 
+                    { 
+                    }));
+                return this;
+            }
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using FapiAccessLayer.ProductFapiConfiguration;
+using FapiAccessLayer.SettingViewer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using ProductFapiConfigStep = FapiAccessLayer.ProductFapiConfiguration.TwinPhone;
+
+namespace FapiAccessLayer.ProductFapiService
+{
+     public class TwinPhone : ProductFapiConfigStep
+    {
+        #region FAPI service
+
+        #region Constructor
+
+        public TwinPhone()
+        {
+        }
+
+        #endregion
+
+        #region Fapi service version definition
+
+        /// <summary>
+        /// The ID 34 and version 1.0 here must match the numeric IDs in Parameters_1_0 and the
+        /// ImplementsService attributes below.
+        /// </summary>
+        public static readonly FapiServiceVersion Service = new FapiServiceVersion("TwinPhone", 34, new Version(1, 0));
+
+        #endregion
+
+        #region Parameters
+
+        public static class Parameters_1_0
+        {
+            /// <summary>
+            /// The parameter is identified both by number (service 34, parameter 1) and by name;
+            /// the two must refer to the same setting.
+            /// </summary>
+            public static readonly FapiParameter TwinPhoneRemoteMicLevel = new FapiParameter(new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 1, parameterType: FapiParameterType.ClientInput), new NamedFapiParameterID("TwinPhone", "TwinPhoneRemoteMicLevel"));
+
+            public static readonly FapiParameter TwinPhoneSender = new FapiParameter(new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 0, parameterType: FapiParameterType.ClientInput), new NamedFapiParameterID("TwinPhone", "TwinPhoneSender"));
+
+        }
+
+        #endregion
+
+        #region Supported versions
+
+
+        /// <summary>
+        /// The name, ID and version in this attribute tie this generator to the service defined
+        /// above.
+        /// </summary>
+        [ImplementsService(Name = "TwinPhone", ID = 34, Version = "1.0", IsReleased = true)]
+        public class Communication_1_0 : FapiRequestGenerator
+        {
+            public Communication_1_0(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder)
+            {
+            }
+
+            /// <summary>
+            /// Each builder method queues one request and returns this, so calls can be chained
+            /// into a single request.
+            /// </summary>
+            public virtual Communication_1_0 GetTwinPhoneRemoteMicLevel(int program)
+            {
+                // The mic level is per program and takes 3 bytes, while the sender flag is
+                // device-wide and takes 1 byte; the read and the write for a parameter must use
+                // the same block size.
+                this.RequestBuilder.ReadScalar(fapiServiceID: 34, fapiParameterID: 1, blockSizeInBytes: 3, parameterType: FapiParameterType.ClientInput, program: program);
+                return this;
+            }
+
+            public virtual Communication_1_0 SetTwinPhoneRemoteMicLevel(TwinPhoneRemoteMicLevelStep_1_0 twinPhoneRemoteMicLevel, int program)
+            {
+                this.RequestBuilder.WriteScalar(fapiServiceID: 34, fapiParameterID: 1, blockSizeInBytes: 3, parameterType: FapiParameterType.ClientInput, program: program, step: twinPhoneRemoteMicLevel);
+                return this;
+            }
+
+            public virtual Communication_1_0 GetTwinPhoneSender()
+            {
+                this.RequestBuilder.ReadScalar(fapiServiceID: 34, fapiParameterID: 0, blockSizeInBytes: 1, parameterType: FapiParameterType.ClientInput);
+                return this;
+            }
+
+            public virtual Communication_1_0 SetTwinPhoneSender(YesNoLowercaseStep twinPhoneSender)
+            {
+                this.RequestBuilder.WriteScalar(fapiServiceID: 34, fapiParameterID: 0, blockSizeInBytes: 1, parameterType: FapiParameterType.ClientInput, step: twinPhoneSender);
+                return this;
+            }
+        }
+
+        [ImplementsService(Name = "TwinPhone", ID = 34, Version = "1.0", IsReleased = true)]
+        public class SettingViewer_1_0 : FapiSettingViewer
+        {
+            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            {
+            	// Both viewer accessors must use the same service ID 34 and parameter IDs (1 for
+            	// mic level, 0 for sender) as the request builders, or they will read a different
+            	// parameter from the device reply.
+            	TwinPhoneRemoteMicLevel = new ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 1, parameterType: FapiParameterType.ClientInput), (Steps)ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0.Steps), unknownStepCallback);
+            	 // The sender setting has no program argument, so it is read through a plain step
+            	 // accessor rather than a program-dependent one.
+            	 TwinPhoneSender = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 0, parameterType: FapiParameterType.ClientInput), (Steps)YesNoLowercaseStep.Steps), unknownStepCallback);
+            }
+
+            public virtual ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0> TwinPhoneRemoteMicLevel { get; }
+            public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> TwinPhoneSender { get; }
+        }
+
+
+        
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Threading.Tasks;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Extension;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Model;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Service;
+
+namespace SELLATIX.Apps.Component.ADB2CAuthorization.Claims
+{
+    /// <summary>
+    /// Claim key names taken from the active backend configuration, which is loaded asynchronously.
+    /// </summary>
+    public class ClaimsKeys : IClaimKeys
+    {
+        private BackendConfiguration _backendConfiguration;
+
+        public ClaimsKeys(IActiveBackendConfigurationService activeBackendConfigurationService)
+        {
+            // Loading starts here without being awaited. The keys can be read only after it
+            // completes; until then _backendConfiguration is null.
+            SetBackendConfiguration(activeBackendConfigurationService).FireAndForgetSafeAsync();
+        }
+
+        private async Task SetBackendConfiguration(IActiveBackendConfigurationService activeBackendConfigurationService)
+        {
+            _backendConfiguration = await activeBackendConfigurationService.GetActiveBackendConfiguration();
+        }
+
+        public string UseridKey => _backendConfiguration.UseridClaimKey;
+
+        public string EmailIdKey => _backendConfiguration.EmailIdClaimKey;
+
+        public string UserFirstNameKey => _backendConfiguration.UserFirstNameClaimKey;
+    }
+}

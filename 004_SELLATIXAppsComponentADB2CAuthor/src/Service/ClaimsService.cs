@@ -1,0 +1,95 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Component.Contracts;
+using Microsoft.Extensions.Logging;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Claims;
+using System.IdentityModel.Tokens.Jwt;
+
+namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
+{
+    /// <summary>
+    /// Copies the user id, e-mail and first name claims from a JWT into stored configuration.
+    /// </summary>
+    public class ClaimsService : IClaimsService
+    {
+        private readonly ILogger<ClaimsService> _logger;
+        private readonly IClaimKeysFactory _claimKeysFactory;
+        private readonly IConfigurationService _configurationService;
+
+        public ClaimsService(ILogger<ClaimsService> logger, 
+            IClaimKeysFactory claimKeysFactory, 
+            IConfigurationService configurationService )
+        {
+            _logger = logger;
+            _claimKeysFactory = claimKeysFactory;
+            _configurationService = configurationService;
+        }
+
+        /// <summary>
+        /// Never throws. A malformed token or a failed write is only logged, and an empty token
+        /// saves nothing.
+        /// </summary>
+        public async Task SaveClaims(string accessToken)
+        {
+            try
+            {
+                _logger.LogInformation("Saving claims");
+                if (string.IsNullOrEmpty(accessToken))
+                {
+                    _logger.LogInformation("jwt token is empty hence saved no claims");
+                    return;
+                }
+                
+                // ReadJwtToken only parses the token. It does not check the signature or the
+                // expiry.
+                var jwtSecurityToken = new JwtSecurityTokenHandler().ReadJwtToken(accessToken);
+                // The three saves run concurrently and are independent. Whatever is missing from
+                // the token leaves the stored value unchanged, so an old value can remain.
+                await Task.WhenAll(SaveUserIdAsync(jwtSecurityToken), SaveEmailIdAsync(jwtSecurityToken), SaveUserFirstNameAsync(jwtSecurityToken));
+            }
+            catch (Exception exception)
+            {
+                _logger.LogError(exception, "Exception occured during saving claims");
+            }
+        }
+
+        private async Task SaveUserIdAsync(JwtSecurityToken jwtSecurityToken)
+        {
+            // An empty claim key for the brand turns this save off. Only the first claim with a
+            // matching type is used.
+            if (!string.IsNullOrEmpty(_claimKeysFactory.ActiveBrandClaimKeys.UseridKey))
+            {
+                var savedClaimUserIdInfo = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == _claimKeysFactory.ActiveBrandClaimKeys.UseridKey);
+                if(savedClaimUserIdInfo != null)
+                {
+                    await _configurationService.SetConfiguration(ConfigurationKeys.ClaimUserId, savedClaimUserIdInfo.Value);
+                }
+            }
+        }
+
+        private async Task SaveEmailIdAsync(JwtSecurityToken jwtSecurityToken)
+        {
+            if (!string.IsNullOrEmpty(_claimKeysFactory.ActiveBrandClaimKeys.EmailIdKey))
+            {
+                var savedClaimEmailInfo = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == _claimKeysFactory.ActiveBrandClaimKeys.EmailIdKey);
+                if(savedClaimEmailInfo != null)
+                {
+                    await _configurationService.SetConfiguration(ConfigurationKeys.ClaimEmailId, savedClaimEmailInfo.Value);
+                }
+            }
+        }
+
+        private async Task SaveUserFirstNameAsync(JwtSecurityToken jwtSecurityToken)
+        {
+            if (!string.IsNullOrEmpty(_claimKeysFactory.ActiveBrandClaimKeys.UserFirstNameKey))
+            {
+                var savedClaimUserFirstName = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == _claimKeysFactory.ActiveBrandClaimKeys.UserFirstNameKey);
+                if(savedClaimUserFirstName != null)
+                {
+                    await _configurationService.SetConfiguration(ConfigurationKeys.ClaimUserFirstName, savedClaimUserFirstName.Value);
+                }
+            }
+        }
+    }
+}

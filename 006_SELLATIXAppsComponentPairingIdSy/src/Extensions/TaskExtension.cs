@@ -1,0 +1,29 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Threading.Tasks;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+
+namespace SELLATIX.Apps.Component.PairingIdSync.Extensions
+{
+    [ExcludeFromCodeCoverage]
+    public static class TaskExtension
+    {
+        /// <summary>
+        /// Logs a fault without awaiting the task. Reading Exception marks the fault as observed.
+        /// </summary>
+        public static void FireAndForgetSafeAsync(this Task task)
+        {
+            task.ContinueWith(r =>
+                {
+                    if (r.Exception != null)
+                    {
+                        // The logger is resolved only when a fault occurs. If none is registered,
+                        // the error is dropped.
+                        Startup.ServiceProvider.GetService<ILogger>()?.LogError(r.Exception, "task continuation failed during FireAndForgetSafeAsync");
+                        return;
+                    }
+                },
+                TaskContinuationOptions.OnlyOnFaulted);
+        }
+    }
+}

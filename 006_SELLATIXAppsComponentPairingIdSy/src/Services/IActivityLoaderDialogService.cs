@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+
+namespace SELLATIX.Apps.Component.PairingIdSync.Services
+{
+    public interface IActivityLoaderDialogService
+    {
+        Task ShowLoader();
+
+        Task DismissLoader();
+    }
+}

@@ -1,0 +1,7 @@
+namespace SELLATIX.Apps.Component.PairingIdSync.Services
+{
+    public interface INetworkService
+    {
+        bool IsConnected { get; }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Threading;
+using System.Threading.Tasks;
+using WSA.Foundation.Shared.Abstractions.Contracts;
+using WSA.Foundation.Shared.Abstractions.Models;
+
+namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
+{
+    /// <summary>
+    /// Sound balance control, read per side.
+    /// </summary>
+    internal interface ISoundBalanceService
+    {
+        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
+        /// <summary>
+        /// Support in the current program can differ from support in any program, so both are
+        /// checked.
+        /// </summary>
+        Task<bool> IsSupportedInAnyProgram(Side side, CancellationToken cancellationToken);
+        int DefaultValue { get; }
+        Task<ISoundBalance> GetAsync(Side side, CancellationToken cancellationToken);
+        /// <summary>
+        /// Returns ValueTask, so one result must be awaited only once.
+        /// </summary>
+        ValueTask<int> GetMaximumPositionAsync(Side side, CancellationToken cancellationToken);
+        /// <summary>
+        /// The token comes before ReceiverSide here, unlike most writes, where it comes last.
+        /// </summary>
+        Task<bool> WriteAsync(ISoundBalance soundBalance, CancellationToken cancellationToken, ReceiverSide receiverSide);
+    }
+}
