@@ -3,8 +3,8 @@ namespace FapiAccessLayer
     #region BoolSteps
 
     /// <summary>
-    /// Named two-value step. Shown id 1 gives Enabled; every other id gives Disabled, the step
-    /// passed first to the Steps constructor.
+    /// Named two-value step: id 0 gives Disabled, id 1 gives Enabled; every other id gives the
+    /// unknown step (id -1) passed first to the Steps constructor.
     /// </summary>
     public sealed class EnabledDisabledLowercaseStep : BoolStep
     {
@@ -33,6 +33,7 @@ namespace FapiAccessLayer
             Disabled = new EnabledDisabledLowercaseStep(0, "disabled");
             Enabled = new EnabledDisabledLowercaseStep(1, "enabled");
             Steps = new Steps<EnabledDisabledLowercaseStep>(
+                new EnabledDisabledLowercaseStep(-1, "UnknownStepValue"),
                 Disabled,
                 Enabled);
         }
@@ -72,6 +73,7 @@ namespace FapiAccessLayer
             Disabled = new EnabledDisabledStep(0, "Disabled");
             Enabled = new EnabledDisabledStep(1, "Enabled");
             Steps = new Steps<EnabledDisabledStep>(
+                new EnabledDisabledStep(-1, "UnknownStepValue"),
                 Disabled,
                 Enabled);
         }
@@ -86,7 +88,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>
-    /// Shown id 1 gives On; every other id gives Off, the step passed first to Steps.
+    /// Id 0 gives Off, id 1 gives On; every other id gives the unknown step passed first to Steps.
     /// </summary>
     public sealed class OnOffLowercaseStep : BoolStep
     {
@@ -107,6 +109,7 @@ namespace FapiAccessLayer
             Off = new OnOffLowercaseStep(0, "off");
             On = new OnOffLowercaseStep(1, "on");
             Steps = new Steps<OnOffLowercaseStep>(
+                new OnOffLowercaseStep(-1, "UnknownStepValue"),
                 Off,
                 On);
         }
@@ -142,6 +145,7 @@ namespace FapiAccessLayer
             Off = new OnOffStep(0, "Off");
             On = new OnOffStep(1, "On");
             Steps = new Steps<OnOffStep>(
+                new OnOffStep(-1, "UnknownStepValue"),
                 Off,
                 On);
         }
@@ -156,7 +160,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>
-    /// Shown id 1 gives True; every other id gives False, the step passed first to Steps.
+    /// Id 0 gives false, id 1 gives true; every other id gives the unknown step passed first to Steps.
     /// </summary>
     public sealed class TrueFalseLowercaseStep : BoolStep
     {
@@ -174,9 +178,10 @@ namespace FapiAccessLayer
 
         static TrueFalseLowercaseStep()
         {
-            False = new TrueFalseLowercaseStep(0, "False");
-            True = new TrueFalseLowercaseStep(1, "True");
+            False = new TrueFalseLowercaseStep(0, "false");
+            True = new TrueFalseLowercaseStep(1, "true");
             Steps = new Steps<TrueFalseLowercaseStep>(
+                new TrueFalseLowercaseStep(-1, "UnknownStepValue"),
                 False,
                 True);
         }
@@ -191,7 +196,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>
-    /// True is id 1 and False is id 0. False is also what unknown ids resolve to.
+    /// True is id 1 and False is id 0. Unknown ids resolve to the unknown step (id -1).
     /// </summary>
     public sealed class TrueFalseStep : BoolStep
     {
@@ -212,6 +217,7 @@ namespace FapiAccessLayer
             False = new TrueFalseStep(0, "False");
             True = new TrueFalseStep(1, "True");
             Steps = new Steps<TrueFalseStep>(
+                new TrueFalseStep(-1, "UnknownStepValue"),
                 False,
                 True);
         }
@@ -226,7 +232,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>
-    /// Shown id 1 gives Yes; every other id gives No, the step passed first to Steps.
+    /// Id 0 gives no, id 1 gives yes; every other id gives the unknown step passed first to Steps.
     /// </summary>
     public sealed class YesNoLowercaseStep : BoolStep
     {
@@ -247,6 +253,7 @@ namespace FapiAccessLayer
             No = new YesNoLowercaseStep(0, "no");
             Yes = new YesNoLowercaseStep(1, "yes");
             Steps = new Steps<YesNoLowercaseStep>(
+                new YesNoLowercaseStep(-1, "UnknownStepValue"),
                 No,
                 Yes);
         }
@@ -282,6 +289,7 @@ namespace FapiAccessLayer
             No = new YesNoStep(0, "No");
             Yes = new YesNoStep(1, "Yes");
             Steps = new Steps<YesNoStep>(
+                new YesNoStep(-1, "UnknownStepValue"),
                 No,
                 Yes);
         }

@@ -32,7 +32,7 @@ namespace FapiAccessLayer
         {
             ControlID<T> other = obj as ControlID<T>;
             // Only instances with the same closed generic type compare equal.
-            return other != null && ValueObjectHelper.Comparer.Equals(_value, other._value);
+            return other != null && ((IEqualityComparer<object>)ValueObjectHelper.Comparer).Equals(_value, other._value);
         }
 
         public override int GetHashCode()
@@ -51,10 +51,8 @@ namespace FapiAccessLayer
                 return -1;
             }
 
-            var comparer = other._value;
-            // The arguments are reversed, so the order is descending by value; throws if the other
-            // value is null.
-            return comparer.CompareTo(_value);
+            // Ascending by value; throws if this value is null.
+            return _value.CompareTo(other._value);
         }
 
         public bool Equals(T x, T y)

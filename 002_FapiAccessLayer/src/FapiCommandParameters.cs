@@ -11,6 +11,14 @@ namespace FapiAccessLayer
     {
         public IReadOnlyList<BinaryArgument> Arguments { get; }
 
+        /// <summary>
+        /// The command tables pass no argument, bare arguments or an array.
+        /// </summary>
+        public FapiCommandParameters(params BinaryArgument[] arguments)
+            : this((IEnumerable<BinaryArgument>)arguments)
+        {
+        }
+
         public FapiCommandParameters(IEnumerable<BinaryArgument> arguments)
         {
             // Copies the input, so later changes to the source do not affect equality; throws if

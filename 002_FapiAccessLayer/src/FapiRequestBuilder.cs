@@ -42,21 +42,21 @@ namespace FapiAccessLayer
             _persistenceScope = parameterPersistence;
         }
 
-        public void ReadScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType)
+        public void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType)
         {
-            ReadScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running);
+            ReadScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running);
         }
 
         /// <summary>
         /// The int is cast to ProgramSlot without range checks, so any integer reaches the slot map
         /// as a key.
         /// </summary>
-        public void ReadScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int programSlot)
+        public void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int programSlot)
         {
-            ReadScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)programSlot);
+            ReadScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)programSlot);
         }
 
-        private void ReadScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot)
+        private void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot)
         {
             // Lazily creates the slot builder so that only slots actually touched appear in the
             // serialized request.
@@ -66,23 +66,23 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceId);
-            // Model parameters are read as client inputs and Value parameters as outputs; the Dbc
-            // variants share the same path.
+            var serviceBuilder = slotBuilder.WithService(serviceID);
+            // Client and product inputs are read as client inputs, client outputs and output
+            // statuses as outputs.
             switch (parameterType)
             {
-                case FapiParameterType.Model:
-                case FapiParameterType.ModelDbc:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithGetClientInput(parameterId)
+                        .WithGetClientInput(parameterID)
                         .WithScalar(bitSize)
                         .Done();
                     break;
 
-                case FapiParameterType.Value:
-                case FapiParameterType.ValueDbc:
+                case FapiParameterType.ClientOutput:
+                case FapiParameterType.ClientOutputStatus:
                     serviceBuilder
-                        .WithGetOutput(parameterId)
+                        .WithGetOutput(parameterID)
                         .WithScalar(bitSize)
                         .Done();
                     break;
@@ -92,19 +92,19 @@ namespace FapiAccessLayer
             };
         }
 
-        public void ReadVector(uint serviceId, uint parameterId, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType)
+        public void ReadVector(uint serviceID, uint parameterID, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType)
         {
             // The element count is cast from uint to int; counts above int.MaxValue wrap to
             // negative.
-            ReadVector(serviceId, parameterId, bitSize, (int)numberOfVectorElements, parameterType, ProgramSlot.Running);
+            ReadVector(serviceID, parameterID, bitSize, (int)numberOfVectorElements, parameterType, ProgramSlot.Running);
         }
 
-        public void ReadVector(uint serviceId, uint parameterId, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
+        public void ReadVector(uint serviceID, uint parameterID, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
         {
-            ReadVector(serviceId, parameterId, bitSize, (int)numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
+            ReadVector(serviceID, parameterID, bitSize, (int)numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
         }
 
-        private void ReadVector(uint serviceId, uint parameterId, uint bitSize, int numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
+        private void ReadVector(uint serviceID, uint parameterID, uint bitSize, int numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
         {
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
             {
@@ -112,21 +112,21 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceId);
+            var serviceBuilder = slotBuilder.WithService(serviceID);
             switch (parameterType)
             {
-                case FapiParameterType.Model:
-                case FapiParameterType.ModelDbc:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithGetClientInput(parameterId)
+                        .WithGetClientInput(parameterID)
                         .WithVector(numberOfVectorElements, bitSize)
                         .Done();
                     break;
 
-                case FapiParameterType.Value:
-                case FapiParameterType.ValueDbc:
+                case FapiParameterType.ClientOutput:
+                case FapiParameterType.ClientOutputStatus:
                     serviceBuilder
-                        .WithGetOutput(parameterId)
+                        .WithGetOutput(parameterID)
                         .WithVector(numberOfVectorElements, bitSize)
                         .Done();
                     break;
@@ -136,25 +136,22 @@ namespace FapiAccessLayer
             };
         }
 
-        public void ReadVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType)
+        public void ReadVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType)
         {
-            ReadVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running);
+            ReadVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running);
         }
 
-        public void ReadVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
+        public void ReadVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
         {
-            ReadVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
+            ReadVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
         }
 
-        private void ReadVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
+        private void ReadVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
         {
-            // The check uses greater-than, so vectorId equal to numberOfVectorElements passes;
-            // with 4 elements, ids 0 to 4 are accepted.
-            if (vectorId > numberOfVectorElements)
+            // Element ids run from 0 to numberOfVectorElements - 1.
+            if (vectorID >= numberOfVectorElements)
             {
-                // This overload takes the message as the parameter name, so the text appears in
-                // ParamName rather than Message.
-                throw new ArgumentOutOfRangeException($"Parsed vectorID {vectorId} is higher than the maximum number of VectorElements {numberOfVectorElements}");
+                throw new ArgumentOutOfRangeException(nameof(vectorID), $"Parsed vectorID {vectorID} is out of range for {numberOfVectorElements} VectorElements");
             }
             
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
@@ -163,21 +160,21 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceId);
+            var serviceBuilder = slotBuilder.WithService(serviceID);
             switch (parameterType)
             {
-                case FapiParameterType.Model:
-                case FapiParameterType.ModelDbc:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithGetClientInput(parameterId, vectorId)
+                        .WithGetClientInput(parameterID, vectorID)
                         .WithScalar(bitSize)
                         .Done();
                     break;
 
-                case FapiParameterType.Value:
-                case FapiParameterType.ValueDbc:
+                case FapiParameterType.ClientOutput:
+                case FapiParameterType.ClientOutputStatus:
                     serviceBuilder
-                        .WithGetOutput(parameterId, vectorId)
+                        .WithGetOutput(parameterID, vectorID)
                         .WithScalar(bitSize)
                         .Done();
                     break;
@@ -190,52 +187,52 @@ namespace FapiAccessLayer
         /// <summary>
         /// Step-based writes send the step's ID as the raw value, cast from int to uint.
         /// </summary>
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, Step step)
+        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, Step step)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, (uint)step.ID);
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, (uint)step.ID);
         }
 
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, Step step)
+        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, Step step)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, (uint)step.ID);
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, (uint)step.ID);
         }
 
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, double value)
+        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, double value)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, double value)
+        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, double value)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
+        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
         {
             // The formula is applied first and its result is then converted by the format to a raw
             // value.
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, format, formula.ApplyFormula(value));
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, format, formula.ApplyFormula(value));
         }
 
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
+        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, format, program, formula.ApplyFormula(value));
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, format, program, formula.ApplyFormula(value));
         }
 
-        public void WriteRawScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, uint value)
+        public void WriteRawScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, uint value)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, value);
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, value);
         }
 
-        public void WriteRawScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, uint value)
+        public void WriteRawScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, uint value)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, value);
+            WriteScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, value);
         }
 
         /// <summary>
-        /// Only Model and ModelDbc parameters can be written; Value types throw here, unlike reads.
+        /// Only client and product inputs can be written; outputs throw here, unlike reads.
         /// </summary>
-        private void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
+        private void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
         {
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
             {
@@ -243,13 +240,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceId);
+            var serviceBuilder = slotBuilder.WithService(serviceID);
             switch (parameterType)
             {
-                case FapiParameterType.Model:
-                case FapiParameterType.ModelDbc:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithSetClientInput(parameterId)
+                        .WithSetClientInput(parameterID)
                         .WithValue(value, bitSize)
                         .Done();
                     break;
@@ -259,51 +256,51 @@ namespace FapiAccessLayer
             };
         }
 
-        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, IEnumerable<Step> steps)
+        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, IEnumerable<Step> steps)
         {
             // ToList fixes the values when the call is made, so later changes to the source
             // sequence do not affect the request.
-            WriteVector(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, steps.Select(step => (uint)step.ID).ToList());
+            WriteVector(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, steps.Select(step => (uint)step.ID).ToList());
         }
 
-        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<Step> steps)
+        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<Step> steps)
         {
-            WriteVector(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, steps.Select(step => (uint)step.ID).ToList());
+            WriteVector(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, steps.Select(step => (uint)step.ID).ToList());
         }
 
-        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, IEnumerable<double> values)
+        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, IEnumerable<double> values)
         {
-            WriteVector(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, values.Select(format.ConvertDoubleToRawValue).ToList());
+            WriteVector(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, values.Select(format.ConvertDoubleToRawValue).ToList());
         }
 
-        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, IEnumerable<double> values)
+        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, IEnumerable<double> values)
         {
-            WriteVector(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, values.Select(format.ConvertDoubleToRawValue).ToList());
+            WriteVector(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, values.Select(format.ConvertDoubleToRawValue).ToList());
         }
 
-        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, IEnumerable<double> values)
+        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, IEnumerable<double> values)
         {
             // The formula is applied lazily here, and the values are fixed by the ToList in the
             // format overload.
-            WriteVector(serviceId, parameterId, bitSize, parameterType, format, values.Select(formula.ApplyFormula));
+            WriteVector(serviceID, parameterID, bitSize, parameterType, format, values.Select(formula.ApplyFormula));
         }
 
-        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, IEnumerable<double> values)
+        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, IEnumerable<double> values)
         {
-            WriteVector(serviceId, parameterId, bitSize, parameterType, format, program, values.Select(formula.ApplyFormula));
+            WriteVector(serviceID, parameterID, bitSize, parameterType, format, program, values.Select(formula.ApplyFormula));
         }
 
-        public void WriteRawVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, IEnumerable<uint> values)
+        public void WriteRawVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, IEnumerable<uint> values)
         {
-            WriteVector(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, values.ToList());
+            WriteVector(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, values.ToList());
         }
 
-        public void WriteRawVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<uint> values)
+        public void WriteRawVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<uint> values)
         {
-            WriteVector(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, values.ToList());
+            WriteVector(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, values.ToList());
         }
 
-        private void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, List<uint> values)
+        private void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, List<uint> values)
         {
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
             {
@@ -311,13 +308,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceId);
+            var serviceBuilder = slotBuilder.WithService(serviceID);
             switch (parameterType)
             {
-                case FapiParameterType.Model:
-                case FapiParameterType.ModelDbc:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithSetClientInput(parameterId)
+                        .WithSetClientInput(parameterID)
                         .WithValues(values, bitSize).Done();
                     break;
             
@@ -326,52 +323,52 @@ namespace FapiAccessLayer
             }    
         }
 
-        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, Step step)
+        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, Step step)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running, (uint)step.ID);
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running, (uint)step.ID);
         }
 
-        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, int program, Step step)
+        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, int program, Step step)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)program, (uint)step.ID);
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)program, (uint)step.ID);
         }
 
-        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, double value)
+        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, double value)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, int program, double value)
+        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, int program, double value)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
+        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, format, formula.ApplyFormula(value));
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, format, formula.ApplyFormula(value));
         }
 
-        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
+        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, format, program, formula.ApplyFormula(value));
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, format, program, formula.ApplyFormula(value));
         }
 
-        public void WriteRawVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, uint value)
+        public void WriteRawVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, uint value)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running, value);
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running, value);
         }
 
-        public void WriteRawVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, int program, uint value)
+        public void WriteRawVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, int program, uint value)
         {
-            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)program, value);
+            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)program, value);
         }
 
-        private void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
+        private void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
         {
-            // Same bound as for reads: vectorId may equal numberOfVectorElements.
-            if(vectorId > numberOfVectorElements)
+            // Same bound as for reads.
+            if(vectorID >= numberOfVectorElements)
             {
-                throw new ArgumentOutOfRangeException($"Parsed vectorID {vectorId} is higher than the maximum number of VectorElements {numberOfVectorElements}");
+                throw new ArgumentOutOfRangeException(nameof(vectorID), $"Parsed vectorID {vectorID} is out of range for {numberOfVectorElements} VectorElements");
             }
 
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
@@ -380,13 +377,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceId);
+            var serviceBuilder = slotBuilder.WithService(serviceID);
             switch (parameterType)
             {
-                case FapiParameterType.Model:
-                case FapiParameterType.ModelDbc:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithSetClientInput(parameterId, vectorId)
+                        .WithSetClientInput(parameterID, vectorID)
                         .WithValue(value, bitSize).Done();
                     break;
             
@@ -398,7 +395,7 @@ namespace FapiAccessLayer
         /// <summary>
         /// Commands always go to the Running slot, whatever slot other entries use.
         /// </summary>
-        public void SendCommand(uint serviceId, uint commandId, FapiCommandParameters commandParameters)
+        public void SendCommand(uint serviceID, uint commandID, FapiCommandParameters commandParameters)
         {
             var programSlot = ProgramSlot.Running;
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
@@ -408,8 +405,8 @@ namespace FapiAccessLayer
             }
 
             var commandBuilder = slotBuilder
-                .WithService(serviceId)
-                .WithCommand(commandId);
+                .WithService(serviceID)
+                .WithCommand(commandID);
 
             // Commands with no arguments take a separate builder path instead of an empty
             // parameter array.

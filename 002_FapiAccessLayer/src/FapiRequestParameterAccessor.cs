@@ -87,9 +87,10 @@ namespace FapiAccessLayer
 
         private double GetProgramIndependentScalar(bool rawValue = false)
         {
-            // Program-independent data is looked up under ProgramSlot.None first; otherwise the
-            // first data set is used, and First throws on an empty request.
-            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.None, out var fapiDataSet))
+            // Program-independent data is looked up under ProgramSlot.Running, where the builder
+            // files it, first; otherwise the first data set is used, and First throws on an empty
+            // request.
+            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.Running, out var fapiDataSet))
             {
                 fapiDataSet = _fapiRequest.Data.First().Value;
             }
@@ -170,7 +171,7 @@ namespace FapiAccessLayer
 
         private double GetProgramIndependentScalarVectorElement(int vectorId, bool useRawValue)
         {
-            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.None, out var fapiDataSet))
+            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.Running, out var fapiDataSet))
             {
                 fapiDataSet = _fapiRequest.Data.First().Value;
             }
@@ -243,7 +244,7 @@ namespace FapiAccessLayer
 
         private IReadOnlyList<double> GetProgramIndependentScalarVector(bool useRawValue = false)
         {
-            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.None, out var fapiDataSet))
+            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.Running, out var fapiDataSet))
             {
                 fapiDataSet = _fapiRequest.Data.First().Value;
             }
@@ -298,7 +299,7 @@ namespace FapiAccessLayer
 
         private int? GetProgramIndependentErrorCode()
         {
-            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.None, out var fapiDataSet))
+            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.Running, out var fapiDataSet))
             {
                 fapiDataSet = _fapiRequest.Data.First().Value;
             }
@@ -318,48 +319,46 @@ namespace FapiAccessLayer
         }
 
         /// <summary>
-        /// vectorId is not passed on, so this returns the code of the single entry matching the
-        /// parameter identity, not one picked per element.
+        /// Returns the code of the entry for this vector element.
         /// </summary>
         public int? GetErrorCodeForVectorElement(int? program, int vectorId)
         {
             if (program != null)
             {
-                return ProgramDependentErrorCodeForVectorElement((Contracts.ProgramSlot)program);
+                return ProgramDependentErrorCodeForVectorElement((Contracts.ProgramSlot)program, vectorId);
             }
 
-            return GetProgramIndependentErrorCodeForVectorElement();
+            return GetProgramIndependentErrorCodeForVectorElement(vectorId);
         }
 
-        private int? ProgramDependentErrorCodeForVectorElement(Contracts.ProgramSlot program)
+        private int? ProgramDependentErrorCodeForVectorElement(Contracts.ProgramSlot program, int vectorId)
         {
             if (_fapiRequest.Data.TryGetValue(program, out var fapiDataSet))
             {
-                return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(fapiDataSet);
+                return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(fapiDataSet, vectorId);
             }
 
             throw new InvalidOperationException($"Request does not contain data for ProgramSlot {program}");
         }
 
-        private int? GetProgramIndependentErrorCodeForVectorElement()
+        private int? GetProgramIndependentErrorCodeForVectorElement(int vectorId)
         {
-            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.None, out var fapiDataSet))
+            if (!_fapiRequest.Data.TryGetValue(Contracts.ProgramSlot.Running, out var fapiDataSet))
             {
                 fapiDataSet = _fapiRequest.Data.First().Value;
             }
-            return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(fapiDataSet);
+            return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(fapiDataSet, vectorId);
         }
 
-        private int? ExtractErrorCodeValuesForVectorElementFromFapiDataSet(Contracts.FapiDataSet fapiDataSet)
+        private int? ExtractErrorCodeValuesForVectorElementFromFapiDataSet(Contracts.FapiDataSet fapiDataSet, int vectorId)
         {
-            // This uses the same filter as the whole-parameter error code, so both methods return
-            // the same code for a given data set.
+            // Only vector-element identities at the requested index match, as for the element value.
             var fapiRequestData = fapiDataSet.Data.OfType<Contracts.FapiRequestData>()
-                .Single(x =>
-                    x.Identity.Service == _parameterId.ServiceId &&
-                    x.Identity.Identifier == _parameterId.ParameterId &&
-                    x.Identity.Mode.IsParameterType(_parameterId.ParameterType)
-                );
+                .Single(x => x.Identity is Contracts.VectorElementFapiId r &&
+                             r.Service == _parameterId.ServiceId &&
+                             r.Identifier == _parameterId.ParameterId &&
+                             r.Index == vectorId &&
+                             r.Mode.IsParameterType(_parameterId.ParameterType));
 
             return fapiRequestData.ErrorCode;
         }

@@ -25,6 +25,11 @@ namespace FapiAccessLayer
         public readonly Version Version;
 
         /// <summary>
+        /// The service tables read the id under this name.
+        /// </summary>
+        public uint ServiceId => Id;
+
+        /// <summary>
         /// Default instance: ID 0, empty name, version 0.0.
         /// </summary>
         public FapiServiceVersion()

@@ -5,6 +5,7 @@ namespace FapiAccessLayer
     /// <summary>
     /// Marks a type with the service it implements.
     /// </summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class ImplementsServiceAttribute : Attribute
     {
         public override string ToString()

@@ -737,6 +737,14 @@ namespace ProductFapiConfiguration
                 return Steps.GetStepByName(name);
             }
 
+            /// <summary>
+            /// The constructor is private so the only instances are the ones created by the field
+            /// initializers above, which lets callers compare steps by reference.
+            /// </summary>
+            private MicrophoneDistanceIndexStep_6_1(int id, string name) : base(id, name)
+            {
+            }
+
 
 
         }

@@ -53,11 +53,10 @@ namespace FapiAccessLayer
         public override int CompareTo(ControlId obj)
         {
             NamedFapiParameterID other = obj as NamedFapiParameterID;
-            // Any other ControlId type sorts before this one.
+            // Numeric parameter IDs sort after this one, any other ControlId type before it.
             if (other == null)
             {
-                // Other type is less
-                return 1;
+                return obj is NumericFapiParameterID ? -1 : 1;
             }
             // Culture-dependent order, so sorting may change with the current culture.
             int serviceNameComparison = StringComparer.CurrentCulture.Compare(ServiceName, other.ServiceName);

@@ -33,6 +33,20 @@ namespace FapiAccessLayer
             Name = name;
         }
 
+        /// <summary>
+        /// Orders by the base ID, then by the element name; index elements sort before named
+        /// elements of the same base.
+        /// </summary>
+        public override int CompareTo(ControlId obj)
+        {
+            int baseComparison = base.CompareTo(obj);
+            if (baseComparison != 0 || !(obj is CompositeControlID))
+            {
+                return baseComparison;
+            }
+            return obj is NamedVectorElementID o ? string.CompareOrdinal(Name, o.Name) : 1;
+        }
+
         public override CompositeControlID UpdateBase(ControlId baseID)
         {
             return new NamedVectorElementID(Name, baseID);

@@ -60,11 +60,9 @@ namespace FapiAccessLayer
 
         public virtual double EnsureSuccessGetElement(int index)
         {
-            // The check uses the per-element error code, but the exception carries GetErrorCode(),
-            // the whole-parameter code.
             if (GetErrorCodeForElement(index).GetValueOrDefault(0) != 0)
             {
-                throw new FapiRequestFailedException(GetErrorCode());
+                throw new FapiRequestFailedException(GetErrorCodeForElement(index));
             }
 
             return GetElement(index);
@@ -72,11 +70,10 @@ namespace FapiAccessLayer
 
         public virtual uint EnsureSuccessGetRawElement(int index)
         {
-            // As in EnsureSuccessGetElement, the per-element code decides and GetErrorCode() is
-            // what gets reported.
+            // As in EnsureSuccessGetElement, the per-element code decides and is reported.
             if (GetErrorCodeForElement(index).GetValueOrDefault(0) != 0)
             {
-                throw new FapiRequestFailedException(GetErrorCode());
+                throw new FapiRequestFailedException(GetErrorCodeForElement(index));
             }
 
             return GetRawElement(index);

@@ -25,7 +25,7 @@ namespace FapiAccessLayer
         {
             get
             {
-                T step = (T)ParameterAccessor.GetStep();
+                T step = (T)ParameterAccessor.GetStep(null);
                 if (step.ID == -1)
                 {
                     _unknownStepCallback.OnUnknownStepValueDetected(step.Name);
@@ -53,7 +53,7 @@ namespace FapiAccessLayer
 
         public virtual int? ErrorCode
         {
-            get { return ParameterAccessor.GetErrorCode(); }
+            get { return ParameterAccessor.GetErrorCode(null); }
         }
     }
 }

@@ -23,7 +23,7 @@ namespace FapiAccessLayer
         {
             // Materialized once so the callback loop and the returned list share the same
             // elements.
-            var elements = ParameterAccessor.GetStepVector().Cast<T>().ToArray();
+            var elements = ParameterAccessor.GetStepVector(null).Cast<T>().ToArray();
             foreach (T step in elements.Where(step => step.ID == -1))
             {
                 _unknownStepCallback.OnUnknownStepValueDetected(step.Name);
@@ -69,7 +69,7 @@ namespace FapiAccessLayer
 
         public virtual int? GetErrorCode()
         {
-            return ParameterAccessor.GetErrorCode();
+            return ParameterAccessor.GetErrorCode(null);
         }
 
         public virtual int? GetErrorCodeForElement(int vectorID)

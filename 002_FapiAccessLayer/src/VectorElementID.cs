@@ -32,6 +32,20 @@ namespace FapiAccessLayer
             Index = index;
         }
 
+        /// <summary>
+        /// Orders by the base ID, then by the element index; index elements sort before named
+        /// elements of the same base.
+        /// </summary>
+        public override int CompareTo(ControlId obj)
+        {
+            int baseComparison = base.CompareTo(obj);
+            if (baseComparison != 0 || !(obj is CompositeControlID))
+            {
+                return baseComparison;
+            }
+            return obj is VectorElementID o ? Index.CompareTo(o.Index) : -1;
+        }
+
         public override CompositeControlID UpdateBase(ControlId baseID)
         {
             return new VectorElementID(Index, baseID);

@@ -72,6 +72,25 @@ namespace Component.Branding.Enums
         NeutralDarkColor,
         PrimaryShadow,        
         SecondaryShadow,
-        ActiveBorderColor
+        ActiveBorderColor,
+        PrimaryTabIconColor,
+        PrimaryTabUnderlineColor,
+        PrimaryInfoTextColor,
+        PrimaryHighlightColor,
+        PrimaryInactiveColor,
+        PrimaryDisabledColor,
+        PrimaryIconColor,
+        PrimaryAccentColor,
+        NavigationBarContentColor,
+        TabIconSelectionUnderlineColor,
+        NavigationBarBackgroundColor,
+        TabIconSelectionColor,
+        ProgressBarProgressSoundBalanceColor,
+        ProgressBarpSoundBalanceColor,
+        MasterControlContentColor,
+        ProgressBarProgressProfile,
+        ProgressBarpProfile,
+        OverlayContent,
+        OverlayActive
     }
 }

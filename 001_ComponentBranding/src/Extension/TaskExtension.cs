@@ -24,7 +24,7 @@ namespace Component.Branding.Extension
 
                 if (result.Exception != null)
                 {
-                    var logger = Startup.ServiceProvider.GetService<ILogger>();
+                    var logger = Startup.ServiceProvider.GetService<ILoggerFactory>()?.CreateLogger(nameof(TaskExtension));
                     logger?.LogError(result.Exception, "Exception occured during FireAndForget");
                 }
             }, TaskContinuationOptions.OnlyOnFaulted);

@@ -9,6 +9,7 @@ using Component.Branding.Helpers;
 using Microsoft.Extensions.Logging;
 using Component.Branding.Enums;
 using Xamarin.Essentials;
+using FeatureStatus = Component.Branding.Enums.FeatureStatus;
 
 namespace Component.Branding.Services
 {
@@ -46,10 +47,17 @@ namespace Component.Branding.Services
             _logger.LogInformation("Getting Color for the colorName: " + colorName);
             var activeBrand = await GetActiveBrandAsync();
 
-            // A missing name gives Color.Empty rather than an exception.
+            // A missing name or a value that is not a colour gives Color.Empty rather than an exception.
             if (activeBrand.Colors.ContainsKey(colorName))
             {
-                return ColorConverters.FromHex(activeBrand.Colors[colorName]);
+                try
+                {
+                    return ColorConverters.FromHex(activeBrand.Colors[colorName]);
+                }
+                catch (ArgumentException)
+                {
+                    return Color.Empty;
+                }
             }
             else
             {

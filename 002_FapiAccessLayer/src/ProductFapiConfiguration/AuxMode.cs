@@ -2,11 +2,7 @@ using FapiAccessLayer.Abstractions;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-    using Fitting.Da.Fapi;
-    using Fitting.Da.Fapi.Accessor;
-    using Fitting.Da.Fapi.Framework;
 
-    using global::FapiAccessLayer.Abstractions.ProductFapiConfiguration;
 
     /// <summary>
     /// Container that groups the step types for one auxiliary-input area across setting versions

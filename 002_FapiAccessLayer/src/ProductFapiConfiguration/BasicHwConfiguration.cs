@@ -1,4 +1,4 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework;
 using System;
 
 namespace FapiAccessLayer.ProductFapiConfiguration

@@ -1,10 +1,9 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public class BatteryModuleConfiguration
     {
-    }
 
     /// <summary> Select, 1: Green, 2: Yellow, 3: Red, 4: Charging
     /// </summary>
@@ -216,5 +215,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         private LightStep_3_2(int id, string name) : base(id, name)
         {
         }
+    }
     }
 }

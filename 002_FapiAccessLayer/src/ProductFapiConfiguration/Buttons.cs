@@ -1,10 +1,9 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public class Buttons
     {
-    }
 
     /// <summary> Select, 0: Off, 1: Automatic, 2: Program&amp;Telecoil
     /// </summary>
@@ -528,5 +527,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         private BackExtendedMultipleStep_3_2(int id, string name) : base(id, name)
         {
         }
+    }
     }
 }

@@ -648,6 +648,47 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             /// order the other step types rely on for their static initializers.
             /// </summary>
             public static readonly Steps<BroadbandGainStep_3_3> Steps;
+
+            static BroadbandGainStep_3_3()
+            {
+                Steps = new Steps<BroadbandGainStep_3_3>(
+                    UnknownStepValue = new BroadbandGainStep_3_3(-1, "UnknownStepValue - ChannelGain 3.3 - BroadbandGain"),
+                    new[]
+                    {
+                        _0 = new BroadbandGainStep_3_3(0, "0"), _1 = new BroadbandGainStep_3_3(1, "1"),
+                        _2 = new BroadbandGainStep_3_3(2, "2"), _3 = new BroadbandGainStep_3_3(3, "3"),
+                        _4 = new BroadbandGainStep_3_3(4, "4"), _5 = new BroadbandGainStep_3_3(5, "5"),
+                        _6 = new BroadbandGainStep_3_3(6, "6"), _7 = new BroadbandGainStep_3_3(7, "7"),
+                        _8 = new BroadbandGainStep_3_3(8, "8"), _9 = new BroadbandGainStep_3_3(9, "9"),
+                        _10 = new BroadbandGainStep_3_3(10, "10"), _11 = new BroadbandGainStep_3_3(11, "11"),
+                        _12 = new BroadbandGainStep_3_3(12, "12"), _13 = new BroadbandGainStep_3_3(13, "13"),
+                        _14 = new BroadbandGainStep_3_3(14, "14"), _15 = new BroadbandGainStep_3_3(15, "15"),
+                        _16 = new BroadbandGainStep_3_3(16, "16"), _17 = new BroadbandGainStep_3_3(17, "17"),
+                        _18 = new BroadbandGainStep_3_3(18, "18"), _19 = new BroadbandGainStep_3_3(19, "19"),
+                        _20 = new BroadbandGainStep_3_3(20, "20"), _21 = new BroadbandGainStep_3_3(21, "21"),
+                        _22 = new BroadbandGainStep_3_3(22, "22"), _23 = new BroadbandGainStep_3_3(23, "23"),
+                        _24 = new BroadbandGainStep_3_3(24, "24"), _25 = new BroadbandGainStep_3_3(25, "25"),
+                        _26 = new BroadbandGainStep_3_3(26, "26"), _27 = new BroadbandGainStep_3_3(27, "27"),
+                        _28 = new BroadbandGainStep_3_3(28, "28"), _29 = new BroadbandGainStep_3_3(29, "29"),
+                        _30 = new BroadbandGainStep_3_3(30, "30"), _31 = new BroadbandGainStep_3_3(31, "31"),
+                        _32 = new BroadbandGainStep_3_3(32, "32"), _33 = new BroadbandGainStep_3_3(33, "33"),
+                        _34 = new BroadbandGainStep_3_3(34, "34"), _35 = new BroadbandGainStep_3_3(35, "35"),
+                        _36 = new BroadbandGainStep_3_3(36, "36"), _37 = new BroadbandGainStep_3_3(37, "37"),
+                        _38 = new BroadbandGainStep_3_3(38, "38"), _39 = new BroadbandGainStep_3_3(39, "39"),
+                        _40 = new BroadbandGainStep_3_3(40, "40"), _41 = new BroadbandGainStep_3_3(41, "41"),
+                        _42 = new BroadbandGainStep_3_3(42, "42"), _43 = new BroadbandGainStep_3_3(43, "43"),
+                        _44 = new BroadbandGainStep_3_3(44, "44"), _45 = new BroadbandGainStep_3_3(45, "45"),
+                        _46 = new BroadbandGainStep_3_3(46, "46"), _47 = new BroadbandGainStep_3_3(47, "47"),
+                        _48 = new BroadbandGainStep_3_3(48, "48"), _49 = new BroadbandGainStep_3_3(49, "49"),
+                        _50 = new BroadbandGainStep_3_3(50, "50"), _51 = new BroadbandGainStep_3_3(51, "51"),
+                        _52 = new BroadbandGainStep_3_3(52, "52"), _53 = new BroadbandGainStep_3_3(53, "53"),
+                        _54 = new BroadbandGainStep_3_3(54, "54"), _55 = new BroadbandGainStep_3_3(55, "55"),
+                        _56 = new BroadbandGainStep_3_3(56, "56"), _57 = new BroadbandGainStep_3_3(57, "57"),
+                        _58 = new BroadbandGainStep_3_3(58, "58"), _59 = new BroadbandGainStep_3_3(59, "59"),
+                        _60 = new BroadbandGainStep_3_3(60, "60"), _61 = new BroadbandGainStep_3_3(61, "61"),
+                        _62 = new BroadbandGainStep_3_3(62, "62"), _63 = new BroadbandGainStep_3_3(63, "63")
+                    });
+            }
             /// <summary>
             /// A cast from int goes through the Steps lookup and does not construct a step, so it
             /// can only return one of the declared instances.

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.FapiConfiguration;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class ChannelGain

@@ -1,6 +1,4 @@
-using FapiFramework;
-using FapiFramework.Contracts.FapiConfigurationService.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -73,10 +73,51 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             public static readonly GainLimitOffsetsStep_4_0 _63;
 
             /// <summary>
-            /// The conversion operators in this class depend on this collection. Until it is
-            /// assigned, a cast would fail with a null reference.
+            /// The conversion operators in this class depend on this collection, which the static
+            /// constructor below fills.
             /// </summary>
             public static readonly Steps<GainLimitOffsetsStep_4_0> Steps;
+
+            static GainLimitOffsetsStep_4_0()
+            {
+                Steps = new Steps<GainLimitOffsetsStep_4_0>(
+                    UnknownStepValue = new GainLimitOffsetsStep_4_0(-1, "UnknownStepValue - ChannelGain 4.0 - GainLimitOffsets"),
+                    new[]
+                    {
+                        _0 = new GainLimitOffsetsStep_4_0(0, "0"), _1 = new GainLimitOffsetsStep_4_0(1, "1"),
+                        _2 = new GainLimitOffsetsStep_4_0(2, "2"), _3 = new GainLimitOffsetsStep_4_0(3, "3"),
+                        _4 = new GainLimitOffsetsStep_4_0(4, "4"), _5 = new GainLimitOffsetsStep_4_0(5, "5"),
+                        _6 = new GainLimitOffsetsStep_4_0(6, "6"), _7 = new GainLimitOffsetsStep_4_0(7, "7"),
+                        _8 = new GainLimitOffsetsStep_4_0(8, "8"), _9 = new GainLimitOffsetsStep_4_0(9, "9"),
+                        _10 = new GainLimitOffsetsStep_4_0(10, "10"), _11 = new GainLimitOffsetsStep_4_0(11, "11"),
+                        _12 = new GainLimitOffsetsStep_4_0(12, "12"), _13 = new GainLimitOffsetsStep_4_0(13, "13"),
+                        _14 = new GainLimitOffsetsStep_4_0(14, "14"), _15 = new GainLimitOffsetsStep_4_0(15, "15"),
+                        _16 = new GainLimitOffsetsStep_4_0(16, "16"), _17 = new GainLimitOffsetsStep_4_0(17, "17"),
+                        _18 = new GainLimitOffsetsStep_4_0(18, "18"), _19 = new GainLimitOffsetsStep_4_0(19, "19"),
+                        _20 = new GainLimitOffsetsStep_4_0(20, "20"), _21 = new GainLimitOffsetsStep_4_0(21, "21"),
+                        _22 = new GainLimitOffsetsStep_4_0(22, "22"), _23 = new GainLimitOffsetsStep_4_0(23, "23"),
+                        _24 = new GainLimitOffsetsStep_4_0(24, "24"), _25 = new GainLimitOffsetsStep_4_0(25, "25"),
+                        _26 = new GainLimitOffsetsStep_4_0(26, "26"), _27 = new GainLimitOffsetsStep_4_0(27, "27"),
+                        _28 = new GainLimitOffsetsStep_4_0(28, "28"), _29 = new GainLimitOffsetsStep_4_0(29, "29"),
+                        _30 = new GainLimitOffsetsStep_4_0(30, "30"), _31 = new GainLimitOffsetsStep_4_0(31, "31"),
+                        _32 = new GainLimitOffsetsStep_4_0(32, "32"), _33 = new GainLimitOffsetsStep_4_0(33, "33"),
+                        _34 = new GainLimitOffsetsStep_4_0(34, "34"), _35 = new GainLimitOffsetsStep_4_0(35, "35"),
+                        _36 = new GainLimitOffsetsStep_4_0(36, "36"), _37 = new GainLimitOffsetsStep_4_0(37, "37"),
+                        _38 = new GainLimitOffsetsStep_4_0(38, "38"), _39 = new GainLimitOffsetsStep_4_0(39, "39"),
+                        _40 = new GainLimitOffsetsStep_4_0(40, "40"), _41 = new GainLimitOffsetsStep_4_0(41, "41"),
+                        _42 = new GainLimitOffsetsStep_4_0(42, "42"), _43 = new GainLimitOffsetsStep_4_0(43, "43"),
+                        _44 = new GainLimitOffsetsStep_4_0(44, "44"), _45 = new GainLimitOffsetsStep_4_0(45, "45"),
+                        _46 = new GainLimitOffsetsStep_4_0(46, "46"), _47 = new GainLimitOffsetsStep_4_0(47, "47"),
+                        _48 = new GainLimitOffsetsStep_4_0(48, "48"), _49 = new GainLimitOffsetsStep_4_0(49, "49"),
+                        _50 = new GainLimitOffsetsStep_4_0(50, "50"), _51 = new GainLimitOffsetsStep_4_0(51, "51"),
+                        _52 = new GainLimitOffsetsStep_4_0(52, "52"), _53 = new GainLimitOffsetsStep_4_0(53, "53"),
+                        _54 = new GainLimitOffsetsStep_4_0(54, "54"), _55 = new GainLimitOffsetsStep_4_0(55, "55"),
+                        _56 = new GainLimitOffsetsStep_4_0(56, "56"), _57 = new GainLimitOffsetsStep_4_0(57, "57"),
+                        _58 = new GainLimitOffsetsStep_4_0(58, "58"), _59 = new GainLimitOffsetsStep_4_0(59, "59"),
+                        _60 = new GainLimitOffsetsStep_4_0(60, "60"), _61 = new GainLimitOffsetsStep_4_0(61, "61"),
+                        _62 = new GainLimitOffsetsStep_4_0(62, "62"), _63 = new GainLimitOffsetsStep_4_0(63, "63")
+                    });
+            }
 
             /// <summary>
             /// An explicit conversion from a step number, for example (GainLimitOffsetsStep_4_0)63

@@ -512,6 +512,10 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 return Steps.GetStepByName(name);
             }
+
+            private PhysicalGainsStep_4_0(int id, string name) : base(id, name)
+            {
+            }
         }
 
         public sealed partial class GainLimitOffsetsStep_4_0 : Step

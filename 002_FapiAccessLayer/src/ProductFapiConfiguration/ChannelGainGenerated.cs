@@ -1,5 +1,4 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Serializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 #nullable enable
 
 #region steps

@@ -1,5 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Inputs;
-using SHS.SAT.Fitting.Da.FapiFramework.Serialization;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,9 +1,5 @@
 using System.Resources;
 using FapiAccessLayer.Abstractions;
-using FapiAccessLayer.Attributes;
-using SHS.SAT.Fitting.Da.FapiLibrary.Enums;
-using SHS.SAT.Fitting.Da.FapiLibrary.Interfaces;
-using SHS.SAT.Fitting.Da.FapiLibrary.Variables;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -76,7 +76,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 // constructor run. Every field gets its value inside this one expression. A field
                 // declared above but left out of this array stays null, because readonly statics
                 // can only be set here.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ActiveFapiRulesetStep_1_0>(UnknownStepValue = new ActiveFapiRulesetStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ActiveFapiRuleset"), new[]
+                Steps = new Steps<ActiveFapiRulesetStep_1_0>(UnknownStepValue = new ActiveFapiRulesetStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ActiveFapiRuleset"), new[]
                 {
                     ProductRuleset = new ActiveFapiRulesetStep_1_0(0, "ProductRuleset"),
                     ServiceRuleset = new ActiveFapiRulesetStep_1_0(1, "ServiceRuleset"),
@@ -130,7 +130,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 // Fields are assigned while the arguments are evaluated, before Steps itself is
                 // set.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ArdTypeStep_1_0>(UnknownStepValue = new ArdTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ArdType"), new[]
+                Steps = new Steps<ArdTypeStep_1_0>(UnknownStepValue = new ArdTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ArdType"), new[]
                 {
                     Classical = new ArdTypeStep_1_0(0, "classical"),
                     Advanced = new ArdTypeStep_1_0(1, "advanced"),
@@ -178,7 +178,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 // Here each name equals its field name, for example "HP", so a field name also
                 // serves as this set's name.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ConfiguredReceiverSizeStep_1_0>(UnknownStepValue = new ConfiguredReceiverSizeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ConfiguredReceiverSize"), new[]
+                Steps = new Steps<ConfiguredReceiverSizeStep_1_0>(UnknownStepValue = new ConfiguredReceiverSizeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ConfiguredReceiverSize"), new[]
                 {
                     None = new ConfiguredReceiverSizeStep_1_0(0, "None"),
                     S = new ConfiguredReceiverSizeStep_1_0(1, "S"),
@@ -232,7 +232,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             static CurrentPwmModeStep_1_0()
             {
                 // Each name equals its field name, for example "BAT_HYST0".
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentPwmModeStep_1_0>(UnknownStepValue = new CurrentPwmModeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - CurrentPwmMode"), new[]
+                Steps = new Steps<CurrentPwmModeStep_1_0>(UnknownStepValue = new CurrentPwmModeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - CurrentPwmMode"), new[]
                 {
                     BAT_OK = new CurrentPwmModeStep_1_0(0, "BAT_OK"),
                     BAT_HYST0 = new CurrentPwmModeStep_1_0(1, "BAT_HYST0"),
@@ -312,7 +312,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 // Names are lowercase with spaces, for example "rec right 01" for Rec_right_01 and
                 // "short" for Short, so a name built from a field name will not equal them.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<DetectedReceiverTypeStep_1_0>(UnknownStepValue = new DetectedReceiverTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - DetectedReceiverType"), new[]
+                Steps = new Steps<DetectedReceiverTypeStep_1_0>(UnknownStepValue = new DetectedReceiverTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - DetectedReceiverType"), new[]
                 {
                     Short = new DetectedReceiverTypeStep_1_0(0, "short"),
                     Rec_right_01 = new DetectedReceiverTypeStep_1_0(1, "rec right 01"),
@@ -376,7 +376,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FapiRulesetTypeStep_1_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FapiRulesetTypeStep_1_0>(UnknownStepValue = new FapiRulesetTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - FapiRulesetType"), new[]
+                Steps = new Steps<FapiRulesetTypeStep_1_0>(UnknownStepValue = new FapiRulesetTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - FapiRulesetType"), new[]
                 {
                     Product_Ruleset = new FapiRulesetTypeStep_1_0(0, "Product Ruleset"),
                     Service_Ruleset = new FapiRulesetTypeStep_1_0(1, "Service Ruleset"),
@@ -430,7 +430,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             static FelixChipRevisionStep_1_0()
             {
                 // Names use a space, as in "Version A", while the fields use an underscore.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FelixChipRevisionStep_1_0>(UnknownStepValue = new FelixChipRevisionStep_1_0(-1, "UnknownStepValue - Detection 1.0 - FelixChipRevision"), new[]
+                Steps = new Steps<FelixChipRevisionStep_1_0>(UnknownStepValue = new FelixChipRevisionStep_1_0(-1, "UnknownStepValue - Detection 1.0 - FelixChipRevision"), new[]
                 {
                     Not_valid = new FelixChipRevisionStep_1_0(0, "Not valid"),
                     Version_A = new FelixChipRevisionStep_1_0(1, "Version A"),
@@ -480,7 +480,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static HiShellTypeStep_1_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<HiShellTypeStep_1_0>(UnknownStepValue = new HiShellTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - HiShellType"), new[]
+                Steps = new Steps<HiShellTypeStep_1_0>(UnknownStepValue = new HiShellTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - HiShellType"), new[]
                 {
                     BTE = new HiShellTypeStep_1_0(0, "BTE"),
                     RIC = new HiShellTypeStep_1_0(1, "RIC"),
@@ -529,7 +529,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 // Names are lowercase, "left" and "right". SystemSideStep_1_0 uses "Left" and
                 // "Right".
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<IdentifiedSystemSideStep_1_0>(UnknownStepValue = new IdentifiedSystemSideStep_1_0(-1, "UnknownStepValue - Detection 1.0 - IdentifiedSystemSide"), new[]
+                Steps = new Steps<IdentifiedSystemSideStep_1_0>(UnknownStepValue = new IdentifiedSystemSideStep_1_0(-1, "UnknownStepValue - Detection 1.0 - IdentifiedSystemSide"), new[]
                 {
                     Left = new IdentifiedSystemSideStep_1_0(0, "left"),
                     Right = new IdentifiedSystemSideStep_1_0(1, "right"),
@@ -578,7 +578,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             static NumberOfActiveProgramsStep_1_0()
             {
                 // Ids 0 to 5 stand for counts 1 to 6.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<NumberOfActiveProgramsStep_1_0>(UnknownStepValue = new NumberOfActiveProgramsStep_1_0(-1, "UnknownStepValue - Detection 1.0 - NumberOfActivePrograms"), new[]
+                Steps = new Steps<NumberOfActiveProgramsStep_1_0>(UnknownStepValue = new NumberOfActiveProgramsStep_1_0(-1, "UnknownStepValue - Detection 1.0 - NumberOfActivePrograms"), new[]
                 {
                     One = new NumberOfActiveProgramsStep_1_0(0, "One"),
                     Two = new NumberOfActiveProgramsStep_1_0(1, "Two"),
@@ -654,7 +654,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ReceiverTypePresetStep_1_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ReceiverTypePresetStep_1_0>(UnknownStepValue = new ReceiverTypePresetStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ReceiverTypePreset"), new[]
+                Steps = new Steps<ReceiverTypePresetStep_1_0>(UnknownStepValue = new ReceiverTypePresetStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ReceiverTypePreset"), new[]
                 {
                     Short = new ReceiverTypePresetStep_1_0(0, "short"),
                     S_Right = new ReceiverTypePresetStep_1_0(1, "S_Right"),
@@ -710,7 +710,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ShellTypeStep_1_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ShellTypeStep_1_0>(UnknownStepValue = new ShellTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ShellType"), new[]
+                Steps = new Steps<ShellTypeStep_1_0>(UnknownStepValue = new ShellTypeStep_1_0(-1, "UnknownStepValue - Detection 1.0 - ShellType"), new[]
                 {
                     BTE = new ShellTypeStep_1_0(0, "BTE"),
                     RIC = new ShellTypeStep_1_0(1, "RIC"),
@@ -761,7 +761,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 // Names start with a capital, "Right" and "Left", and the third is "Automatic
                 // Binaural Configuration" with spaces.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<SystemSideStep_1_0>(UnknownStepValue = new SystemSideStep_1_0(-1, "UnknownStepValue - Detection 1.0 - SystemSide"), new[]
+                Steps = new Steps<SystemSideStep_1_0>(UnknownStepValue = new SystemSideStep_1_0(-1, "UnknownStepValue - Detection 1.0 - SystemSide"), new[]
                 {
                     Right = new SystemSideStep_1_0(0, "Right"),
                     Left = new SystemSideStep_1_0(1, "Left"),
@@ -809,7 +809,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             static CommandInput_FwExchangeRegionStep_1_0()
             {
                 // Entries are in id order, with ActiveSlot last at 3.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CommandInput_FwExchangeRegionStep_1_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_1_0(-1, "UnknownStepValue - Detection 1.0 - FwExchangeRegion"), new[]
+                Steps = new Steps<CommandInput_FwExchangeRegionStep_1_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_1_0(-1, "UnknownStepValue - Detection 1.0 - FwExchangeRegion"), new[]
                 {
                     InActiveSlot = new CommandInput_FwExchangeRegionStep_1_0(0, "InActiveSlot"),
                     FirstVersionFw = new CommandInput_FwExchangeRegionStep_1_0(1, "FirstVersionFw"),
@@ -857,7 +857,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             {
                 // UnknownStepValue is assigned first, then the four values, then Steps. Steps is
                 // null until this statement completes.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ActiveFapiRulesetStep_2_0>(UnknownStepValue = new ActiveFapiRulesetStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ActiveFapiRuleset"), new[]
+                Steps = new Steps<ActiveFapiRulesetStep_2_0>(UnknownStepValue = new ActiveFapiRulesetStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ActiveFapiRuleset"), new[]
                 {
                     ProductRuleset = new ActiveFapiRulesetStep_2_0(0, "ProductRuleset"),
                     ServiceRuleset = new ActiveFapiRulesetStep_2_0(1, "ServiceRuleset"),
@@ -900,7 +900,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ArdTypeStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ArdTypeStep_2_0>(UnknownStepValue = new ArdTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ArdType"), new[]
+                Steps = new Steps<ArdTypeStep_2_0>(UnknownStepValue = new ArdTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ArdType"), new[]
                 {
                     Classical = new ArdTypeStep_2_0(0, "classical"),
                     Advanced = new ArdTypeStep_2_0(1, "advanced"),
@@ -951,7 +951,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             static BatteryVoltageStep_2_0()
             {
                 // Each name equals its field name, so "LowerThan50Percent" serves as both.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<BatteryVoltageStep_2_0>(UnknownStepValue = new BatteryVoltageStep_2_0(-1, "UnknownStepValue - Detection 2.0 - BatteryVoltage"), new[]
+                Steps = new Steps<BatteryVoltageStep_2_0>(UnknownStepValue = new BatteryVoltageStep_2_0(-1, "UnknownStepValue - Detection 2.0 - BatteryVoltage"), new[]
                 {
                     LowerThan12Percent = new BatteryVoltageStep_2_0(0, "LowerThan12Percent"),
                     LowerThan25Percent = new BatteryVoltageStep_2_0(1, "LowerThan25Percent"),
@@ -999,7 +999,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ConfiguredReceiverSizeStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ConfiguredReceiverSizeStep_2_0>(UnknownStepValue = new ConfiguredReceiverSizeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ConfiguredReceiverSize"), new[]
+                Steps = new Steps<ConfiguredReceiverSizeStep_2_0>(UnknownStepValue = new ConfiguredReceiverSizeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ConfiguredReceiverSize"), new[]
                 {
                     None = new ConfiguredReceiverSizeStep_2_0(0, "None"),
                     S = new ConfiguredReceiverSizeStep_2_0(1, "S"),
@@ -1046,7 +1046,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             static CurrentPwmModeStep_2_0()
             {
                 // Same ids and names as the 1.0 set, but the types stay distinct.
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentPwmModeStep_2_0>(UnknownStepValue = new CurrentPwmModeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - CurrentPwmMode"), new[]
+                Steps = new Steps<CurrentPwmModeStep_2_0>(UnknownStepValue = new CurrentPwmModeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - CurrentPwmMode"), new[]
                 {
                     BAT_OK = new CurrentPwmModeStep_2_0(0, "BAT_OK"),
                     BAT_HYST0 = new CurrentPwmModeStep_2_0(1, "BAT_HYST0"),
@@ -1110,7 +1110,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static DetectedReceiverTypeStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<DetectedReceiverTypeStep_2_0>(UnknownStepValue = new DetectedReceiverTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - DetectedReceiverType"), new[]
+                Steps = new Steps<DetectedReceiverTypeStep_2_0>(UnknownStepValue = new DetectedReceiverTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - DetectedReceiverType"), new[]
                 {
                     Short = new DetectedReceiverTypeStep_2_0(0, "short"),
                     Rec_right_01 = new DetectedReceiverTypeStep_2_0(1, "rec right 01"),
@@ -1170,7 +1170,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FapiRulesetTypeStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FapiRulesetTypeStep_2_0>(UnknownStepValue = new FapiRulesetTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - FapiRulesetType"), new[]
+                Steps = new Steps<FapiRulesetTypeStep_2_0>(UnknownStepValue = new FapiRulesetTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - FapiRulesetType"), new[]
                 {
                     Product_Ruleset = new FapiRulesetTypeStep_2_0(0, "Product Ruleset"),
                     Service_Ruleset = new FapiRulesetTypeStep_2_0(1, "Service Ruleset"),
@@ -1217,7 +1217,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FelixChipRevisionStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FelixChipRevisionStep_2_0>(UnknownStepValue = new FelixChipRevisionStep_2_0(-1, "UnknownStepValue - Detection 2.0 - FelixChipRevision"), new[]
+                Steps = new Steps<FelixChipRevisionStep_2_0>(UnknownStepValue = new FelixChipRevisionStep_2_0(-1, "UnknownStepValue - Detection 2.0 - FelixChipRevision"), new[]
                 {
                     Not_valid = new FelixChipRevisionStep_2_0(0, "Not valid"),
                     Version_A = new FelixChipRevisionStep_2_0(1, "Version A"),
@@ -1260,7 +1260,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static HiShellTypeStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<HiShellTypeStep_2_0>(UnknownStepValue = new HiShellTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - HiShellType"), new[]
+                Steps = new Steps<HiShellTypeStep_2_0>(UnknownStepValue = new HiShellTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - HiShellType"), new[]
                 {
                     BTE = new HiShellTypeStep_2_0(0, "BTE"),
                     RIC = new HiShellTypeStep_2_0(1, "RIC"),
@@ -1307,7 +1307,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static IdentifiedSystemSideStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<IdentifiedSystemSideStep_2_0>(UnknownStepValue = new IdentifiedSystemSideStep_2_0(-1, "UnknownStepValue - Detection 2.0 - IdentifiedSystemSide"), new[]
+                Steps = new Steps<IdentifiedSystemSideStep_2_0>(UnknownStepValue = new IdentifiedSystemSideStep_2_0(-1, "UnknownStepValue - Detection 2.0 - IdentifiedSystemSide"), new[]
                 {
                     Left = new IdentifiedSystemSideStep_2_0(0, "left"),
                     Right = new IdentifiedSystemSideStep_2_0(1, "right"),
@@ -1354,7 +1354,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static NumberOfActiveProgramsStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<NumberOfActiveProgramsStep_2_0>(UnknownStepValue = new NumberOfActiveProgramsStep_2_0(-1, "UnknownStepValue - Detection 2.0 - NumberOfActivePrograms"), new[]
+                Steps = new Steps<NumberOfActiveProgramsStep_2_0>(UnknownStepValue = new NumberOfActiveProgramsStep_2_0(-1, "UnknownStepValue - Detection 2.0 - NumberOfActivePrograms"), new[]
                 {
                     One = new NumberOfActiveProgramsStep_2_0(0, "One"),
                     Two = new NumberOfActiveProgramsStep_2_0(1, "Two"),
@@ -1416,7 +1416,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ReceiverTypePresetStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ReceiverTypePresetStep_2_0>(UnknownStepValue = new ReceiverTypePresetStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ReceiverTypePreset"), new[]
+                Steps = new Steps<ReceiverTypePresetStep_2_0>(UnknownStepValue = new ReceiverTypePresetStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ReceiverTypePreset"), new[]
                 {
                     Short = new ReceiverTypePresetStep_2_0(0, "short"),
                     S_Right = new ReceiverTypePresetStep_2_0(1, "S_Right"),
@@ -1468,7 +1468,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ShellTypeStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ShellTypeStep_2_0>(UnknownStepValue = new ShellTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ShellType"), new[]
+                Steps = new Steps<ShellTypeStep_2_0>(UnknownStepValue = new ShellTypeStep_2_0(-1, "UnknownStepValue - Detection 2.0 - ShellType"), new[]
                 {
                     BTE = new ShellTypeStep_2_0(0, "BTE"),
                     RIC = new ShellTypeStep_2_0(1, "RIC"),
@@ -1513,7 +1513,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static SystemSideStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<SystemSideStep_2_0>(UnknownStepValue = new SystemSideStep_2_0(-1, "UnknownStepValue - Detection 2.0 - SystemSide"), new[]
+                Steps = new Steps<SystemSideStep_2_0>(UnknownStepValue = new SystemSideStep_2_0(-1, "UnknownStepValue - Detection 2.0 - SystemSide"), new[]
                 {
                     Right = new SystemSideStep_2_0(0, "Right"),
                     Left = new SystemSideStep_2_0(1, "Left"),
@@ -1557,7 +1557,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CommandInput_FwExchangeRegionStep_2_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CommandInput_FwExchangeRegionStep_2_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_2_0(-1, "UnknownStepValue - Detection 2.0 - FwExchangeRegion"), new[]
+                Steps = new Steps<CommandInput_FwExchangeRegionStep_2_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_2_0(-1, "UnknownStepValue - Detection 2.0 - FwExchangeRegion"), new[]
                 {
                     InActiveSlot = new CommandInput_FwExchangeRegionStep_2_0(0, "InActiveSlot"),
                     FirstVersionFw = new CommandInput_FwExchangeRegionStep_2_0(1, "FirstVersionFw"),
@@ -1603,7 +1603,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ActiveFapiRulesetStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ActiveFapiRulesetStep_4_0>(UnknownStepValue = new ActiveFapiRulesetStep_4_0(-1, "UnknownStepValue - Detection 4.0 - ActiveFapiRuleset"), new[]
+                Steps = new Steps<ActiveFapiRulesetStep_4_0>(UnknownStepValue = new ActiveFapiRulesetStep_4_0(-1, "UnknownStepValue - Detection 4.0 - ActiveFapiRuleset"), new[]
                 {
                     ProductRuleset = new ActiveFapiRulesetStep_4_0(0, "ProductRuleset"),
                     ServiceRuleset = new ActiveFapiRulesetStep_4_0(1, "ServiceRuleset"),
@@ -1651,7 +1651,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static BatteryVoltageStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<BatteryVoltageStep_4_0>(UnknownStepValue = new BatteryVoltageStep_4_0(-1, "UnknownStepValue - Detection 4.0 - BatteryVoltage"), new[]
+                Steps = new Steps<BatteryVoltageStep_4_0>(UnknownStepValue = new BatteryVoltageStep_4_0(-1, "UnknownStepValue - Detection 4.0 - BatteryVoltage"), new[]
                 {
                     LowerThan12Percent = new BatteryVoltageStep_4_0(0, "LowerThan12Percent"),
                     LowerThan25Percent = new BatteryVoltageStep_4_0(1, "LowerThan25Percent"),
@@ -1702,7 +1702,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentFirmwareModeStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentFirmwareModeStep_4_0>(UnknownStepValue = new CurrentFirmwareModeStep_4_0(-1, "UnknownStepValue - Detection 4.0 - CurrentFirmwareMode"), new[]
+                Steps = new Steps<CurrentFirmwareModeStep_4_0>(UnknownStepValue = new CurrentFirmwareModeStep_4_0(-1, "UnknownStepValue - Detection 4.0 - CurrentFirmwareMode"), new[]
                 {
                     BootRom = new CurrentFirmwareModeStep_4_0(0, "BootRom"),
                     BootRomRecovery = new CurrentFirmwareModeStep_4_0(1, "BootRomRecovery"),
@@ -1747,7 +1747,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentPwmModeStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentPwmModeStep_4_0>(UnknownStepValue = new CurrentPwmModeStep_4_0(-1, "UnknownStepValue - Detection 4.0 - CurrentPwmMode"), new[]
+                Steps = new Steps<CurrentPwmModeStep_4_0>(UnknownStepValue = new CurrentPwmModeStep_4_0(-1, "UnknownStepValue - Detection 4.0 - CurrentPwmMode"), new[]
                 {
                     BAT_OK = new CurrentPwmModeStep_4_0(0, "BAT_OK"),
                     BAT_HYST0 = new CurrentPwmModeStep_4_0(1, "BAT_HYST0"),
@@ -1790,7 +1790,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FapiRulesetTypeStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FapiRulesetTypeStep_4_0>(UnknownStepValue = new FapiRulesetTypeStep_4_0(-1, "UnknownStepValue - Detection 4.0 - FapiRulesetType"), new[]
+                Steps = new Steps<FapiRulesetTypeStep_4_0>(UnknownStepValue = new FapiRulesetTypeStep_4_0(-1, "UnknownStepValue - Detection 4.0 - FapiRulesetType"), new[]
                 {
                     Product_Ruleset = new FapiRulesetTypeStep_4_0(0, "Product Ruleset"),
                     Service_Ruleset = new FapiRulesetTypeStep_4_0(1, "Service Ruleset"),
@@ -1836,7 +1836,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FelixChipRevisionStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FelixChipRevisionStep_4_0>(UnknownStepValue = new FelixChipRevisionStep_4_0(-1, "UnknownStepValue - Detection 4.0 - FelixChipRevision"), new[]
+                Steps = new Steps<FelixChipRevisionStep_4_0>(UnknownStepValue = new FelixChipRevisionStep_4_0(-1, "UnknownStepValue - Detection 4.0 - FelixChipRevision"), new[]
                 {
                     Not_valid = new FelixChipRevisionStep_4_0(0, "Not valid"),
                     Version_A = new FelixChipRevisionStep_4_0(1, "Version A"),
@@ -1883,7 +1883,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static SystemSideStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<SystemSideStep_4_0>(UnknownStepValue = new SystemSideStep_4_0(-1, "UnknownStepValue - Detection 4.0 - SystemSide"), new[]
+                Steps = new Steps<SystemSideStep_4_0>(UnknownStepValue = new SystemSideStep_4_0(-1, "UnknownStepValue - Detection 4.0 - SystemSide"), new[]
                 {
                     Right = new SystemSideStep_4_0(0, "Right"),
                     Left = new SystemSideStep_4_0(1, "Left"),
@@ -1923,7 +1923,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CommandInput_FwExchangeRegionStep_4_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CommandInput_FwExchangeRegionStep_4_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_4_0(-1, "UnknownStepValue - Detection 4.0 - FwExchangeRegion"), new[]
+                Steps = new Steps<CommandInput_FwExchangeRegionStep_4_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_4_0(-1, "UnknownStepValue - Detection 4.0 - FwExchangeRegion"), new[]
                 {
                     InActiveSlot = new CommandInput_FwExchangeRegionStep_4_0(0, "InActiveSlot"),
                     FirstVersionFw = new CommandInput_FwExchangeRegionStep_4_0(1, "FirstVersionFw"),
@@ -1965,7 +1965,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ActiveFapiRulesetStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ActiveFapiRulesetStep_4_1>(UnknownStepValue = new ActiveFapiRulesetStep_4_1(-1, "UnknownStepValue - Detection 4.1 - ActiveFapiRuleset"), new[]
+                Steps = new Steps<ActiveFapiRulesetStep_4_1>(UnknownStepValue = new ActiveFapiRulesetStep_4_1(-1, "UnknownStepValue - Detection 4.1 - ActiveFapiRuleset"), new[]
                 {
                     ProductRuleset = new ActiveFapiRulesetStep_4_1(0, "ProductRuleset"),
                     ServiceRuleset = new ActiveFapiRulesetStep_4_1(1, "ServiceRuleset"),
@@ -2006,7 +2006,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static BatteryVoltageStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<BatteryVoltageStep_4_1>(UnknownStepValue = new BatteryVoltageStep_4_1(-1, "UnknownStepValue - Detection 4.1 - BatteryVoltage"), new[]
+                Steps = new Steps<BatteryVoltageStep_4_1>(UnknownStepValue = new BatteryVoltageStep_4_1(-1, "UnknownStepValue - Detection 4.1 - BatteryVoltage"), new[]
                 {
                     LowerThan12Percent = new BatteryVoltageStep_4_1(0, "LowerThan12Percent"),
                     LowerThan25Percent = new BatteryVoltageStep_4_1(1, "LowerThan25Percent"),
@@ -2050,7 +2050,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentFirmwareModeStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentFirmwareModeStep_4_1>(UnknownStepValue = new CurrentFirmwareModeStep_4_1(-1, "UnknownStepValue - Detection 4.1 - CurrentFirmwareMode"), new[]
+                Steps = new Steps<CurrentFirmwareModeStep_4_1>(UnknownStepValue = new CurrentFirmwareModeStep_4_1(-1, "UnknownStepValue - Detection 4.1 - CurrentFirmwareMode"), new[]
                 {
                     BootRom = new CurrentFirmwareModeStep_4_1(0, "BootRom"),
                     BootRomRecovery = new CurrentFirmwareModeStep_4_1(1, "BootRomRecovery"),
@@ -2095,7 +2095,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentPwmModeStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentPwmModeStep_4_1>(UnknownStepValue = new CurrentPwmModeStep_4_1(-1, "UnknownStepValue - Detection 4.1 - CurrentPwmMode"), new[]
+                Steps = new Steps<CurrentPwmModeStep_4_1>(UnknownStepValue = new CurrentPwmModeStep_4_1(-1, "UnknownStepValue - Detection 4.1 - CurrentPwmMode"), new[]
                 {
                     BAT_OK = new CurrentPwmModeStep_4_1(0, "BAT_OK"),
                     BAT_HYST0 = new CurrentPwmModeStep_4_1(1, "BAT_HYST0"),
@@ -2134,7 +2134,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FapiRulesetTypeStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FapiRulesetTypeStep_4_1>(UnknownStepValue = new FapiRulesetTypeStep_4_1(-1, "UnknownStepValue - Detection 4.1 - FapiRulesetType"), new[]
+                Steps = new Steps<FapiRulesetTypeStep_4_1>(UnknownStepValue = new FapiRulesetTypeStep_4_1(-1, "UnknownStepValue - Detection 4.1 - FapiRulesetType"), new[]
                 {
                     Product_Ruleset = new FapiRulesetTypeStep_4_1(0, "Product Ruleset"),
                     Service_Ruleset = new FapiRulesetTypeStep_4_1(1, "Service Ruleset"),
@@ -2176,7 +2176,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FelixChipRevisionStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FelixChipRevisionStep_4_1>(UnknownStepValue = new FelixChipRevisionStep_4_1(-1, "UnknownStepValue - Detection 4.1 - FelixChipRevision"), new[]
+                Steps = new Steps<FelixChipRevisionStep_4_1>(UnknownStepValue = new FelixChipRevisionStep_4_1(-1, "UnknownStepValue - Detection 4.1 - FelixChipRevision"), new[]
                 {
                     Not_valid = new FelixChipRevisionStep_4_1(0, "Not valid"),
                     Version_A = new FelixChipRevisionStep_4_1(1, "Version A"),
@@ -2216,7 +2216,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static SystemSideStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<SystemSideStep_4_1>(UnknownStepValue = new SystemSideStep_4_1(-1, "UnknownStepValue - Detection 4.1 - SystemSide"), new[]
+                Steps = new Steps<SystemSideStep_4_1>(UnknownStepValue = new SystemSideStep_4_1(-1, "UnknownStepValue - Detection 4.1 - SystemSide"), new[]
                 {
                     Right = new SystemSideStep_4_1(0, "Right"),
                     Left = new SystemSideStep_4_1(1, "Left"),
@@ -2255,7 +2255,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CommandInput_FwExchangeRegionStep_4_1()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CommandInput_FwExchangeRegionStep_4_1>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_4_1(-1, "UnknownStepValue - Detection 4.1 - FwExchangeRegion"), new[]
+                Steps = new Steps<CommandInput_FwExchangeRegionStep_4_1>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_4_1(-1, "UnknownStepValue - Detection 4.1 - FwExchangeRegion"), new[]
                 {
                     InActiveSlot = new CommandInput_FwExchangeRegionStep_4_1(0, "InActiveSlot"),
                     FirstVersionFw = new CommandInput_FwExchangeRegionStep_4_1(1, "FirstVersionFw"),
@@ -2295,7 +2295,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ActiveFapiRulesetStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ActiveFapiRulesetStep_5_0>(UnknownStepValue = new ActiveFapiRulesetStep_5_0(-1, "UnknownStepValue - Detection 5.0 - ActiveFapiRuleset"), new[]
+                Steps = new Steps<ActiveFapiRulesetStep_5_0>(UnknownStepValue = new ActiveFapiRulesetStep_5_0(-1, "UnknownStepValue - Detection 5.0 - ActiveFapiRuleset"), new[]
                 {
                     ProductRuleset = new ActiveFapiRulesetStep_5_0(0, "ProductRuleset"),
                     ServiceRuleset = new ActiveFapiRulesetStep_5_0(1, "ServiceRuleset"),
@@ -2336,7 +2336,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static BatteryVoltageStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<BatteryVoltageStep_5_0>(UnknownStepValue = new BatteryVoltageStep_5_0(-1, "UnknownStepValue - Detection 5.0 - BatteryVoltage"), new[]
+                Steps = new Steps<BatteryVoltageStep_5_0>(UnknownStepValue = new BatteryVoltageStep_5_0(-1, "UnknownStepValue - Detection 5.0 - BatteryVoltage"), new[]
                 {
                     LowerThan12Percent = new BatteryVoltageStep_5_0(0, "LowerThan12Percent"),
                     LowerThan25Percent = new BatteryVoltageStep_5_0(1, "LowerThan25Percent"),
@@ -2382,7 +2382,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentFirmwareModeStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentFirmwareModeStep_5_0>(UnknownStepValue = new CurrentFirmwareModeStep_5_0(-1, "UnknownStepValue - Detection 5.0 - CurrentFirmwareMode"), new[]
+                Steps = new Steps<CurrentFirmwareModeStep_5_0>(UnknownStepValue = new CurrentFirmwareModeStep_5_0(-1, "UnknownStepValue - Detection 5.0 - CurrentFirmwareMode"), new[]
                 {
                     BootRom = new CurrentFirmwareModeStep_5_0(0, "BootRom"),
                     BootRomRecovery = new CurrentFirmwareModeStep_5_0(1, "BootRomRecovery"),
@@ -2428,7 +2428,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentPwmModeStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentPwmModeStep_5_0>(UnknownStepValue = new CurrentPwmModeStep_5_0(-1, "UnknownStepValue - Detection 5.0 - CurrentPwmMode"), new[]
+                Steps = new Steps<CurrentPwmModeStep_5_0>(UnknownStepValue = new CurrentPwmModeStep_5_0(-1, "UnknownStepValue - Detection 5.0 - CurrentPwmMode"), new[]
                 {
                     BAT_OK = new CurrentPwmModeStep_5_0(0, "BAT_OK"),
                     BAT_HYST0 = new CurrentPwmModeStep_5_0(1, "BAT_HYST0"),
@@ -2468,7 +2468,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FapiRulesetTypeStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FapiRulesetTypeStep_5_0>(UnknownStepValue = new FapiRulesetTypeStep_5_0(-1, "UnknownStepValue - Detection 5.0 - FapiRulesetType"), new[]
+                Steps = new Steps<FapiRulesetTypeStep_5_0>(UnknownStepValue = new FapiRulesetTypeStep_5_0(-1, "UnknownStepValue - Detection 5.0 - FapiRulesetType"), new[]
                 {
                     Product_Ruleset = new FapiRulesetTypeStep_5_0(0, "Product Ruleset"),
                     Service_Ruleset = new FapiRulesetTypeStep_5_0(1, "Service Ruleset"),
@@ -2517,7 +2517,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FelixChipRevisionStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FelixChipRevisionStep_5_0>(UnknownStepValue = new FelixChipRevisionStep_5_0(-1, "UnknownStepValue - Detection 5.0 - FelixChipRevision"), new[]
+                Steps = new Steps<FelixChipRevisionStep_5_0>(UnknownStepValue = new FelixChipRevisionStep_5_0(-1, "UnknownStepValue - Detection 5.0 - FelixChipRevision"), new[]
                 {
                     Not_valid = new FelixChipRevisionStep_5_0(0, "Not valid"),
                     Version_A = new FelixChipRevisionStep_5_0(1, "Version A"),
@@ -2558,7 +2558,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static SystemSideStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<SystemSideStep_5_0>(UnknownStepValue = new SystemSideStep_5_0(-1, "UnknownStepValue - Detection 5.0 - SystemSide"), new[]
+                Steps = new Steps<SystemSideStep_5_0>(UnknownStepValue = new SystemSideStep_5_0(-1, "UnknownStepValue - Detection 5.0 - SystemSide"), new[]
                 {
                     Right = new SystemSideStep_5_0(0, "Right"),
                     Left = new SystemSideStep_5_0(1, "Left"),
@@ -2598,7 +2598,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CommandInput_FwExchangeRegionStep_5_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CommandInput_FwExchangeRegionStep_5_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_5_0(-1, "UnknownStepValue - Detection 5.0 - FwExchangeRegion"), new[]
+                Steps = new Steps<CommandInput_FwExchangeRegionStep_5_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_5_0(-1, "UnknownStepValue - Detection 5.0 - FwExchangeRegion"), new[]
                 {
                     InActiveSlot = new CommandInput_FwExchangeRegionStep_5_0(0, "InActiveSlot"),
                     FirstVersionFw = new CommandInput_FwExchangeRegionStep_5_0(1, "FirstVersionFw"),
@@ -2636,7 +2636,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static ActiveFapiRulesetStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<ActiveFapiRulesetStep_6_0>(UnknownStepValue = new ActiveFapiRulesetStep_6_0(-1, "UnknownStepValue - Detection 6.0 - ActiveFapiRuleset"), new[]
+                Steps = new Steps<ActiveFapiRulesetStep_6_0>(UnknownStepValue = new ActiveFapiRulesetStep_6_0(-1, "UnknownStepValue - Detection 6.0 - ActiveFapiRuleset"), new[]
                 {
                     ProductRuleset = new ActiveFapiRulesetStep_6_0(0, "ProductRuleset"),
                     ServiceRuleset = new ActiveFapiRulesetStep_6_0(1, "ServiceRuleset"),
@@ -2677,7 +2677,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static BatteryVoltageStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<BatteryVoltageStep_6_0>(UnknownStepValue = new BatteryVoltageStep_6_0(-1, "UnknownStepValue - Detection 6.0 - BatteryVoltage"), new[]
+                Steps = new Steps<BatteryVoltageStep_6_0>(UnknownStepValue = new BatteryVoltageStep_6_0(-1, "UnknownStepValue - Detection 6.0 - BatteryVoltage"), new[]
                 {
                     LowerThan12Percent = new BatteryVoltageStep_6_0(0, "LowerThan12Percent"),
                     LowerThan25Percent = new BatteryVoltageStep_6_0(1, "LowerThan25Percent"),
@@ -2719,7 +2719,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentFirmwareModeStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentFirmwareModeStep_6_0>(UnknownStepValue = new CurrentFirmwareModeStep_6_0(-1, "UnknownStepValue - Detection 6.0 - CurrentFirmwareMode"), new[]
+                Steps = new Steps<CurrentFirmwareModeStep_6_0>(UnknownStepValue = new CurrentFirmwareModeStep_6_0(-1, "UnknownStepValue - Detection 6.0 - CurrentFirmwareMode"), new[]
                 {
                     BootRom = new CurrentFirmwareModeStep_6_0(0, "BootRom"),
                     BootRomRecovery = new CurrentFirmwareModeStep_6_0(1, "BootRomRecovery"),
@@ -2764,7 +2764,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CurrentPwmModeStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CurrentPwmModeStep_6_0>(UnknownStepValue = new CurrentPwmModeStep_6_0(-1, "UnknownStepValue - Detection 6.0 - CurrentPwmMode"), new[]
+                Steps = new Steps<CurrentPwmModeStep_6_0>(UnknownStepValue = new CurrentPwmModeStep_6_0(-1, "UnknownStepValue - Detection 6.0 - CurrentPwmMode"), new[]
                 {
                     BAT_OK = new CurrentPwmModeStep_6_0(0, "BAT_OK"),
                     BAT_HYST0 = new CurrentPwmModeStep_6_0(1, "BAT_HYST0"),
@@ -2804,7 +2804,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FapiRulesetTypeStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FapiRulesetTypeStep_6_0>(UnknownStepValue = new FapiRulesetTypeStep_6_0(-1, "UnknownStepValue - Detection 6.0 - FapiRulesetType"), new[]
+                Steps = new Steps<FapiRulesetTypeStep_6_0>(UnknownStepValue = new FapiRulesetTypeStep_6_0(-1, "UnknownStepValue - Detection 6.0 - FapiRulesetType"), new[]
                 {
                     Product_Ruleset = new FapiRulesetTypeStep_6_0(0, "Product Ruleset"),
                     Service_Ruleset = new FapiRulesetTypeStep_6_0(1, "Service Ruleset"),
@@ -2847,7 +2847,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static FelixChipRevisionStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<FelixChipRevisionStep_6_0>(UnknownStepValue = new FelixChipRevisionStep_6_0(-1, "UnknownStepValue - Detection 6.0 - FelixChipRevision"), new[]
+                Steps = new Steps<FelixChipRevisionStep_6_0>(UnknownStepValue = new FelixChipRevisionStep_6_0(-1, "UnknownStepValue - Detection 6.0 - FelixChipRevision"), new[]
                 {
                     Not_valid = new FelixChipRevisionStep_6_0(0, "Not valid"),
                     Version_A = new FelixChipRevisionStep_6_0(1, "Version A"),
@@ -2888,7 +2888,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static SystemSideStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<SystemSideStep_6_0>(UnknownStepValue = new SystemSideStep_6_0(-1, "UnknownStepValue - Detection 6.0 - SystemSide"), new[]
+                Steps = new Steps<SystemSideStep_6_0>(UnknownStepValue = new SystemSideStep_6_0(-1, "UnknownStepValue - Detection 6.0 - SystemSide"), new[]
                 {
                     Right = new SystemSideStep_6_0(0, "Right"),
                     Left = new SystemSideStep_6_0(1, "Left"),
@@ -2928,7 +2928,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             }
             static CommandInput_FwExchangeRegionStep_6_0()
             {
-                Steps = new global::FapiAccessLayer.ProductFapiConfiguration.Steps<CommandInput_FwExchangeRegionStep_6_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_6_0(-1, "UnknownStepValue - Detection 6.0 - FwExchangeRegion"), new[]
+                Steps = new Steps<CommandInput_FwExchangeRegionStep_6_0>(UnknownStepValue = new CommandInput_FwExchangeRegionStep_6_0(-1, "UnknownStepValue - Detection 6.0 - FwExchangeRegion"), new[]
                 {
                     InActiveSlot = new CommandInput_FwExchangeRegionStep_6_0(0, "InActiveSlot"),
                     FirstVersionFw = new CommandInput_FwExchangeRegionStep_6_0(1, "FirstVersionFw"),

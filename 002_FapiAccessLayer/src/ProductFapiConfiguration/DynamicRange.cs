@@ -1,5 +1,5 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

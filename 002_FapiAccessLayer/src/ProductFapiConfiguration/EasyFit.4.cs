@@ -325,10 +325,87 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             public static readonly EasyFitCompressionKneepoint2Step_1_6 _20_dBspl;
 
             /// <summary>
-            /// Read-only, so it can only be assigned in a static constructor of this class. Both
-            /// casts below depend on it being filled before they run.
+            /// Read-only, so it is assigned in the static constructor below. Both casts below
+            /// depend on it.
             /// </summary>
             public static readonly Steps<EasyFitCompressionKneepoint2Step_1_6> Steps;
+
+            static EasyFitCompressionKneepoint2Step_1_6()
+            {
+                Steps = new Steps<EasyFitCompressionKneepoint2Step_1_6>(
+                    UnknownStepValue = new EasyFitCompressionKneepoint2Step_1_6(-1, "UnknownStepValue - EasyFit 1.6 - EasyFitCompressionKneepoint2"),
+                    new[]
+                    {
+                        _120_dBspl = new EasyFitCompressionKneepoint2Step_1_6(0, "120 dBspl"),
+                        _86_dBspl = new EasyFitCompressionKneepoint2Step_1_6(1, "86 dBspl"),
+                        _85_dBspl = new EasyFitCompressionKneepoint2Step_1_6(2, "85 dBspl"),
+                        _84_dBspl = new EasyFitCompressionKneepoint2Step_1_6(3, "84 dBspl"),
+                        _83_dBspl = new EasyFitCompressionKneepoint2Step_1_6(4, "83 dBspl"),
+                        _82_dBspl = new EasyFitCompressionKneepoint2Step_1_6(5, "82 dBspl"),
+                        _81_dBspl = new EasyFitCompressionKneepoint2Step_1_6(6, "81 dBspl"),
+                        _80_dBspl = new EasyFitCompressionKneepoint2Step_1_6(7, "80 dBspl"),
+                        _79_dBspl = new EasyFitCompressionKneepoint2Step_1_6(8, "79 dBspl"),
+                        _78_dBspl = new EasyFitCompressionKneepoint2Step_1_6(9, "78 dBspl"),
+                        _77_dBspl = new EasyFitCompressionKneepoint2Step_1_6(10, "77 dBspl"),
+                        _76_dBspl = new EasyFitCompressionKneepoint2Step_1_6(11, "76 dBspl"),
+                        _75_dBspl = new EasyFitCompressionKneepoint2Step_1_6(12, "75 dBspl"),
+                        _74_dBspl = new EasyFitCompressionKneepoint2Step_1_6(13, "74 dBspl"),
+                        _73_dBspl = new EasyFitCompressionKneepoint2Step_1_6(14, "73 dBspl"),
+                        _72_dBspl = new EasyFitCompressionKneepoint2Step_1_6(15, "72 dBspl"),
+                        _71_dBspl = new EasyFitCompressionKneepoint2Step_1_6(16, "71 dBspl"),
+                        _70_dBspl = new EasyFitCompressionKneepoint2Step_1_6(17, "70 dBspl"),
+                        _69_dBspl = new EasyFitCompressionKneepoint2Step_1_6(18, "69 dBspl"),
+                        _68_dBspl = new EasyFitCompressionKneepoint2Step_1_6(19, "68 dBspl"),
+                        _67_dBspl = new EasyFitCompressionKneepoint2Step_1_6(20, "67 dBspl"),
+                        _66_dBspl = new EasyFitCompressionKneepoint2Step_1_6(21, "66 dBspl"),
+                        _65_dBspl = new EasyFitCompressionKneepoint2Step_1_6(22, "65 dBspl"),
+                        _64_dBspl = new EasyFitCompressionKneepoint2Step_1_6(23, "64 dBspl"),
+                        _63_dBspl = new EasyFitCompressionKneepoint2Step_1_6(24, "63 dBspl"),
+                        _62_dBspl = new EasyFitCompressionKneepoint2Step_1_6(25, "62 dBspl"),
+                        _61_dBspl = new EasyFitCompressionKneepoint2Step_1_6(26, "61 dBspl"),
+                        _60_dBspl = new EasyFitCompressionKneepoint2Step_1_6(27, "60 dBspl"),
+                        _59_dBspl = new EasyFitCompressionKneepoint2Step_1_6(28, "59 dBspl"),
+                        _58_dBspl = new EasyFitCompressionKneepoint2Step_1_6(29, "58 dBspl"),
+                        _57_dBspl = new EasyFitCompressionKneepoint2Step_1_6(30, "57 dBspl"),
+                        _56_dBspl = new EasyFitCompressionKneepoint2Step_1_6(31, "56 dBspl"),
+                        _55_dBspl = new EasyFitCompressionKneepoint2Step_1_6(32, "55 dBspl"),
+                        _54_dBspl = new EasyFitCompressionKneepoint2Step_1_6(33, "54 dBspl"),
+                        _53_dBspl = new EasyFitCompressionKneepoint2Step_1_6(34, "53 dBspl"),
+                        _52_dBspl = new EasyFitCompressionKneepoint2Step_1_6(35, "52 dBspl"),
+                        _51_dBspl = new EasyFitCompressionKneepoint2Step_1_6(36, "51 dBspl"),
+                        _50_dBspl = new EasyFitCompressionKneepoint2Step_1_6(37, "50 dBspl"),
+                        _49_dBspl = new EasyFitCompressionKneepoint2Step_1_6(38, "49 dBspl"),
+                        _48_dBspl = new EasyFitCompressionKneepoint2Step_1_6(39, "48 dBspl"),
+                        _47_dBspl = new EasyFitCompressionKneepoint2Step_1_6(40, "47 dBspl"),
+                        _46_dBspl = new EasyFitCompressionKneepoint2Step_1_6(41, "46 dBspl"),
+                        _45_dBspl = new EasyFitCompressionKneepoint2Step_1_6(42, "45 dBspl"),
+                        _44_dBspl = new EasyFitCompressionKneepoint2Step_1_6(43, "44 dBspl"),
+                        _43_dBspl = new EasyFitCompressionKneepoint2Step_1_6(44, "43 dBspl"),
+                        _42_dBspl = new EasyFitCompressionKneepoint2Step_1_6(45, "42 dBspl"),
+                        _41_dBspl = new EasyFitCompressionKneepoint2Step_1_6(46, "41 dBspl"),
+                        _40_dBspl = new EasyFitCompressionKneepoint2Step_1_6(47, "40 dBspl"),
+                        _39_dBspl = new EasyFitCompressionKneepoint2Step_1_6(48, "39 dBspl"),
+                        _38_dBspl = new EasyFitCompressionKneepoint2Step_1_6(49, "38 dBspl"),
+                        _37_dBspl = new EasyFitCompressionKneepoint2Step_1_6(50, "37 dBspl"),
+                        _36_dBspl = new EasyFitCompressionKneepoint2Step_1_6(51, "36 dBspl"),
+                        _35_dBspl = new EasyFitCompressionKneepoint2Step_1_6(52, "35 dBspl"),
+                        _34_dBspl = new EasyFitCompressionKneepoint2Step_1_6(53, "34 dBspl"),
+                        _33_dBspl = new EasyFitCompressionKneepoint2Step_1_6(54, "33 dBspl"),
+                        _32_dBspl = new EasyFitCompressionKneepoint2Step_1_6(55, "32 dBspl"),
+                        _31_dBspl = new EasyFitCompressionKneepoint2Step_1_6(56, "31 dBspl"),
+                        _30_dBspl = new EasyFitCompressionKneepoint2Step_1_6(57, "30 dBspl"),
+                        _29_dBspl = new EasyFitCompressionKneepoint2Step_1_6(58, "29 dBspl"),
+                        _28_dBspl = new EasyFitCompressionKneepoint2Step_1_6(59, "28 dBspl"),
+                        _27_dBspl = new EasyFitCompressionKneepoint2Step_1_6(60, "27 dBspl"),
+                        _26_dBspl = new EasyFitCompressionKneepoint2Step_1_6(61, "26 dBspl"),
+                        _25_dBspl = new EasyFitCompressionKneepoint2Step_1_6(62, "25 dBspl"),
+                        _24_dBspl = new EasyFitCompressionKneepoint2Step_1_6(63, "24 dBspl"),
+                        _23_dBspl = new EasyFitCompressionKneepoint2Step_1_6(64, "23 dBspl"),
+                        _22_dBspl = new EasyFitCompressionKneepoint2Step_1_6(65, "22 dBspl"),
+                        _21_dBspl = new EasyFitCompressionKneepoint2Step_1_6(66, "21 dBspl"),
+                        _20_dBspl = new EasyFitCompressionKneepoint2Step_1_6(67, "20 dBspl")
+                    });
+            }
 
             /// <summary>
             /// Looks up a kneepoint 2 step by its raw id through this type's own step set, not the

@@ -1,9 +1,3 @@
-using FapiAccessLayer.InstrumentC;
-using FapiAccessLayer.Parameters;
-using FapiAccessLayer.ProductC;
-using FapiAccessLayer.TypeE;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.ModuleCApi;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.PlatformCApi;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -11,91 +5,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     {
         public sealed partial class EasyFitCompressionKneepoint2Step_1_7 : Step
         {
-            /// <summary>
-            /// The kneepoint step is the other part of this partial class, so its static fields,
-            /// explicit casts and Steps are declared there. Every field assigned here must match a
-            /// field declared in that part.
-            /// </summary>
-            static EasyFitCompressionKneepoint2Step_1_7()
-            {
-                // Steps is built inside the static constructor, so it exists before any cast or
-                // lookup on this type can run. The fields are assigned inside the argument list,
-                // so each field and its entry in Steps are the same object.
-                Steps = new Steps<EasyFit.EasyFitCompressionKneepoint2Step_1_7>
-                (
-		            UnknownStepValue = new EasyFitCompressionKneepoint2Step_1_7(-1, "UnknownStepValue - EasyFit 1.7 - EasyFitCompressionKneepoint2"),
-		            new EasyFitCompressionKneepoint2Step_1_7[]
-		            {
-		            	_120_dBspl = new EasyFitCompressionKneepoint2Step_1_7(0, "120 dBspl"), 
-		            	_86_dBspl = new EasyFitCompressionKneepoint2Step_1_7(1, "86 dBspl"), 
-		            	_85_dBspl = new EasyFitCompressionKneepoint2Step_1_7(2, "85 dBspl"), 
-		            	_84_dBspl = new EasyFitCompressionKneepoint2Step_1_7(3, "84 dBspl"), 
-		            	_83_dBspl = new EasyFitCompressionKneepoint2Step_1_7(4, "83 dBspl"), 
-		            	_82_dBspl = new EasyFitCompressionKneepoint2Step_1_7(5, "82 dBspl"), 
-		            	_81_dBspl = new EasyFitCompressionKneepoint2Step_1_7(6, "81 dBspl"), 
-		            	_80_dBspl = new EasyFitCompressionKneepoint2Step_1_7(7, "80 dBspl"), 
-		            	_79_dBspl = new EasyFitCompressionKneepoint2Step_1_7(8, "79 dBspl"), 
-		            	_78_dBspl = new EasyFitCompressionKneepoint2Step_1_7(9, "78 dBspl"), 
-		            	_77_dBspl = new EasyFitCompressionKneepoint2Step_1_7(10, "77 dBspl"), 
-		            	_76_dBspl = new EasyFitCompressionKneepoint2Step_1_7(11, "76 dBspl"), 
-		            	_75_dBspl = new EasyFitCompressionKneepoint2Step_1_7(12, "75 dBspl"), 
-		            	_74_dBspl = new EasyFitCompressionKneepoint2Step_1_7(13, "74 dBspl"), 
-		            	_73_dBspl = new EasyFitCompressionKneepoint2Step_1_7(14, "73 dBspl"), 
-		            	_72_dBspl = new EasyFitCompressionKneepoint2Step_1_7(15, "72 dBspl"), 
-		            	_71_dBspl = new EasyFitCompressionKneepoint2Step_1_7(16, "71 dBspl"), 
-		            	_70_dBspl = new EasyFitCompressionKneepoint2Step_1_7(17, "70 dBspl"), 
-		            	_69_dBspl = new EasyFitCompressionKneepoint2Step_1_7(18, "69 dBspl"), 
-		            	_68_dBspl = new EasyFitCompressionKneepoint2Step_1_7(19, "68 dBspl"), 
-		            	_67_dBspl = new EasyFitCompressionKneepoint2Step_1_7(20, "67 dBspl"), 
-		            	_66_dBspl = new EasyFitCompressionKneepoint2Step_1_7(21, "66 dBspl"), 
-		            	_65_dBspl = new EasyFitCompressionKneepoint2Step_1_7(22, "65 dBspl"), 
-		            	_64_dBspl = new EasyFitCompressionKneepoint2Step_1_7(23, "64 dBspl"), 
-		            	_63_dBspl = new EasyFitCompressionKneepoint2Step_1_7(24, "63 dBspl"), 
-		            	_62_dBspl = new EasyFitCompressionKneepoint2Step_1_7(25, "62 dBspl"), 
-		            	_61_dBspl = new EasyFitCompressionKneepoint2Step_1_7(26, "61 dBspl"), 
-		            	_60_dBspl = new EasyFitCompressionKneepoint2Step_1_7(27, "60 dBspl"), 
-		            	_59_dBspl = new EasyFitCompressionKneepoint2Step_1_7(28, "59 dBspl"), 
-		            	_58_dBspl = new EasyFitCompressionKneepoint2Step_1_7(29, "58 dBspl"), 
-		            	_57_dBspl = new EasyFitCompressionKneepoint2Step_1_7(30, "57 dBspl"), 
-		            	_56_dBspl = new EasyFitCompressionKneepoint2Step_1_7(31, "56 dBspl"), 
-		            	_55_dBspl = new EasyFitCompressionKneepoint2Step_1_7(32, "55 dBspl"), 
-		            	_54_dBspl = new EasyFitCompressionKneepoint2Step_1_7(33, "54 dBspl"), 
-		            	_53_dBspl = new EasyFitCompressionKneepoint2Step_1_7(34, "53 dBspl"), 
-		            	_52_dBspl = new EasyFitCompressionKneepoint2Step_1_7(35, "52 dBspl"), 
-		            	_51_dBspl = new EasyFitCompressionKneepoint2Step_1_7(36, "51 dBspl"), 
-		            	_50_dBspl = new EasyFitCompressionKneepoint2Step_1_7(37, "50 dBspl"), 
-		            	_49_dBspl = new EasyFitCompressionKneepoint2Step_1_7(38, "49 dBspl"), 
-		            	_48_dBspl = new EasyFitCompressionKneepoint2Step_1_7(39, "48 dBspl"), 
-		            	_47_dBspl = new EasyFitCompressionKneepoint2Step_1_7(40, "47 dBspl"), 
-		            	_46_dBspl = new EasyFitCompressionKneepoint2Step_1_7(41, "46 dBspl"), 
-		            	_45_dBspl = new EasyFitCompressionKneepoint2Step_1_7(42, "45 dBspl"), 
-		            	_44_dBspl = new EasyFitCompressionKneepoint2Step_1_7(43, "44 dBspl"), 
-		            	_43_dBspl = new EasyFitCompressionKneepoint2Step_1_7(44, "43 dBspl"), 
-		            	_42_dBspl = new EasyFitCompressionKneepoint2Step_1_7(45, "42 dBspl"), 
-		            	_41_dBspl = new EasyFitCompressionKneepoint2Step_1_7(46, "41 dBspl"), 
-		            	_40_dBspl = new EasyFitCompressionKneepoint2Step_1_7(47, "40 dBspl"), 
-		            	_39_dBspl = new EasyFitCompressionKneepoint2Step_1_7(48, "39 dBspl"), 
-		            	_38_dBspl = new EasyFitCompressionKneepoint2Step_1_7(49, "38 dBspl"), 
-		            	_37_dBspl = new EasyFitCompressionKneepoint2Step_1_7(50, "37 dBspl"), 
-		            	_36_dBspl = new EasyFitCompressionKneepoint2Step_1_7(51, "36 dBspl"), 
-		            	_35_dBspl = new EasyFitCompressionKneepoint2Step_1_7(52, "35 dBspl"), 
-		            	_34_dBspl = new EasyFitCompressionKneepoint2Step_1_7(53, "34 dBspl"), 
-		            	_33_dBspl = new EasyFitCompressionKneepoint2Step_1_7(54, "33 dBspl"), 
-		            	_32_dBspl = new EasyFitCompressionKneepoint2Step_1_7(55, "32 dBspl"), 
-		            	_31_dBspl = new EasyFitCompressionKneepoint2Step_1_7(56, "31 dBspl"), 
-		            	_30_dBspl = new EasyFitCompressionKneepoint2Step_1_7(57, "30 dBspl"), 
-		            	_29_dBspl = new EasyFitCompressionKneepoint2Step_1_7(58, "29 dBspl"), 
-		            	_28_dBspl = new EasyFitCompressionKneepoint2Step_1_7(59, "28 dBspl"), 
-		            	_27_dBspl = new EasyFitCompressionKneepoint2Step_1_7(60, "27 dBspl"), 
-		            	_26_dBspl = new EasyFitCompressionKneepoint2Step_1_7(61, "26 dBspl"), 
-		            	_25_dBspl = new EasyFitCompressionKneepoint2Step_1_7(62, "25 dBspl"), 
-		            	_24_dBspl = new EasyFitCompressionKneepoint2Step_1_7(63, "24 dBspl"), 
-		            	_23_dBspl = new EasyFitCompressionKneepoint2Step_1_7(64, "23 dBspl"), 
-		            	_22_dBspl = new EasyFitCompressionKneepoint2Step_1_7(65, "22 dBspl"), 
-		            	_21_dBspl = new EasyFitCompressionKneepoint2Step_1_7(66, "21 dBspl"), 
-		            	_20_dBspl = new EasyFitCompressionKneepoint2Step_1_7(67, "20 dBspl"), 
- 	        });
-            }
             /// <summary>
             /// The constructor is private, so only this table can create instances. The id is the
             /// raw value and the name is the label. Lookups by either one depend on both being

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.FapiSerializer;
 
 #pragma warning disable CA1707 // Bezeichner dürfen keine Unterstriche enthalten
 namespace FapiAccessLayer.ProductFapiConfiguration

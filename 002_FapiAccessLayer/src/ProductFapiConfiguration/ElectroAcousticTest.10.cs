@@ -2,12 +2,24 @@
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-    using SHS.SAT.Fitting.Da.FapiFramework.SHSFapiWrapper;
 
     public partial class ElectroAcousticTest
     {
         public sealed partial class CommandInput_ToneDurationForTimeOffStep_9_1 : Step
         {
+            public static readonly CommandInput_ToneDurationForTimeOffStep_9_1 UnknownStepValue, _0_00_s, _0_05_s,
+                _0_10_s, _0_15_s, _0_20_s, _0_25_s, _0_30_s, _0_35_s, _0_40_s, _0_45_s, _0_50_s, _0_55_s, _0_60_s,
+                _0_65_s, _0_70_s, _0_75_s, _0_80_s, _0_85_s, _0_90_s, _0_95_s, _1_00_s, _1_05_s, _1_10_s, _1_15_s,
+                _1_20_s, _1_25_s, _1_30_s, _1_35_s, _1_40_s, _1_45_s, _1_50_s, _1_55_s, _1_60_s, _1_65_s, _1_70_s,
+                _1_75_s, _1_80_s, _1_85_s, _1_90_s, _1_95_s, _2_00_s, _2_05_s, _2_10_s, _2_15_s, _2_20_s, _2_25_s,
+                _2_30_s, _2_35_s, _2_40_s, _2_45_s, _2_50_s, _2_55_s, _2_60_s, _2_65_s, _2_70_s, _2_75_s, _2_80_s,
+                _2_85_s, _2_90_s, _2_95_s, _3_00_s;
+            public static readonly Steps<CommandInput_ToneDurationForTimeOffStep_9_1> Steps;
+
+            public static explicit operator CommandInput_ToneDurationForTimeOffStep_9_1(int id) => Steps.GetStepByID(id);
+
+            public static explicit operator CommandInput_ToneDurationForTimeOffStep_9_1(string name) => Steps.GetStepByName(name);
+
             /// <summary>
             /// Each listed value is stored in its named field while the array is built, so the
             /// fields and Steps are filled in one pass. The runtime finishes this before any static

@@ -1,4 +1,4 @@
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,5 @@
 using System;
 
-using FapiAccessLayer.Common;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

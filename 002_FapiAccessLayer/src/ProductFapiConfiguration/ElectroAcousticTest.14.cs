@@ -1,5 +1,5 @@
 using System.Xml.Serialization;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

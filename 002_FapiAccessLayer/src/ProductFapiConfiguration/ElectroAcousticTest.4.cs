@@ -1,20 +1,6 @@
 using System;
 
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Attributes;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Products;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Validations;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.Enums;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.FapiToDotNetConverter;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.FapiToDotNetModels;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.FapiToDotNetModels.ValueTypes;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.ProductInstance;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.Services;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.Steps;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Core.Validation;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Attributes.Common;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Attributes.ParameterTypes;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Interfaces.Cattegories;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

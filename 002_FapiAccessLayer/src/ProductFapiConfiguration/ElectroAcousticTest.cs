@@ -1,8 +1,6 @@
 using System;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.Serializer;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-using DORVINIX.SAT.Fitting.Da.FittingFramework.Contracts.FittingFrameworkDa;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,8 +1,4 @@
-using DORVINIX.SAT.Fitting.Da.FapiAccessLayer;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.ConstraintEvaluation;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Qualifier;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.ToneDurationForTimeOffConstraints;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -8,7 +8,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// HearingLossAssessment 4.4         ToneFrequency Step 
         /// </summary>
-        public sealed partial class CommandInput_ToneFrequencyStep_4_4 : Contracts.Step
+        public sealed partial class CommandInput_ToneFrequencyStep_4_4 : Step
         {
             /// <summary>
             /// Runs once, before the first use of any static member, so the field assignments and
@@ -19,7 +19,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                // Each field is assigned inside the argument list, so it is set before Steps is
                // built, and Steps receives the same instances that the fields hold. A value added
                // to this list also needs its own field, or it can be reached only through Steps.
-               Steps = new Contracts.Steps<CommandInput_ToneFrequencyStep_4_4>
+               Steps = new Steps<CommandInput_ToneFrequencyStep_4_4>
                      (
                         UnknownStepValue = new CommandInput_ToneFrequencyStep_4_4 (-1, "UnknownStepValue - HearingLossAssessment 4.4 - ToneFrequency"),
                         _250Hz = new CommandInput_ToneFrequencyStep_4_4(0,"250Hz"),
@@ -69,7 +69,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// HearingLossAssessment 4.4         ToneDurationForTimeOn Step 
         /// </summary>
-        public sealed class CommandInput_ToneDurationForTimeOnStep_4_4 : Contracts.Step
+        public sealed class CommandInput_ToneDurationForTimeOnStep_4_4 : Step
         {
             /// <summary>
             /// Id -1 sits outside the range of real durations, which lets it be told apart from
@@ -141,7 +141,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             /// Built in the static constructor from the fields above. The explicit casts below look
             /// values up only through this table.
             /// </summary>
-            public static readonly Contracts.Steps<CommandInput_ToneDurationForTimeOnStep_4_4> Steps;
+            public static readonly Steps<CommandInput_ToneDurationForTimeOnStep_4_4> Steps;
             /// <summary>
             /// Looks up the value by its numeric id through Steps. The static constructor has
             /// always run before this body, so the table is filled. What comes back for an id that
@@ -169,7 +169,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                // Each id maps to id × 0.05 s, from 0 (0.00 s) to 60 (3.00 s). For example, id 20
                // is 1.00 s and id 45 is 2.25 s. Inserting a value in the middle would shift this
                // relation and change the meaning of stored ids.
-               Steps = new Contracts.Steps<CommandInput_ToneDurationForTimeOnStep_4_4>
+               Steps = new Steps<CommandInput_ToneDurationForTimeOnStep_4_4>
                      (
                         UnknownStepValue = new CommandInput_ToneDurationForTimeOnStep_4_4 (-1, "UnknownStepValue - HearingLossAssessment 4.4 - ToneDurationForTimeOn"),
                         _0_00_s = new CommandInput_ToneDurationForTimeOnStep_4_4(0,"0.00 s"),
@@ -249,7 +249,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// <summary>
         /// HearingLossAssessment 4.4         ToneDurationForTimeOff Step 
         /// </summary>
-        public sealed partial class CommandInput_ToneDurationForTimeOffStep_4_4 : Contracts.Step
+        public sealed partial class CommandInput_ToneDurationForTimeOffStep_4_4 : Step
         {
             /// <summary>
             /// Id -1 sits outside the range of real durations, so it cannot be mistaken for a
@@ -320,7 +320,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             /// <summary>
             /// The casts below look values up only through this table.
             /// </summary>
-            public static readonly Contracts.Steps<CommandInput_ToneDurationForTimeOffStep_4_4> Steps;
+            public static readonly Steps<CommandInput_ToneDurationForTimeOffStep_4_4> Steps;
             /// <summary>
             /// Looks up the value by its numeric id through Steps. What comes back for an id that
             /// is not in the table depends on Steps.GetStepByID.

@@ -1,4 +1,3 @@
-using FittingFapi.StandardConfiguration.Actions;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

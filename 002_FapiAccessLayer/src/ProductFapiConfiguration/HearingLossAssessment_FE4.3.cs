@@ -1,4 +1,4 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.Abstractions;
 
 // This is auto-generated code, manual changes will be lost.
@@ -8,83 +8,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     {
         public sealed partial class CommandInput_ToneDurationForTimeOffStep_4_3 : Step
         {
-            /// <summary>
-            /// The ids run 0 to 60 in steps of one, and each id stands for id times 0.05 s of
-            /// pause, so id 12 is "0.60 s" and id 60 is "3.00 s". The fields, the Steps table and
-            /// the cast operators for this type are declared in another part of the partial class.
-            /// </summary>
-            static CommandInput_ToneDurationForTimeOffStep_4_3()
-            {
-                // UnknownStepValue, id -1, is passed apart from the array, so it is never one of
-                // the listed choices. The labels are the exact strings the string cast matches, so
-                // renaming one breaks lookups by that name.
-                Steps = new Steps<CommandInput_ToneDurationForTimeOffStep_4_3>(
-UnknownStepValue = new CommandInput_ToneDurationForTimeOffStep_4_3(-1, "UnknownStepValue - HearingLossAssessment 4.3 - ToneDurationForTimeOff"),
-new CommandInput_ToneDurationForTimeOffStep_4_3[]
-{
-_0_00_s = new CommandInput_ToneDurationForTimeOffStep_4_3(0, "0.00 s"),
-_0_05_s = new CommandInput_ToneDurationForTimeOffStep_4_3(1, "0.05 s"),
-_0_10_s = new CommandInput_ToneDurationForTimeOffStep_4_3(2, "0.10 s"),
-_0_15_s = new CommandInput_ToneDurationForTimeOffStep_4_3(3, "0.15 s"),
-_0_20_s = new CommandInput_ToneDurationForTimeOffStep_4_3(4, "0.20 s"),
-_0_25_s = new CommandInput_ToneDurationForTimeOffStep_4_3(5, "0.25 s"),
-_0_30_s = new CommandInput_ToneDurationForTimeOffStep_4_3(6, "0.30 s"),
-_0_35_s = new CommandInput_ToneDurationForTimeOffStep_4_3(7, "0.35 s"),
-_0_40_s = new CommandInput_ToneDurationForTimeOffStep_4_3(8, "0.40 s"),
-_0_45_s = new CommandInput_ToneDurationForTimeOffStep_4_3(9, "0.45 s"),
-_0_50_s = new CommandInput_ToneDurationForTimeOffStep_4_3(10, "0.50 s"),
-_0_55_s = new CommandInput_ToneDurationForTimeOffStep_4_3(11, "0.55 s"),
-_0_60_s = new CommandInput_ToneDurationForTimeOffStep_4_3(12, "0.60 s"),
-_0_65_s = new CommandInput_ToneDurationForTimeOffStep_4_3(13, "0.65 s"),
-_0_70_s = new CommandInput_ToneDurationForTimeOffStep_4_3(14, "0.70 s"),
-_0_75_s = new CommandInput_ToneDurationForTimeOffStep_4_3(15, "0.75 s"),
-_0_80_s = new CommandInput_ToneDurationForTimeOffStep_4_3(16, "0.80 s"),
-_0_85_s = new CommandInput_ToneDurationForTimeOffStep_4_3(17, "0.85 s"),
-_0_90_s = new CommandInput_ToneDurationForTimeOffStep_4_3(18, "0.90 s"),
-_0_95_s = new CommandInput_ToneDurationForTimeOffStep_4_3(19, "0.95 s"),
-_1_00_s = new CommandInput_ToneDurationForTimeOffStep_4_3(20, "1.00 s"),
-_1_05_s = new CommandInput_ToneDurationForTimeOffStep_4_3(21, "1.05 s"),
-_1_10_s = new CommandInput_ToneDurationForTimeOffStep_4_3(22, "1.10 s"),
-_1_15_s = new CommandInput_ToneDurationForTimeOffStep_4_3(23, "1.15 s"),
-_1_20_s = new CommandInput_ToneDurationForTimeOffStep_4_3(24, "1.20 s"),
-_1_25_s = new CommandInput_ToneDurationForTimeOffStep_4_3(25, "1.25 s"),
-_1_30_s = new CommandInput_ToneDurationForTimeOffStep_4_3(26, "1.30 s"),
-_1_35_s = new CommandInput_ToneDurationForTimeOffStep_4_3(27, "1.35 s"),
-_1_40_s = new CommandInput_ToneDurationForTimeOffStep_4_3(28, "1.40 s"),
-_1_45_s = new CommandInput_ToneDurationForTimeOffStep_4_3(29, "1.45 s"),
-_1_50_s = new CommandInput_ToneDurationForTimeOffStep_4_3(30, "1.50 s"),
-_1_55_s = new CommandInput_ToneDurationForTimeOffStep_4_3(31, "1.55 s"),
-_1_60_s = new CommandInput_ToneDurationForTimeOffStep_4_3(32, "1.60 s"),
-_1_65_s = new CommandInput_ToneDurationForTimeOffStep_4_3(33, "1.65 s"),
-_1_70_s = new CommandInput_ToneDurationForTimeOffStep_4_3(34, "1.70 s"),
-_1_75_s = new CommandInput_ToneDurationForTimeOffStep_4_3(35, "1.75 s"),
-_1_80_s = new CommandInput_ToneDurationForTimeOffStep_4_3(36, "1.80 s"),
-_1_85_s = new CommandInput_ToneDurationForTimeOffStep_4_3(37, "1.85 s"),
-_1_90_s = new CommandInput_ToneDurationForTimeOffStep_4_3(38, "1.90 s"),
-_1_95_s = new CommandInput_ToneDurationForTimeOffStep_4_3(39, "1.95 s"),
-_2_00_s = new CommandInput_ToneDurationForTimeOffStep_4_3(40, "2.00 s"),
-_2_05_s = new CommandInput_ToneDurationForTimeOffStep_4_3(41, "2.05 s"),
-_2_10_s = new CommandInput_ToneDurationForTimeOffStep_4_3(42, "2.10 s"),
-_2_15_s = new CommandInput_ToneDurationForTimeOffStep_4_3(43, "2.15 s"),
-_2_20_s = new CommandInput_ToneDurationForTimeOffStep_4_3(44, "2.20 s"),
-_2_25_s = new CommandInput_ToneDurationForTimeOffStep_4_3(45, "2.25 s"),
-_2_30_s = new CommandInput_ToneDurationForTimeOffStep_4_3(46, "2.30 s"),
-_2_35_s = new CommandInput_ToneDurationForTimeOffStep_4_3(47, "2.35 s"),
-_2_40_s = new CommandInput_ToneDurationForTimeOffStep_4_3(48, "2.40 s"),
-_2_45_s = new CommandInput_ToneDurationForTimeOffStep_4_3(49, "2.45 s"),
-_2_50_s = new CommandInput_ToneDurationForTimeOffStep_4_3(50, "2.50 s"),
-_2_55_s = new CommandInput_ToneDurationForTimeOffStep_4_3(51, "2.55 s"),
-_2_60_s = new CommandInput_ToneDurationForTimeOffStep_4_3(52, "2.60 s"),
-_2_65_s = new CommandInput_ToneDurationForTimeOffStep_4_3(53, "2.65 s"),
-_2_70_s = new CommandInput_ToneDurationForTimeOffStep_4_3(54, "2.70 s"),
-_2_75_s = new CommandInput_ToneDurationForTimeOffStep_4_3(55, "2.75 s"),
-_2_80_s = new CommandInput_ToneDurationForTimeOffStep_4_3(56, "2.80 s"),
-_2_85_s = new CommandInput_ToneDurationForTimeOffStep_4_3(57, "2.85 s"),
-_2_90_s = new CommandInput_ToneDurationForTimeOffStep_4_3(58, "2.90 s"),
-_2_95_s = new CommandInput_ToneDurationForTimeOffStep_4_3(59, "2.95 s"),
-_3_00_s = new CommandInput_ToneDurationForTimeOffStep_4_3(60, "3.00 s")
-});
-            }
 
             /// <summary>
             /// The constructor is private, so the values built in the static constructor are the

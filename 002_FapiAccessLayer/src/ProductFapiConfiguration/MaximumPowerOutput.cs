@@ -1,4 +1,3 @@
-using FapiProductFitting;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -6,6 +5,13 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     {
         public sealed partial class MpoTypeStep_2_1 : Step
         {
+            public static readonly MpoTypeStep_2_1 UnknownStepValue, Channel, Broadband, Both;
+            public static readonly Steps<MpoTypeStep_2_1> Steps;
+
+            public static explicit operator MpoTypeStep_2_1(int id) => Steps.GetStepByID(id);
+
+            public static explicit operator MpoTypeStep_2_1(string name) => Steps.GetStepByName(name);
+
             /// <summary>
             /// The static constructor builds every value before the Steps table, so the table never
             /// holds a null entry.

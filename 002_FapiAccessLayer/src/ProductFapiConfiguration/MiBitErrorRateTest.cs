@@ -1,4 +1,3 @@
-using FapiProductFitting;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

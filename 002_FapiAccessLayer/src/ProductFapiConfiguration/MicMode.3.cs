@@ -4,33 +4,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 {
 	public partial class MicMode
 	{
-		public sealed partial class MicrophoneDistanceIndexStep_6_1 : Step
-		{
-			/// <summary>
-			/// The static constructor both fills the named fields and builds Steps in one
-			/// expression, so every named field is assigned before Steps exists; reordering the
-			/// entries changes nothing, but reusing an id or a name would give two steps that one
-			/// lookup cannot tell apart.
-			/// </summary>
-			static MicrophoneDistanceIndexStep_6_1()
-			{
-				// Ids run 0 to 63 with no gaps, so the id is the table index and the millimetre
-				// value lives only in the display name. Steps are not evenly spaced (0.6 to 0.8 mm
-				// apart), so a distance cannot be computed from the id; add or change entries here
-				// and keep the name in step with its field.
-				Steps = new Steps<MicrophoneDistanceIndexStep_6_1>(UnknownStepValue = new MicrophoneDistanceIndexStep_6_1(-1, "UnknownStepValue - MicMode 6.1 - MicrophoneDistanceIndex"), new[]
-				{_0_0mm = new MicrophoneDistanceIndexStep_6_1(0, "0.0mm"), _0_7mm = new MicrophoneDistanceIndexStep_6_1(1, "0.7mm"), _1_3mm = new MicrophoneDistanceIndexStep_6_1(2, "1.3mm"), _2_0mm = new MicrophoneDistanceIndexStep_6_1(3, "2.0mm"), _2_7mm = new MicrophoneDistanceIndexStep_6_1(4, "2.7mm"), _3_3mm = new MicrophoneDistanceIndexStep_6_1(5, "3.3mm"), _4mm = new MicrophoneDistanceIndexStep_6_1(6, "4mm"), _4_7mm = new MicrophoneDistanceIndexStep_6_1(7, "4.7mm"), _5_4mm = new MicrophoneDistanceIndexStep_6_1(8, "5.4mm"), _6mm = new MicrophoneDistanceIndexStep_6_1(9, "6mm"), _6_7mm = new MicrophoneDistanceIndexStep_6_1(10, "6.7mm"), _7_4mm = new MicrophoneDistanceIndexStep_6_1(11, "7.4mm"), _8mm = new MicrophoneDistanceIndexStep_6_1(12, "8mm"), _8_7mm = new MicrophoneDistanceIndexStep_6_1(13, "8.7mm"), _9_4mm = new MicrophoneDistanceIndexStep_6_1(14, "9.4mm"), _10mm = new MicrophoneDistanceIndexStep_6_1(15, "10mm"), _10_7mm = new MicrophoneDistanceIndexStep_6_1(16, "10.7mm"), _11_4mm = new MicrophoneDistanceIndexStep_6_1(17, "11.4mm"), _12_1mm = new MicrophoneDistanceIndexStep_6_1(18, "12.1mm"), _12_7mm = new MicrophoneDistanceIndexStep_6_1(19, "12.7mm"), _13_4mm = new MicrophoneDistanceIndexStep_6_1(20, "13.4mm"), _14_1mm = new MicrophoneDistanceIndexStep_6_1(21, "14.1mm"), _14_7mm = new MicrophoneDistanceIndexStep_6_1(22, "14.7mm"), _15_4mm = new MicrophoneDistanceIndexStep_6_1(23, "15.4mm"), _16_1mm = new MicrophoneDistanceIndexStep_6_1(24, "16.1mm"), _16_7mm = new MicrophoneDistanceIndexStep_6_1(25, "16.7mm"), _17_4mm = new MicrophoneDistanceIndexStep_6_1(26, "17.4mm"), _18_1mm = new MicrophoneDistanceIndexStep_6_1(27, "18.1mm"), _18_8mm = new MicrophoneDistanceIndexStep_6_1(28, "18.8mm"), _19_4mm = new MicrophoneDistanceIndexStep_6_1(29, "19.4mm"), _20_1mm = new MicrophoneDistanceIndexStep_6_1(30, "20.1mm"), _20_8mm = new MicrophoneDistanceIndexStep_6_1(31, "20.8mm"), _21_4mm = new MicrophoneDistanceIndexStep_6_1(32, "21.4mm"), _22_1mm = new MicrophoneDistanceIndexStep_6_1(33, "22.1mm"), _22_8mm = new MicrophoneDistanceIndexStep_6_1(34, "22.8mm"), _23_4mm = new MicrophoneDistanceIndexStep_6_1(35, "23.4mm"), _24_1mm = new MicrophoneDistanceIndexStep_6_1(36, "24.1mm"), _24_8mm = new MicrophoneDistanceIndexStep_6_1(37, "24.8mm"), _25_5mm = new MicrophoneDistanceIndexStep_6_1(38, "25.5mm"), _26_1mm = new MicrophoneDistanceIndexStep_6_1(39, "26.1mm"), _26_8mm = new MicrophoneDistanceIndexStep_6_1(40, "26.8mm"), _27_5mm = new MicrophoneDistanceIndexStep_6_1(41, "27.5mm"), _28_1mm = new MicrophoneDistanceIndexStep_6_1(42, "28,1mm"), _28_8mm = new MicrophoneDistanceIndexStep_6_1(43, "28.8mm"), _29_5mm = new MicrophoneDistanceIndexStep_6_1(44, "29.5mm"), _30_1mm = new MicrophoneDistanceIndexStep_6_1(45, "30.1mm"), _30_8mm = new MicrophoneDistanceIndexStep_6_1(46, "30.8mm"), _31_5mm = new MicrophoneDistanceIndexStep_6_1(47, "31.5mm"), _32_3mm = new MicrophoneDistanceIndexStep_6_1(48, "32.3mm"), _32_8mm = new MicrophoneDistanceIndexStep_6_1(49, "32.8mm"), _33_5mm = new MicrophoneDistanceIndexStep_6_1(50, "33.5mm"), _34_2mm = new MicrophoneDistanceIndexStep_6_1(51, "34.2mm"), _34_8mm = new MicrophoneDistanceIndexStep_6_1(52, "34.8mm"), _35_5mm = new MicrophoneDistanceIndexStep_6_1(53, "35.5mm"), _36_2mm = new MicrophoneDistanceIndexStep_6_1(54, "36.2mm"), _36_8mm = new MicrophoneDistanceIndexStep_6_1(55, "36.8mm"), _37_5mm = new MicrophoneDistanceIndexStep_6_1(56, "37.5mm"), _38_2mm = new MicrophoneDistanceIndexStep_6_1(57, "38.2mm"), _38_9mm = new MicrophoneDistanceIndexStep_6_1(58, "38.9mm"), _39_5mm = new MicrophoneDistanceIndexStep_6_1(59, "39.5mm"), _40_2mm = new MicrophoneDistanceIndexStep_6_1(60, "40.2mm"), _40_9mm = new MicrophoneDistanceIndexStep_6_1(61, "40.9mm"), _41_5mm = new MicrophoneDistanceIndexStep_6_1(62, "41.5mm"), _42_2mm = new MicrophoneDistanceIndexStep_6_1(63, "42.2mm")
-				});
-			}
-			/// <summary>
-			/// The constructor is private so the only instances are the ones created in the static
-			/// constructor, which lets callers compare steps by reference.
-			/// </summary>
-			private MicrophoneDistanceIndexStep_6_1(int id, String name) : base(id, name)
-			{
-			}
-		}
-		
 		/// <summary>
 		/// Two-value availability flag in which 0 means the feature is available and 1 means it is
 		/// not, matching the "NotAvailable" in the type name rather than a usual true-for-present

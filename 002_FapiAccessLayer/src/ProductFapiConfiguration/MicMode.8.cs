@@ -1,7 +1,5 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.FittingStep;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using static FapiAccessLayer.ProductFapiDefinitions;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,8 +1,7 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-	using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-	using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-	using DORVINIX.SAT.Fitting.Da.FapiSerializer.ServiceProtocol;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 	public partial class MicMode
 	{

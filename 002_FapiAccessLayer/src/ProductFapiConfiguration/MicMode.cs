@@ -1,6 +1,6 @@
 using FapiAccessLayer.Abstractions;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -8,6 +8,18 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 	{
 		public sealed partial class MicrophoneDistanceIndexStep_6_0 : Step
 		{
+			public static readonly MicrophoneDistanceIndexStep_6_0 UnknownStepValue, _0_0mm, _0_7mm, _1_3mm, _2_0mm, _2_7mm,
+				_3_3mm, _4mm, _4_7mm, _5_4mm, _6mm, _6_7mm, _7_4mm, _8mm, _8_7mm, _9_4mm, _10mm, _10_7mm, _11_4mm, _12_1mm,
+				_12_7mm, _13_4mm, _14_1mm, _14_7mm, _15_4mm, _16_1mm, _16_7mm, _17_4mm, _18_1mm, _18_8mm, _19_4mm, _20_1mm,
+				_20_8mm, _21_4mm, _22_1mm, _22_8mm, _23_4mm, _24_1mm, _24_8mm, _25_5mm, _26_1mm, _26_8mm, _27_5mm, _28_1mm,
+				_28_8mm, _29_5mm, _30_1mm, _30_8mm, _31_5mm, _32_3mm, _32_8mm, _33_5mm, _34_2mm, _34_8mm, _35_5mm, _36_2mm,
+				_36_8mm, _37_5mm, _38_2mm, _38_9mm, _39_5mm, _40_2mm, _40_9mm, _41_5mm, _42_2mm;
+			public static readonly Steps<MicrophoneDistanceIndexStep_6_0> Steps;
+
+			public static explicit operator MicrophoneDistanceIndexStep_6_0(int id) => Steps.GetStepByID(id);
+
+			public static explicit operator MicrophoneDistanceIndexStep_6_0(string name) => Steps.GetStepByName(name);
+
 			/// <summary>
 			/// The constructor is private, so the values listed in the static constructor are the
 			/// only instances. Callers obtain one through the static fields or through Steps.

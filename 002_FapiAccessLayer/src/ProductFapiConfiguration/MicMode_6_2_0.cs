@@ -1,5 +1,5 @@
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 
 namespace FapiAccessLayer.ProductFapiConfiguration

@@ -1,8 +1,7 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-	using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-	using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-	using DORVINIX.SAT.Fitting.Da.FapiSerializer.ServiceProtocol;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 	/// <summary>
 	/// Holds the step types for the motion sensor data points under versions 6.0 and 8.0. The

@@ -1,5 +1,4 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Step;
 
 // ReSharper disable once CheckNamespace
 namespace FapiAccessLayer.ProductFapiConfiguration

@@ -1,7 +1,6 @@
 using System;
 
 
-using SHS.SAT.Fitting.DA.Fapi.Framework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 { // BEGIN namespace FapiAccessLayer.ProductFapiConfiguration 

@@ -1,5 +1,4 @@
 using System;
-using FapiAccessLayer.DependencyInjection;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
@@ -506,9 +505,20 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 			/// </summary>
 			public static readonly Steps<SmdTestStatusTestUnfinishedStep_1_0> Steps;
 
+			static SmdTestStatusTestUnfinishedStep_1_0()
+			{
+				Steps = new Steps<SmdTestStatusTestUnfinishedStep_1_0>(
+					UnknownStepValue = new SmdTestStatusTestUnfinishedStep_1_0(-1, "UnknownStepValue - QaParameters 1.0 - SmdTestStatusTestUnfinished"),
+					new[]
+					{
+						Test_finished = new SmdTestStatusTestUnfinishedStep_1_0(0, "test finished"),
+						Test_not_finished = new SmdTestStatusTestUnfinishedStep_1_0(1, "test not finished")
+					});
+			}
+
 			/// <summary>
-			/// Only the int cast is declared here. It goes through Steps, so a null Steps would
-			/// throw NullReferenceException instead of returning a value.
+			/// Only the int cast is declared here. It goes through Steps, which the static
+			/// constructor above fills.
 			/// </summary>
 			public static explicit operator SmdTestStatusTestUnfinishedStep_1_0(int id) => Steps.GetStepByID(id);
 		}

@@ -1,6 +1,6 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

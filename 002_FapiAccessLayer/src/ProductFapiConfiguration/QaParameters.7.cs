@@ -1,4 +1,3 @@
-using FapiAccessLayer.Abstractions.ProductFapiConfiguration;
 using FapiAccessLayer.Abstractions;
 using System;
 

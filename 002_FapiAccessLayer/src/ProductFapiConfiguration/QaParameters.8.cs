@@ -1,5 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiSerializer.Attributes;
-using SHS.SAT.Fitting.Da.FapiSerializer.Enums;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiSerializer.FapiSchema;
 #pragma warning disable  CS1591  // Ignore missing xml comments
 
 namespace FapiAccessLayer.ProductFapiConfiguration

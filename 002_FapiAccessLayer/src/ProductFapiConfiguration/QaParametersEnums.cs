@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Features;
 using System;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
@@ -20,26 +19,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             /// Editing a label changes which strings this cast accepts.
             /// </summary>
             public static explicit operator AmplTestStatusIcRetrimmedStep_1_1(string name) => Steps.GetStepByName(name);
-            /// <summary>
-            /// Runs once per type, before the first use of any static member. If building the
-            /// registry throws, every later use of this type fails with
-            /// TypeInitializationException.
-            /// </summary>
-            static AmplTestStatusIcRetrimmedStep_1_1()
-            {
-                // The value fields are assigned inside the argument list, so all of them are set
-                // by the time Steps is assigned. The unknown value is passed apart from the array
-                // and uses id -1, outside the 0..1 range of the known values. Ids only need to be
-                // distinct within this type. Every type in this file reuses -1, 0 and 1, because
-                // each one owns its own Steps<T>.
-                Steps = new Steps<AmplTestStatusIcRetrimmedStep_1_1>(UnknownStepValue = new AmplTestStatusIcRetrimmedStep_1_1(-1, "UnknownStepValue - QaParameters 1.1 - AmplTestStatusIcRetrimmed"),
-                                                            new[]
-                                                            {
-                                                                 IC_not_retrimmed = new AmplTestStatusIcRetrimmedStep_1_1(0, "IC not retrimmed"),
-                                                                 IC_retrimmed = new AmplTestStatusIcRetrimmedStep_1_1(1, "IC retrimmed"),
-                                                            }
-                            );
-            }
             /// <summary>
             /// Private, so only this class's static constructor can create values and the set stays
             /// fixed at three.

@@ -1,4 +1,3 @@
-using FapiAccessLayer.Contract;
 using System;
 
 namespace FapiAccessLayer.ProductFapiConfiguration

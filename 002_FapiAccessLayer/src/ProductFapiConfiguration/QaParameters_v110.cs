@@ -1,8 +1,4 @@
 using System;
-using FapiAccessLayer.FapiTypes;
-using FapiAccessLayer.FapiTypes.Basic;
-using FapiAccessLayer.FapiTypes.Complex;
-using FapiAccessLayer.FapiTypes.Contract;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,6 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,6 @@
 namespace FapiAccessLayer.ProductFapiConfiguration {
 	using FapiAccessLayer.Abstractions;
-	using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 	/// <summary>
 	/// Holds no members of its own; it serves only as a named container for this feature.

@@ -1,6 +1,6 @@
 namespace FapiAccessLayer.ProductFapiConfiguration {
 	using FapiAccessLayer.Abstractions;
-	using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 	public partial class TemporaryHiSettings {
 

@@ -1,9 +1,7 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
 	using FapiAccessLayer.Exceptions;
-	using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-	using SHS.SAT.Fitting.Da.FapiSerializer.Attributes;
-	using SHS.SAT.Fitting.Da.FapiSerializer.FapiContracts;
+	using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 	public partial class TinnitusTherapy
 	{

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiSerializer.BasicTypes.Attributes;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

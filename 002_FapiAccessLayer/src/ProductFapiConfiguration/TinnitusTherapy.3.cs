@@ -1,6 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Attributes;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Translations;
-using FapiMetaLanguage = DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Devices.FapiConfiguration;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class TinnitusTherapy

@@ -3,51 +3,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 	public partial class TinnitusTherapy 
     {
 		public sealed partial class TinnitusFrequencyShapingSet4Step_3_1 : Step {
-			/// <summary>
-			/// The static constructor builds the whole step table in one expression, so the lookup
-			/// table and every named step field are set together before any of them can be read.
-			/// </summary>
-			static TinnitusFrequencyShapingSet4Step_3_1()
-			{
-				// The first argument is the sentinel with id -1. It is kept apart from the real
-				// steps, and its name carries the therapy version and setting so it can be told
-				// apart from other sentinels.
-				Steps = new Steps<TinnitusFrequencyShapingSet4Step_3_1>( UnknownStepValue = new TinnitusFrequencyShapingSet4Step_3_1( -1 , "UnknownStepValue - TinnitusTherapy 3.1 - TinnitusFrequencyShapingSet4"),
-				                                                         new TinnitusFrequencyShapingSet4Step_3_1[] {
-				                                                                                _0dB = new TinnitusFrequencyShapingSet4Step_3_1(   0 , "0dB"),
-				                                                                                Minus3dB = new TinnitusFrequencyShapingSet4Step_3_1(   1 , "-3dB"),
-				                                                                                Minus6dB = new TinnitusFrequencyShapingSet4Step_3_1(   2 , "-6dB"),
-				                                                                                Minus9dB = new TinnitusFrequencyShapingSet4Step_3_1(   3 , "-9dB"),
-				                                                                                Minus12dB = new TinnitusFrequencyShapingSet4Step_3_1(   4 , "-12dB"),
-				                                                                                Minus15dB = new TinnitusFrequencyShapingSet4Step_3_1(   5 , "-15dB"),
-				                                                                                Minus18dB = new TinnitusFrequencyShapingSet4Step_3_1(   6 , "-18dB"),
-				                                                                                Minus21dB = new TinnitusFrequencyShapingSet4Step_3_1(   7 , "-21dB"),
-				                                                                                Minus24dB = new TinnitusFrequencyShapingSet4Step_3_1(   8 , "-24dB"),
-				                                                                                Minus27dB = new TinnitusFrequencyShapingSet4Step_3_1(   9 , "-27dB"),
-				                                                                                Minus30dB = new TinnitusFrequencyShapingSet4Step_3_1(  10 , "-30dB"),
-				                                                                                Minus33dB = new TinnitusFrequencyShapingSet4Step_3_1(  11 , "-33dB"),
-				                                                                                Minus36dB = new TinnitusFrequencyShapingSet4Step_3_1(  12 , "-36dB"),
-				                                                                                Minus39dB = new TinnitusFrequencyShapingSet4Step_3_1(  13 , "-39dB"),
-				                                                                                Minus42dB = new TinnitusFrequencyShapingSet4Step_3_1(  14 , "-42dB"),
-				                                                                                Minus45dB = new TinnitusFrequencyShapingSet4Step_3_1(  15 , "-45dB"),
-				                                                                                Minus48dB = new TinnitusFrequencyShapingSet4Step_3_1(  16 , "-48dB"),
-				                                                                                Minus51dB = new TinnitusFrequencyShapingSet4Step_3_1(  17 , "-51dB"),
-				                                                                                Minus54dB = new TinnitusFrequencyShapingSet4Step_3_1(  18 , "-54dB"),
-				                                                                                Minus57dB = new TinnitusFrequencyShapingSet4Step_3_1(  19 , "-57dB"),
-				                                                                                Minus60dB = new TinnitusFrequencyShapingSet4Step_3_1(  20 , "-60dB"),
-				                                                                                Minus63dB = new TinnitusFrequencyShapingSet4Step_3_1(  21 , "-63dB"),
-				                                                                                Minus66dB = new TinnitusFrequencyShapingSet4Step_3_1(  22 , "-66dB"),
-				                                                                                Minus69dB = new TinnitusFrequencyShapingSet4Step_3_1(  23 , "-69dB"),
-				                                                                                Minus72dB = new TinnitusFrequencyShapingSet4Step_3_1(  24 , "-72dB"),
-				                                                                                Minus75dB = new TinnitusFrequencyShapingSet4Step_3_1(  25 , "-75dB"),
-				                                                                                Minus78dB = new TinnitusFrequencyShapingSet4Step_3_1(  26 , "-78dB"),
-				                                                                                Minus81dB = new TinnitusFrequencyShapingSet4Step_3_1(  27 , "-81dB"),
-				                                                                                Minus84dB = new TinnitusFrequencyShapingSet4Step_3_1(  28 , "-84dB"),
-				                                                                                Minus87dB = new TinnitusFrequencyShapingSet4Step_3_1(  29 , "-87dB"),
-				                                                                                Minus90dB = new TinnitusFrequencyShapingSet4Step_3_1(  30 , "-90dB"),
-				                                                                                Off = new TinnitusFrequencyShapingSet4Step_3_1(  31 , "off"),
-				                                                         });
-			}
 
 			/// <summary>
 			/// The constructor is private, so the steps built in the static constructor are the

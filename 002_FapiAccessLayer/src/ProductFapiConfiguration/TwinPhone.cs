@@ -1,4 +1,3 @@
-using FapiAccessLayer.Contracts;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;
 

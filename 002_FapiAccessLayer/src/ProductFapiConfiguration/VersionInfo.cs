@@ -1,4 +1,3 @@
-using FapiFramework;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Abstractions;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -691,10 +690,22 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             public static readonly MiBerTestResultStep_6_0 Audio_hi_fail;
 
             /// <summary>
-            /// Any access to this field before it is assigned sees null, and the conversions below
-            /// would then throw a NullReferenceException.
+            /// Filled by the static constructor below; the conversions below depend on it.
             /// </summary>
             public static readonly Steps<MiBerTestResultStep_6_0> Steps;
+
+            static MiBerTestResultStep_6_0()
+            {
+                Steps = new Steps<MiBerTestResultStep_6_0>(
+                    UnknownStepValue = new MiBerTestResultStep_6_0(-1, "UnknownStepValue - Wireless 6.0 - MiBerTestResult"),
+                    new[]
+                    {
+                        Audio_lo_pass = new MiBerTestResultStep_6_0(0, "audio-lo pass"),
+                        Audio_lo_fail = new MiBerTestResultStep_6_0(1, "audio-lo fail"),
+                        Audio_hi_pass = new MiBerTestResultStep_6_0(2, "audio-hi pass"),
+                        Audio_hi_fail = new MiBerTestResultStep_6_0(3, "audio-hi fail")
+                    });
+            }
 
             /// <summary>
             /// This behaves as in the 5.7 type: any int is accepted and resolved through Steps. The

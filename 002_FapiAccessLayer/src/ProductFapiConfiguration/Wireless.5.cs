@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fapi.Fitting.BaseFunction.FapiFramework;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -6,27 +5,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     {
         public sealed partial class RfOperatingModeStep_7_0 : Step
         {
-            /// <summary>
-            /// The values are created in a static constructor rather than in field initializers.
-            /// The ordering rule still holds: every value must be assigned before the Steps line.
-            /// </summary>
-            static RfOperatingModeStep_7_0()
-            {
-                // UnknownStepValue is always listed first in Steps and uses id -1, outside the
-                // 0-based ids of the real values. Its name joins group, version and setting, e.g.
-                // "UnknownStepValue - Wireless 7.0 - RfOperatingMode".
-                UnknownStepValue = new RfOperatingModeStep_7_0(-1, "UnknownStepValue" + " - " + "Wireless" + " " + "7.0" + " - " + "RfOperatingMode");
-                RF_off = new RfOperatingModeStep_7_0(0, "RF off");
-                RF_on = new RfOperatingModeStep_7_0(1, "RF on");
-                Low_power = new RfOperatingModeStep_7_0(2, "low power");
-                Standby = new RfOperatingModeStep_7_0(3, "standby");
-                Disabled = new RfOperatingModeStep_7_0(4, "disabled");
-                DFU = new RfOperatingModeStep_7_0(5, "DFU");
-                // Steps is built only after every value above has been assigned, so it never gets
-                // a null entry. Moving this line earlier in the static constructor would hand null
-                // references to the collection.
-                Steps = new Steps<RfOperatingModeStep_7_0>(UnknownStepValue, RF_off, RF_on, Low_power, Standby, Disabled, DFU);
-            }
 
             /// <summary>
             /// The cast is explicit because not every int is a listed id. The lookup is left to

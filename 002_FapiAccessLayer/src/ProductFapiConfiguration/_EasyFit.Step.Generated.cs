@@ -1,4 +1,3 @@
-using FapiFramework.Contracts;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class EasyFit

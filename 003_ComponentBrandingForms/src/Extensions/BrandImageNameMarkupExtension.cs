@@ -15,7 +15,7 @@ namespace Component.Branding.Forms.Extensions
         {
             // Branding.Startup must have set its provider before any markup using this extension
             // is parsed.
-            _brandingService = Branding.Startup.ServiceProvider.GetService<IBrandingService>();
+            _brandingService = ServiceProviderServiceExtensions.GetService<IBrandingService>(Branding.Startup.ServiceProvider);
         }
 
         public object ProvideValue(IServiceProvider serviceProvider)

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Component.Branding.ViewModels;
 using Component.Command;
 using Component.Contracts;
 using Component.Contracts.Commands;

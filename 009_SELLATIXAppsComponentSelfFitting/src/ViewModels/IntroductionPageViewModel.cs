@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using System.Windows.Input;
+using Component.Branding.ViewModels;
 using Component.Command;
 using Component.Contracts;
 using SELLATIX.Apps.Component.Self_Fitting_Compliance.Constants;

@@ -12,19 +12,18 @@ namespace DRALADEX.Branding.Brand
     public class Vibe : AbstractBrand
     {
         /// <summary>
-        /// This points at SalesMarketEmailldConstant.EmaildList rather than at a dictionary of its
-        /// own.
+        /// Vibe's own copy of SalesMarketEmailldConstant.EmaildList.
         /// </summary>
         private readonly IDictionary<string, string> _emailId;
         private readonly HashSet<BrandDisplayId> _telecareBrandDisplayIds = new HashSet<BrandDisplayId> { BrandDisplayId.Vibe };
 
         /// <summary>
-        /// The constructor writes the JP and US entries into EmaildList. Any reader of that same
-        /// object afterwards sees these addresses, including the MetaData of other brands.
+        /// The constructor writes Vibe's JP and US entries into its own copy of EmaildList, so
+        /// other brands keep the shared addresses.
         /// </summary>
         public Vibe()
         {
-            _emailId = SalesMarketEmailldConstant.EmaildList;
+            _emailId = new Dictionary<string, string>(SalesMarketEmailldConstant.EmaildList);
             // The indexer overwrites an existing JP entry and adds one when it is missing. It does
             // not throw.
             _emailId["JP"] = "support-jp@hearing-support.example";
@@ -95,14 +94,13 @@ namespace DRALADEX.Branding.Brand
         public override BrandInfo BrandInfo => new BrandInfo { BrandIdentifier = (int)EnumBrand.SiemensVibe, DisplayId = (int)BrandDisplayId.Vibe, AppRecord = (int)AppRecord.Vibe };
 
         /// <summary>
-        /// SalesMarketMailIds reads EmaildList, which includes the JP and US entries once a Vibe
-        /// has been built.
+        /// SalesMarketMailIds serves Vibe's copy of EmaildList, with its JP and US entries.
         /// </summary>
         public override IDictionary<string, object> MetaData => new Dictionary<string, object>
         {
             [MetaDataConstantKeys.RateTheAppiOSId] = "<VIBE_APP_STORE_ID>",
             [MetaDataConstantKeys.TelecareBrandDisplayIds] = _telecareBrandDisplayIds,
-            [MetaDataConstantKeys.SalesMarketMailIds] = SalesMarketEmailldConstant.EmaildList
+            [MetaDataConstantKeys.SalesMarketMailIds] = _emailId
         };
     }
 }

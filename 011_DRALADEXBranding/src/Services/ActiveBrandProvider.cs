@@ -22,7 +22,7 @@ namespace DRALADEX.Branding.Services
         /// hicontrol - Vibe
         /// co - Orion
         /// </summary>
-        private readonly IDictionary<string, string> _brandWithDifferentPackageName = new Dictionary<string, string>()
+        internal static readonly IDictionary<string, string> _brandWithDifferentPackageName = new Dictionary<string, string>()
             {
                 { "hicontrol", "Vibe" },
                 { "co", "Orion" }
@@ -89,7 +89,7 @@ namespace DRALADEX.Branding.Services
         /// Get Brand class from packageName
         /// </summary>
         /// <param name="brandName">Package name</param>
-        private string GetBrandClass(string brandName)
+        internal static string GetBrandClass(string brandName)
         {
             // Dictionary keys compare case-sensitively here, unlike the type lookup above.
             if (_brandWithDifferentPackageName.ContainsKey(brandName))

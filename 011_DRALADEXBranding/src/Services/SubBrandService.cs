@@ -33,9 +33,9 @@ namespace DRALADEX.Branding.Services
         /// <returns>The supported brands.</returns>
         public List<BrandInfo> GetSupportedBrands()
         {
-            // This uses the same package-segment rule as ActiveBrandProvider, e.g. "a.hicontrol.b"
-            // gives "hicontrol". Here that segment is used directly, without the mapping, and a
-            // name with no dot throws to the caller.
+            // This uses the same package-segment rule and mapping as ActiveBrandProvider, e.g.
+            // "a.hicontrol.b" gives "hicontrol", which maps to Vibe. A name with no dot throws to
+            // the caller.
             string packageName = _appInfo.PackageName.Split(Convert.ToChar(46))[1];
 
             _logger.LogInformation("GetSupportedBrands - Packagename - " + packageName);
@@ -45,14 +45,16 @@ namespace DRALADEX.Branding.Services
             var assembleyName = "DRALADEX.Branding";
             var brandFolder = "Brand";
           
-            var query = assembleyName + "." + brandFolder + "." + packageName;
+            var query = assembleyName + "." + brandFolder;
+            var brandClassName = ActiveBrandProvider.GetBrandClass(packageName);
             var spaceSeperatedQueryString = string.Empty;
 
             #region reflection
-            // This selects the types whose namespace equals DRALADEX.Branding.Brand.<segment>, ignoring
+            // This selects the brand class of the package in DRALADEX.Branding.Brand, ignoring
             // case. If none match, the result is an empty list.
             var brands = (from t in Assembly.GetExecutingAssembly().GetTypes()
-                          where t.Namespace.Equals(query, StringComparison.OrdinalIgnoreCase)
+                          where string.Equals(t.Namespace, query, StringComparison.OrdinalIgnoreCase)
+                                && string.Equals(t.Name, brandClassName, StringComparison.OrdinalIgnoreCase)
                           select t).ToList();
 
             foreach (var i in brands)
@@ -83,10 +85,13 @@ namespace DRALADEX.Branding.Services
 
             var brandFolder = "Brand";
             var assembleyName = "DRALADEX.Branding";
-            // This expects a class named Default<segment> inside the brand namespace, e.g.
-            // Brand.hicontrol.Defaulthicontrol, matched ignoring case. A missing class throws, and
-            // nothing here catches it.
-            var haControlBrands = (IBrand)Activator.CreateInstance(typeof(ActiveBrandProvider).Assembly.GetType(assembleyName + "." + brandFolder + "." + packageName + ".Default" + packageName, throwOnError: true, ignoreCase: true));
+            // This looks for a class named Default<segment> inside the brand namespace, e.g.
+            // Brand.hicontrol.Defaulthicontrol, matched ignoring case, and falls back to the
+            // package's brand class as ActiveBrandProvider maps it. If neither exists it throws.
+            var brandAssembly = typeof(ActiveBrandProvider).Assembly;
+            var brandType = brandAssembly.GetType(assembleyName + "." + brandFolder + "." + packageName + ".Default" + packageName, throwOnError: false, ignoreCase: true)
+                ?? brandAssembly.GetType(assembleyName + "." + brandFolder + "." + ActiveBrandProvider.GetBrandClass(packageName), throwOnError: true, ignoreCase: true);
+            var haControlBrands = (IBrand)Activator.CreateInstance(brandType);
 
             _logger.LogInformation($"GetDefaultBrand - ActiveBrand {haControlBrands} with Brandinfo {haControlBrands.BrandInfo}.");
 

@@ -2,7 +2,7 @@ namespace SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.MarkupExtension
 {
     using System;
 
-    using Component.Contracts;
+    using global::Component.Contracts;
 
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;

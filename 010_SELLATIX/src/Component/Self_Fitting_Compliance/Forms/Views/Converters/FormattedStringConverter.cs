@@ -46,23 +46,23 @@ namespace Component.Self_Fitting_Compliance.Forms.Views.Converters
         {
             // The capture group keeps the bold runs in the split result, so "x <&>y</&> z" yields
             // "x ", the tagged run, and " z".
-            var boldSections = Regex.Split(section, @"(<&>[a-zA-Z0-9:_\-\s]*<\/&>)");
+            var boldSections = Regex.Split(section, @"(<&>.*?<\/&>)");
             foreach (var boldSection in boldSections)
             {
-                // Empty or whitespace-only pieces get no span, and kept pieces are trimmed, so
-                // spaces around a bold run are lost.
-                if (boldSection.Trim().Length <= 0)
+                // Empty pieces get no span; kept pieces keep their spaces, so the words around a
+                // bold run stay apart.
+                if (boldSection.Length <= 0)
                 {
                     continue;
                 }
 
                 formattedString.Spans.Add(boldSection.Contains("<&>") ? new Span()
                 {
-                    Text = Regex.Replace(boldSection, "(<&>|</&>)", string.Empty).Trim(),
+                    Text = Regex.Replace(boldSection, "(<&>|</&>)", string.Empty),
                     FontAttributes = FontAttributes.Bold
                 } : new Span()
                 {
-                    Text = boldSection.Trim()
+                    Text = boldSection
                 });
             }
         }
