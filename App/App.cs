@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 using SELLATIX.Apps.Component.Self_Fitting_Compliance.Contracts;
 using Xamarin.Forms;
 using ComplianceForms = SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms;
+using ComplianceKeys = SELLATIX.Apps.Component.Self_Fitting_Compliance.ConfigurationKeys;
 
 namespace HearingApp
 {
@@ -38,8 +39,17 @@ namespace HearingApp
 
         public IServiceProvider Services { get; }
 
+        /// <summary>
+        /// A first start runs the compliance flow; a later start, with compliance done, goes on at once.
+        /// </summary>
         protected override async void OnStart()
         {
+            if (await Services.GetRequiredService<IConfigurationService>().GetConfiguration(ComplianceKeys.IsComplianceDone))
+            {
+                OnComplianceDone(true);
+                return;
+            }
+
             await Services.GetRequiredService<ISelfFittingComplianceService>().Initialize(OnComplianceDone);
         }
 

@@ -1,6 +1,7 @@
 // Stand-in for the phone: sets up the platform, registers the phone's services, creates and starts the app.
 using System;
 using System.IO;
+using Component.Contracts;
 using HearingApp;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Essentials.Interfaces;
@@ -38,6 +39,21 @@ namespace PhoneHost
             OnUiThread(() =>
             {
                 App = new App(AddPhoneServices);
+                App.SendStart();
+            });
+        }
+
+        /// <summary>Closes the app and starts it again; what the app stored stays on the phone.</summary>
+        public void Restart()
+        {
+            var storage = App.Services.GetRequiredService<IConfigurationService>();
+            OnUiThread(() =>
+            {
+                App = new App(services =>
+                {
+                    AddPhoneServices(services);
+                    services.AddSingleton(storage);
+                });
                 App.SendStart();
             });
         }

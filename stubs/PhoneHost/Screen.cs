@@ -14,7 +14,7 @@ namespace PhoneHost
         private readonly List<Touchable> _touchables = new List<Touchable>();
         private Page _shownPage;
 
-        public const string Help = "tap N|text, type N text, slide N value, link URL, menu, back, online, offline, quit";
+        public const string Help = "tap N|text, type N text, slide N value, link URL, menu, back, online, offline, restart, quit";
 
         /// <summary>The page the user sees: the top popup, else the current page inside the shell.</summary>
         public Page ShownPage
@@ -83,6 +83,9 @@ namespace PhoneHost
                 case "offline":
                     Settings["online"] = (words[0] == "online").ToString();
                     answer = "The phone is " + words[0] + ".";
+                    break;
+                case "restart":
+                    Restart();
                     break;
                 case "quit":
                     _platform.QuitApplication();

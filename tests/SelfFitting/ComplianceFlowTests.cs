@@ -36,6 +36,9 @@ namespace Tests.SelfFitting
             Assert.True(phone.Config(ConfigurationKeys.IsSafetyInfoAccepted));
             Assert.True(phone.Config(ConfigurationKeys.IsComplianceDone));
             Assert.True(done);
+
+            phone.Restart();
+            Assert.DoesNotContain("Welcome", phone.Screen());
         }
 
         [Fact]
