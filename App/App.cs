@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
 using Component.Branding;
 using Component.Contracts;
 using Component.Core;
@@ -20,7 +21,7 @@ namespace HearingApp
     /// The application the phone loads. It builds one container from every part's Startup, lets the
     /// phone add what only a phone provides, applies the brand and runs the first-start flows.
     /// </summary>
-    public class App : Application
+    public partial class App : Application
     {
         public App(Action<IServiceCollection> addPlatformServices)
         {
@@ -29,32 +30,58 @@ namespace HearingApp
             AddFrameworkServices(services);
             AddBrandServices(services);
             ComplianceForms.Startup.ConfigureServices(services);
+            AddSignInServices(services);
+            AddSetupServices(services);
+            AddMainScreenServices(services);
+            AddRemoteControlServices(services);
             addPlatformServices?.Invoke(services);
             Services = services.BuildServiceProvider();
 
             // The brand colours reach Application.Resources before any page is created.
             Component.Branding.Forms.Startup.Configure(Services);
             ComplianceForms.Startup.Configure(Services);
+            ConfigureSignIn(Services);
+            ConfigureSetup(Services);
+            ConfigureMainScreen(Services);
+            ConfigureRemoteControl(Services);
         }
+
+        partial void AddSignInServices(IServiceCollection services);
+
+        partial void AddSetupServices(IServiceCollection services);
+
+        partial void AddMainScreenServices(IServiceCollection services);
+
+        partial void AddRemoteControlServices(IServiceCollection services);
+
+        partial void ConfigureSignIn(IServiceProvider serviceProvider);
+
+        partial void ConfigureSetup(IServiceProvider serviceProvider);
+
+        partial void ConfigureMainScreen(IServiceProvider serviceProvider);
+
+        partial void ConfigureRemoteControl(IServiceProvider serviceProvider);
 
         public IServiceProvider Services { get; }
 
         /// <summary>
-        /// A first start runs the compliance flow; a later start, with compliance done, goes on at once.
+        /// The first start runs sign-in, compliance, the hearing-aid setup, then the main screen; each step
+        /// that is already done goes on at once.
         /// </summary>
         protected override async void OnStart()
         {
+            await StartSignIn();
+        }
+
+        private async Task StartCompliance()
+        {
             if (await Services.GetRequiredService<IConfigurationService>().GetConfiguration(ComplianceKeys.IsComplianceDone))
             {
-                OnComplianceDone(true);
+                await StartHearingAidSetup();
                 return;
             }
 
-            await Services.GetRequiredService<ISelfFittingComplianceService>().Initialize(OnComplianceDone);
-        }
-
-        private void OnComplianceDone(bool isComplianceDone)
-        {
+            await Services.GetRequiredService<ISelfFittingComplianceService>().Initialize(async done => await StartHearingAidSetup());
         }
 
         private void AddFrameworkServices(IServiceCollection services)

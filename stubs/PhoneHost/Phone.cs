@@ -71,6 +71,15 @@ namespace PhoneHost
             services.AddSingleton<IAppInfo, PhoneAppInfo>();
             services.AddTransient<SELLATIX.Apps.Component.Self_Fitting_Compliance.Contracts.INetworkService, PhoneNetwork>();
             services.AddTransient<IBrowser>(_ => new PhoneBrowser(Output));
+            AddSignInPhoneServices(services);
+            AddSetupPhoneServices(services);
+            AddRemoteControlPhoneServices(services);
         }
+
+        partial void AddSignInPhoneServices(IServiceCollection services);
+
+        partial void AddSetupPhoneServices(IServiceCollection services);
+
+        partial void AddRemoteControlPhoneServices(IServiceCollection services);
     }
 }

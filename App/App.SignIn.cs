@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+
+namespace HearingApp
+{
+    /// <summary>Sign-in and account management (parts 004, 005).</summary>
+    public partial class App
+    {
+        private Task StartSignIn() => StartCompliance();
+    }
+}
