@@ -1,10 +1,58 @@
+using System;
 using System.Threading.Tasks;
+using DRALADEX.Navigation.MainDrawer;
+using HearingApp.Services;
+using Microsoft.Extensions.DependencyInjection;
+using SELLATIX.Apps.Component.ADB2CAuthorization;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Forms;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Services;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Service;
+using Xamarin.Forms;
+using SignInStartup = SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Startup;
 
 namespace HearingApp
 {
     /// <summary>Sign-in and account management (parts 004, 005).</summary>
     public partial class App
     {
-        private Task StartSignIn() => StartCompliance();
+        partial void AddSignInServices(IServiceCollection services)
+        {
+            SignInStartup.ConfigureServices(services);
+            services.AddHttpClient();
+            services.AddSingleton<IActiveBrandIdentifierProvider, ActiveBrandIdentifierProvider>();
+        }
+
+        partial void ConfigureSignIn(IServiceProvider serviceProvider)
+        {
+            SignInStartup.Configure(serviceProvider);
+        }
+
+        /// <summary>
+        /// With no stored account the sign-in introduction comes first and goes on to the compliance flow;
+        /// otherwise the user is signed in silently and the compliance flow follows.
+        /// </summary>
+        private async Task StartSignIn()
+        {
+            // A dialog of the silent sign-in (offline, error) shows over the still empty window.
+            MainPage = MainPage ?? new ContentPage();
+            var introductionShown = false;
+            await Services.GetRequiredService<IAuthorizationService>().GetAccessToken(Services.GetRequiredService<IUIContextProvider>(), () =>
+            {
+                introductionShown = true;
+                return StartCompliance();
+            });
+            if (!introductionShown)
+            {
+                await StartCompliance();
+            }
+        }
+
+        /// <summary>The drawer's Account entry: opens account management (logout, delete account) over the shown page.</summary>
+        private MasterPageItem AccountEntry()
+        {
+            var entry = Entry("Menu_Account", null);
+            entry.PerformCustomNavigation = async () => await Services.GetRequiredService<IAccountManagementService>().ManageUserAccount();
+            return entry;
+        }
     }
 }

@@ -143,21 +143,25 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization
             }
             IsDeleteAccountActive = true;
 
-            // The selection is cleared right away so the list shows no highlighted row.
-            SelectedAccountManagement = null;
-            var selectedItem = (AccountManagementItem)item;
-            if (selectedItem.AccountManagementActionType == AccountManagementAction.DeleteAccount)
+            try
             {
-                await DeleteUserAccount();
+                // The selection is cleared right away so the list shows no highlighted row.
+                SelectedAccountManagement = null;
+                var selectedItem = (AccountManagementItem)item;
+                if (selectedItem.AccountManagementActionType == AccountManagementAction.DeleteAccount)
+                {
+                    await DeleteUserAccount();
+                }
+                if (selectedItem.AccountManagementActionType == AccountManagementAction.Logout)
+                {
+                    await LogoutUserAccount();
+                }
             }
-            if (selectedItem.AccountManagementActionType == AccountManagementAction.Logout)
+            finally
             {
-                await LogoutUserAccount();
+                // Runs even when an awaited action throws, so further selections are taken again.
+                IsDeleteAccountActive = false;
             }
-
-            // If an awaited action throws, this line is skipped and further selections stay
-            // blocked.
-            IsDeleteAccountActive = false;
 
         }
 

@@ -8,6 +8,7 @@ using SELLATIX.Apps.Component.ADB2CAuthorization.Model;
 using SELLATIX.Apps.Component.ADB2CAuthorization.Service;
 using Component.Contracts;
 using Component.Contracts.Models;
+using AuthenticationResult = Microsoft.Identity.Client.AuthenticationResult;
 
 namespace SELLATIX.Apps.Component.ADB2CAuthorization
 {

@@ -30,11 +30,11 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms
 
             string token;
 
-            // Silent mode asks the authorization service without a UI context object; interactive
+            // Silent mode asks the authorization service to show no UI on failure; interactive
             // mode passes the current UI context so a sign-in screen can be shown.
             if (silent)
             {
-                token = await _authorizationService.GetAccessTokenSilently(_uIContextProvider, silent);
+                token = await _authorizationService.GetAccessTokenSilently(_uIContextProvider, false);
             }
             else
             {

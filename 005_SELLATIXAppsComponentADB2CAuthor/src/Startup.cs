@@ -97,7 +97,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms
         {
             // GetRequiredService throws if the authentication service is not registered, while the
             // view repository lookup above returns null and fails on first use.
-            var authenticationService = serviceProvider.GetRequiredService<IAuthenticationService>();
+            var authenticationService = serviceProvider.GetRequiredService<global::Component.Contracts.IAuthenticationService>();
 
             // Both providers share the key "adb2c", which callers use to select this sign-in flow.
             authenticationService.RegisterTokenProvider<Adb2CAuthenticationTokenProvider>("adb2c");

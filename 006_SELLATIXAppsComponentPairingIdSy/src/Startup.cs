@@ -41,6 +41,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync
             services.AddTransient<IFirstFitService, FirstFitService>();
             services.AddTransient<IActivityLoaderDialogService, ActivityLoaderDialogService>();
             services.AddTransient<IPairingIdWebService, PairingIdWebService>();
+            services.AddTransient<IPairingIdSyncService, PairingIdSyncService>();
             services.AddTransient<IApiService, ApiService>();
             services.AddTransient<IUrlService, UrlService>();
             services.AddTransient<IEmail, EmailImplementation>();
@@ -73,9 +74,9 @@ namespace SELLATIX.Apps.Component.PairingIdSync
             // With no active brand, BrandIdentifier keeps its previous value.
             if (brand != null)
             {
-                // Any display id other than Orion's is treated as ReSound.
+                // Any display id other than Orion's is treated as Vibe.
                 BrandIdentifier = brand.BrandInfo.DisplayId == Convert.ToInt32(BrandDisplayId.Orion)
-                            ? BrandDisplayId.Orion : BrandDisplayId.ReSound;
+                            ? BrandDisplayId.Orion : BrandDisplayId.Vibe;
             }
         }
 

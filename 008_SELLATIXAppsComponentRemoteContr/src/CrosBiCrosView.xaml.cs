@@ -5,7 +5,6 @@ using SELLATIX.Apps.Component.RemoteControl.ViewModels;
 
 namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views
 {
-    [XamlFilePath("Views/CrosBiCrosView.xaml")]
     public partial class CrosBiCrosView : ContentView
     {
         public CrosBiCrosView()

@@ -5,7 +5,6 @@ using SELLATIX.Apps.Component.RemoteControl.ViewModels;
 
 namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views
 {
-    [XamlFilePath("Views/DirectionalHearingView.xaml")]
     public partial class DirectionalHearingView : ContentView
     {
         public DirectionalHearingView()

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views
 {
-    [XamlFilePath("Views/HomeView.xaml")]
     public partial class HomeView : ContentView
     {
         public HomeView()

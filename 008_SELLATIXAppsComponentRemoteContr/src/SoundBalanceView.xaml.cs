@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views
 {
-    [XamlFilePath("Views/SoundBalanceView.xaml")]
     public partial class SoundBalanceView : ContentView
     {
         public SoundBalanceView()

@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views
 {
-    [XamlFilePath("Views/VolumeView.xaml")]
     public partial class VolumeView : ContentView
     {
         public VolumeView()

@@ -34,14 +34,15 @@ namespace DRALADEX.Navigation.MainDrawer
 
         /// <summary>
         /// Precondition: MasterPageItems must be non-empty, since First() throws on an empty list.
-        /// Setting SelectedItem makes the first entry the default screen.
+        /// Setting SelectedItem keeps the selected entry on screen; the first entry is the default.
         /// </summary>
         public void InitFromViewModel(MainDrawerPageViewModel mainDrawerViewModel)
         {
             this.BindingContext = mainDrawerViewModel;
 
             var masterPageViewModel = mainDrawerViewModel.MasterPageViewModel;
-            var defaultPageItem = masterPageViewModel.MasterPageItems.First();
+            var defaultPageItem = masterPageViewModel.MasterPageItems.FirstOrDefault(item => item.IsSelected)
+                                  ?? masterPageViewModel.MasterPageItems.First();
 
             masterPageViewModel.SelectedItem = defaultPageItem;
         }
@@ -64,7 +65,7 @@ namespace DRALADEX.Navigation.MainDrawer
                     // The old Detail is still in place here, so its overlay can be detached before
                     // the same overlay view is given to the new page. Both calls must run before
                     // Detail is reassigned below.
-                    RemoveControlCenterView(Detail as NavigationPage);
+                    RemoveControlCenterView((Detail as NavigationPage)?.CurrentPage);
                     AddControlCenterView(newNavigationPage);
 
                     // Must run before Detail changes: it reads Detail to unsubscribe from the
@@ -104,13 +105,18 @@ namespace DRALADEX.Navigation.MainDrawer
         }
 
         /// <summary>
-        /// Fires before a push or pop completes, so the overlay and toolbar items are taken off the
-        /// page that is leaving.
+        /// Fires before a push or pop completes, so the overlay is taken off the page that is
+        /// leaving. The pushed page is already on top here, so the page leaving is the top page
+        /// on a pop and the one below it on a push: both are cleared. The drawer's toolbar items
+        /// sit on the NavigationPage and are set in PageOnNavigated; the pages' own items stay.
         /// </summary>
         private void PageOnNavigationRequested(object sender, NavigationRequestedEventArgs navigationRequestedEventArgs)
         {
-            RemoveControlCenterView(sender as NavigationPage);
-            ((sender as NavigationPage)?.CurrentPage)?.ToolbarItems.Clear();
+            var stack = (sender as NavigationPage)?.Navigation.NavigationStack ?? new Page[0];
+            foreach (var page in stack.Skip(stack.Count - 2))
+            {
+                RemoveControlCenterView(page);
+            }
         }
 
         private void PageOnNavigated(object sender, NavigationEventArgs navigationRequestedEventArgs)
@@ -118,13 +124,13 @@ namespace DRALADEX.Navigation.MainDrawer
             var navigationPage = sender as NavigationPage;
             var mainDrawerPageViewModel = BindingContext as MainDrawerPageViewModel;
 
-            // Unlike the other handlers, this dereferences navigationPage and the view model
-            // without a null check.
-            mainDrawerPageViewModel.IsGestureEnabled = _viewIdentifier.IsEasyFitPage(navigationPage.CurrentPage);
+            // The drawer swipe is off on EasyFit pages only. Unlike the other handlers, this
+            // dereferences navigationPage and the view model without a null check.
+            mainDrawerPageViewModel.IsGestureEnabled = !_viewIdentifier.IsEasyFitPage(navigationPage.CurrentPage);
 
             // With the overlay enabled on sub pages, every page after navigation gets the overlay
             // and the toolbar is left alone. Otherwise, only the root page (stack depth 1) gets
-            // the shared toolbar items.
+            // the shared toolbar items and the overlay back.
             if (mainDrawerPageViewModel?.ToolbarViewModel != null && mainDrawerPageViewModel.ToolbarViewModel.OverlayViewOnSubPagesEnabled)
             {
                 AddControlCenterView(navigationPage);
@@ -138,20 +144,20 @@ namespace DRALADEX.Navigation.MainDrawer
                 else
                 {
                     AddToolbarItems(navigationPage);
+                    AddControlCenterView(navigationPage);
                 }
             }
         }
 
-        private void RemoveControlCenterView(NavigationPage page)
+        private void RemoveControlCenterView(Page page)
         {
-            if (!(page?.CurrentPage is ContentPage topPage))
+            if (!(page is ContentPage topPage))
             {
                 return;
             }
 
-            // The overlay slot is Children[1], so a grid with exactly one child passes this check
-            // but still fails on the index below.
-            if (!(topPage.Content is MainDrawerOverlayGrid overlayGrid) || overlayGrid.Children.Count <= 0)
+            // The overlay slot is Children[1], so a grid without it has no overlay.
+            if (!(topPage.Content is MainDrawerOverlayGrid overlayGrid) || overlayGrid.Children.Count < 2)
             {
                 return;
             }
@@ -189,7 +195,7 @@ namespace DRALADEX.Navigation.MainDrawer
                 return;
             }
 
-            if (!(topPage.Content is MainDrawerOverlayGrid overlayGrid) || overlayGrid.Children.Count <= 0)
+            if (!(topPage.Content is MainDrawerOverlayGrid overlayGrid) || overlayGrid.Children.Count < 2)
             {
                 return;
             }

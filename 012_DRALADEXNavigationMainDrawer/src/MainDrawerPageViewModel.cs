@@ -84,6 +84,14 @@ namespace DRALADEX.Navigation.MainDrawer
         /// </summary>
         public void InitMasterPageItems(IEnumerable<MasterPageItem> masterPageItems)
         {
+            // The persisted selection is taken before the first item is marked selected as the
+            // default, and is selected again in InitSelectedItem.
+            var persistedItem = masterPageItems.FirstOrDefault(item => item.IsSelected);
+            if (persistedItem != null)
+            {
+                persistedItem.IsSelected = false;
+            }
+
             BuildMasterPageViewModel(masterPageItems);
 
             var selectedItem = MasterPageViewModel.SelectedItem;
@@ -94,7 +102,7 @@ namespace DRALADEX.Navigation.MainDrawer
             SelectMasterPageItem(selectedItem);
 
             // init from deserialize setting
-            InitSelectedItem();
+            InitSelectedItem(persistedItem);
         }
 
         /// <summary>
@@ -111,13 +119,10 @@ namespace DRALADEX.Navigation.MainDrawer
                 .WithMasterPageDeviceType(SelectedDeviceType).Build();
         }
 
-        private void InitSelectedItem()
+        private void InitSelectedItem(MasterPageItem selectedItem)
         {
-            var masterPageItems = MasterPageViewModel.MasterPageItems;
-            
             // Matching is by Title, so if titles are duplicated, the first item with that title
             // wins.
-            var selectedItem = masterPageItems.FirstOrDefault(item => item.IsSelected);
             if (selectedItem == null)
             {
                 MasterPageViewModel.SelectedItem = MasterPageViewModel.MasterPageItems.FirstOrDefault();
@@ -201,14 +206,15 @@ namespace DRALADEX.Navigation.MainDrawer
 
             Title = pageToBeSelected.Title;
 
-            // Title is updated even for view models that are not INavigateable; only the callback
-            // and navigation steps are skipped for them.
+            _masterPageItemSelected?.Invoke(pageToBeSelected);
+
+            // Title and callback serve every view model; only the navigation steps are skipped
+            // for view models that are not INavigateable.
             if (!(pageToBeSelected.ViewModel is INavigateable navigateable))
             {
                 return;
             }
 
-            _masterPageItemSelected?.Invoke(pageToBeSelected);
             navigateable.NavigatedTo(null);
             _navigationService.AddToNavigationStack(pageToBeSelected.ViewModel);
         }

@@ -121,6 +121,7 @@ namespace DRALADEX.Navigation.MainDrawer
             set
             {
                 SetValue(ref _BadgeText, value);
+                NotifyPropertyChange(nameof(BadgeVisible));
             }
         }
 
@@ -134,8 +135,8 @@ namespace DRALADEX.Navigation.MainDrawer
         }
 
         /// <summary>
-        /// Both a null and an empty badge text hide the badge. This property raises no change
-        /// notification of its own when BadgeText changes.
+        /// Both a null and an empty badge text hide the badge. The BadgeText setter notifies this
+        /// property.
         /// </summary>
         public bool BadgeVisible
         {

@@ -6,7 +6,7 @@ namespace DRALADEX.Navigation.MainDrawer
 {
     /// <summary>
     /// Fluent builder for MasterPageItem. Any value that is never set falls back to the field
-    /// default, so the title colour defaults to default(Color) rather than white.
+    /// default; the title colour defaults to white, as on MasterPageItem.
     /// </summary>
     public class MasterPageItemBuilder
     {
@@ -14,7 +14,7 @@ namespace DRALADEX.Navigation.MainDrawer
         private string _imageSource;
         private string _selectedItemImageSource;
         private string _itemTitle;
-        private Color _titleTextColor;
+        private Color _titleTextColor = Color.White;
         private string _automationId;
         private bool _isPopup;
         private bool _hasCustomNavigation;

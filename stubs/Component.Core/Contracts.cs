@@ -102,7 +102,7 @@ namespace Component.Contracts
     {
     }
 
-    public interface IAsyncCommand<T> : System.Windows.Input.ICommand
+    public interface IAsyncCommand<T> : IAsyncCommand
     {
     }
 }

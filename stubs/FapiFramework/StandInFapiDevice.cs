@@ -18,6 +18,7 @@ namespace DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework
         private readonly Dictionary<(ProgramSlot, uint, uint, bool), uint[]> _active = new Dictionary<(ProgramSlot, uint, uint, bool), uint[]>();
         private readonly Dictionary<(ProgramSlot, uint, uint, bool), uint[]> _stored = new Dictionary<(ProgramSlot, uint, uint, bool), uint[]>();
         private readonly Dictionary<(FapiRequestMode, uint, uint), int> _errorCodes = new Dictionary<(FapiRequestMode, uint, uint), int>();
+        private readonly Dictionary<(uint, uint), System.Action<uint[]>> _commandActions = new Dictionary<(uint, uint), System.Action<uint[]>>();
 
         /// <summary>Commands run so far: service, command and argument values.</summary>
         public List<(uint Service, uint Command, uint[] Arguments)> ExecutedCommands { get; } = new List<(uint, uint, uint[])>();
@@ -39,6 +40,10 @@ namespace DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework
         /// <summary>Makes every entry of this mode and id answer with the error code (0 clears it).</summary>
         public void SetErrorCode(FapiRequestMode mode, uint service, uint identifier, int errorCode) =>
             _errorCodes[(mode, service, identifier)] = errorCode;
+
+        /// <summary>What the instrument's firmware does when it runs the command, given the argument values.</summary>
+        public void OnCommand(uint service, uint command, System.Action<uint[]> action) =>
+            _commandActions[(service, command)] = action;
 
         public FapiRequest Answer(FapiRequest request)
         {
@@ -64,7 +69,9 @@ namespace DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework
                 case FapiRequestMode.FapiCommandRequest:
                     if (errorCode == 0)
                     {
-                        ExecutedCommands.Add((id.Service, id.Identifier, ((FapiCommandDataDescription[])entry.Value).Select(a => a.Value).ToArray()));
+                        var arguments = ((FapiCommandDataDescription[])entry.Value).Select(a => a.Value).ToArray();
+                        ExecutedCommands.Add((id.Service, id.Identifier, arguments));
+                        if (_commandActions.TryGetValue((id.Service, id.Identifier), out var action)) action(arguments);
                     }
                     return new FapiRequestData(id, entry.Value, entry.BitSize, errorCode);
 

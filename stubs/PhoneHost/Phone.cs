@@ -40,6 +40,7 @@ namespace PhoneHost
             {
                 App = new App(AddPhoneServices);
                 App.SendStart();
+                ShowAppearing();
             });
         }
 
@@ -55,6 +56,7 @@ namespace PhoneHost
                     services.AddSingleton(storage);
                 });
                 App.SendStart();
+                ShowAppearing();
             });
         }
 

@@ -20,7 +20,9 @@ namespace PhoneHost
     }
 
     /// <summary>The phone's network state, from the "online" setting.</summary>
-    public class PhoneNetwork : SELLATIX.Apps.Component.Self_Fitting_Compliance.Contracts.INetworkService
+    public class PhoneNetwork : SELLATIX.Apps.Component.Self_Fitting_Compliance.Contracts.INetworkService,
+        SELLATIX.Apps.Component.PairingIdSync.Services.INetworkService,
+        SELLATIX.Apps.Component.ADB2CAuthorization.Service.INetworkService, Component.Contracts.IInternetConnectivityWatchdog
     {
         private readonly PhoneSettings _settings;
 
@@ -30,6 +32,8 @@ namespace PhoneHost
         }
 
         public bool IsConnected => _settings.IsOn("online");
+
+        public Task<bool> IsInternetConnected() => Task.FromResult(IsConnected);
     }
 
     public class PhoneBrowser : IBrowser

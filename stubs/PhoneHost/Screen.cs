@@ -84,6 +84,9 @@ namespace PhoneHost
                     Settings["online"] = (words[0] == "online").ToString();
                     answer = "The phone is " + words[0] + ".";
                     break;
+                case "aid":
+                    answer = AidInput(argument);
+                    break;
                 case "restart":
                     Restart();
                     break;
@@ -198,9 +201,10 @@ namespace PhoneHost
             }
 
             var titleView = NavigationPage.GetTitleView(page);
-            var title = titleView != null ? string.Join(" ", Find<Label>(titleView).Select(LabelText)) : page.Title;
+            var title = titleView != null ? string.Join(" ", Find<Label>(titleView).Select(LabelText)) : page.Title ?? shell?.Title;
             text.AppendLine("== " + title + " ==");
-            foreach (var item in page.ToolbarItems)
+            // The toolbar shows the items of the page and of the NavigationPage it is in.
+            foreach (var item in (page.Parent as NavigationPage)?.ToolbarItems.Concat(page.ToolbarItems) ?? page.ToolbarItems)
             {
                 AddTouchable(text, active, item.Text ?? item.IconImageSource?.ToString(), "(toolbar)", _ => ((IMenuItemController)item).Activate());
             }
@@ -254,6 +258,19 @@ namespace PhoneHost
                         text.AppendLine("(image) " + source);
                     }
 
+                    return;
+                case CollectionView collection:
+                    // One line per item, its template's texts; a touch selects the item.
+                    foreach (var item in collection.ItemsSource?.Cast<object>() ?? Enumerable.Empty<object>())
+                    {
+                        var itemView = (View)collection.ItemTemplate.CreateContent();
+                        itemView.BindingContext = item;
+                        AddTouchable(text, active, string.Join(" ", Find<Label>(itemView).Select(LabelText)), "(item)", _ => collection.SelectedItem = item);
+                    }
+
+                    return;
+                case SkiaSharp.Views.Forms.SKCanvasView canvas:
+                    AddTouchable(text, active, canvas.AutomationId ?? "drawing", string.Format("(drawing {0}x{1}, slide N x,y x,y ...)", canvas.CanvasSize.Width, canvas.CanvasSize.Height), points => TouchCanvas(canvas, points));
                     return;
                 case WebView webView:
                     text.AppendLine("(web page) " + (webView.Source as UrlWebViewSource)?.Url + "   [link URL follows a link]");

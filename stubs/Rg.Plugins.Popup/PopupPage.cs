@@ -5,5 +5,7 @@ namespace Rg.Plugins.Popup.Pages
 {
     public class PopupPage : ContentPage
     {
+        /// <summary>A tap beside the popup; true lets the popup close.</summary>
+        protected virtual bool OnBackgroundClicked() => true;
     }
 }

@@ -7,6 +7,8 @@ namespace Xamarin.Essentials.Interfaces
     public interface IBrowser
     {
         Task<bool> OpenAsync(Uri uri, BrowserLaunchOptions options);
+
+        Task OpenAsync(string uri, BrowserLaunchOptions options) => OpenAsync(new Uri(uri), options);
     }
 }
 

@@ -14,7 +14,7 @@ namespace Tests.SelfFitting
         [Fact]
         public void FirstStartRunsIntroductionConsentAndWarningAndStoresTheAnswers()
         {
-            var phone = TestPhone.Run("package=com.co.app");
+            var phone = Guest("package=com.co.app");
             Assert.Contains("Welcome", phone.Screen());
             bool? done = null;
             phone.OnUiThread(() => phone.Get<ISelfFittingComplianceService>().Initialize(d => done = d));
@@ -44,7 +44,7 @@ namespace Tests.SelfFitting
         [Fact]
         public void PrivacyLinkOpensTheBrowserOnlineAndTheNetworkPopupOffline()
         {
-            var phone = TestPhone.Run();
+            var phone = Guest();
             phone.Tap("Continue");
             phone.Tap("privacy policy");
             Assert.Contains("Browser opens https://accounts.example/tos_pp", phone.Output.ToString());
@@ -61,7 +61,7 @@ namespace Tests.SelfFitting
         [InlineData("IsDataPrivacyAccepted")]
         public void AnExistingPairedUserOrAnAcceptedPrivacyGoesStraightToTheWarningPage(string setting)
         {
-            var phone = TestPhone.Run();
+            var phone = Guest();
             phone.SetConfig(setting == "IsExistingPairedUser" ? ConfigurationKeys.IsExistingPairedUser : ConfigurationKeys.IsDataPrivacyAccepted, true);
             Assert.Contains("== Safety information ==", phone.Tap("Continue"));
         }
@@ -69,7 +69,7 @@ namespace Tests.SelfFitting
         [Fact]
         public void WarningBulletsShowTheirTextAndTestIds()
         {
-            var phone = TestPhone.Run();
+            var phone = Guest();
             phone.SetConfig(ConfigurationKeys.IsDataPrivacyAccepted, true);
             phone.Tap("Continue");
             var bullets = Descendants(phone.ShownPage).OfType<JustifiedLabel>()
@@ -81,7 +81,7 @@ namespace Tests.SelfFitting
         [Fact]
         public void ConsentTextHasARowOfItsOwnBetweenHeaderAndLink()
         {
-            var phone = TestPhone.Run();
+            var phone = Guest();
             phone.Tap("Continue");
             var labels = Descendants(phone.ShownPage).OfType<Label>().ToList();
             var header = labels.Single(l => l.AutomationId == "TA_Data_Privacy_Text_Header");
@@ -100,6 +100,14 @@ namespace Tests.SelfFitting
             var spans = formatted.Spans.Where(s => s.Text.Length > 0)
                 .Select(s => s.FontAttributes == FontAttributes.Bold ? "*" + s.Text + "*" : s.Text);
             Assert.Equal(expected, string.Join("|", spans));
+        }
+
+        /// <summary>Starts the app and goes on from sign-in as a guest, to the compliance flow.</summary>
+        private static TestPhone Guest(params string[] settings)
+        {
+            var phone = TestPhone.Run(settings);
+            phone.Tap("Continue as guest");
+            return phone;
         }
 
         private static System.Collections.Generic.IEnumerable<Element> Descendants(Element element) =>

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService

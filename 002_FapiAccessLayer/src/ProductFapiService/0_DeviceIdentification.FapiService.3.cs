@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -20,7 +19,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// Takes the callback first and the request second, the reverse of the base
             /// constructor's order, and passes both on.
             /// </summary>
-            public SettingViewer_4_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_4_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // Receiver size is decoded through this version's step table,
@@ -104,7 +103,7 @@ namespace FapiAccessLayer.ProductFapiService
         {
             #region constructors
 
-            public SettingViewer_5_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_5_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // Uses the 5.1 step type. Step types are per version and are not shared with 4.0
@@ -176,7 +175,7 @@ namespace FapiAccessLayer.ProductFapiService
         {
             #region constructors
 
-            public SettingViewer_5_2(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_5_2(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // Uses ConfiguredReceiverSizeStep_5_2.Steps, the step table of this version.

@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework;
     using System;
     using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework;
     using System;
     using System.Collections.Generic;
 
@@ -387,7 +386,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// and type of each ID must match what the Communication classes write, or a view
             /// decodes a different parameter.
             /// </summary>
-            public SettingViewer_3_4(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_3_4(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // Step accessors decode a stored value by looking it up in the type's Steps table.

@@ -1,17 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Extensions;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Extensions.Address;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Extensions.Services;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Services;
-using SHS.SAT.Fitting.Da.FapiFramework.Messages.FapiParameter;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using SHS.SAT.Fitting.Da.FapiSerializer.Steps;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.Utility;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -22,73 +13,42 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual ReadOnlyNumberVectorParameterAccessor EceThrOpen
             {
-                get
-                {
-                    // ScalingConversionMethod.Rational tells the accessor how to convert stored
-                    // numbers to values.
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_6_1.EceThrOpen, ScalingConversionMethod.Rational);
-                }
+                get;
             }
             
             public virtual ReadOnlyStepVectorParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.AcousticCoupling.EffectiveCouplingEstimationFmaxStep_6_0> EffectiveCouplingEstimationFmax
             {
-                get
-                {
-                    // The converter turns raw items into the typed step list. The lambda casts
-                    // back to Step for the base accessor; both directions must use the same step
-                    // type.
-                    return new ReadOnlyStepVectorParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.AcousticCoupling.EffectiveCouplingEstimationFmaxStep_6_0>(this, Parameters_6_1.EffectiveCouplingEstimationFmax, Converter.ToList<FapiAccessLayer.ProductFapiConfiguration.AcousticCoupling.EffectiveCouplingEstimationFmaxStep_6_0>, (items) => items.Cast<Step>().ToList());
-                }
+                get;
             }
             
             public virtual ReadOnlyStepVectorParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.AcousticCoupling.EffectiveCouplingEstimationFminStep_6_0> EffectiveCouplingEstimationFmin
             {
-                get
-                {
-                    return new ReadOnlyStepVectorParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.AcousticCoupling.EffectiveCouplingEstimationFminStep_6_0>(this, Parameters_6_1.EffectiveCouplingEstimationFmin, Converter.ToList<FapiAccessLayer.ProductFapiConfiguration.AcousticCoupling.EffectiveCouplingEstimationFminStep_6_0>, (items) => items.Cast<Step>().ToList());
-                }
+                get;
             }
             
             public virtual ReadOnlyNumberVectorParameterAccessor EffectiveCouplingEstimationThresholdClosed
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_6_1.EffectiveCouplingEstimationThresholdClosed, ScalingConversionMethod.Rational);
-                }
+                get;
             }
             
             public virtual ReadOnlyNumberVectorParameterAccessor EffectiveCouplingEstimationThresholdOpen
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_6_1.EffectiveCouplingEstimationThresholdOpen, ScalingConversionMethod.Rational);
-                }
+                get;
             }
             
             public virtual ReadOnlyNumberVectorParameterAccessor IteReceiverTubeLengthFrequency
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_6_1.IteReceiverTubeLengthFrequency, ScalingConversionMethod.Rational);
-                }
+                get;
             }
             
             public virtual ReadOnlyNumberVectorParameterAccessor IteReceiverTubeLengthLevel
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_6_1.IteReceiverTubeLengthLevel, ScalingConversionMethod.Rational);
-                }
+                get;
             }
             
             public virtual ReadOnlyNumberParameterAccessor IteReceiverTubeLengthOffset
             {
-                get
-                {
-                    // This is a scalar, unlike the vector accessors above, so it uses
-                    // ReadOnlyNumberParameterAccessor.
-                    return new ReadOnlyNumberParameterAccessor(this, Parameters_6_1.IteReceiverTubeLengthOffset, ScalingConversionMethod.Rational);
-                }
+                get;
             }
         }
 

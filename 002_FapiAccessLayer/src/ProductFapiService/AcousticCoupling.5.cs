@@ -261,7 +261,6 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         
-        [ImplementsService(Name = "AcousticCoupling", ID = 42, Version = "6.2", IsReleased = true )]
         public partial class Communication_6_2 : FapiRequestGenerator
         {
             /// <summary>

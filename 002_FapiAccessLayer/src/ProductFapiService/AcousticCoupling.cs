@@ -1,7 +1,5 @@
 using FapiAccessLayer.ProductFapiConfiguration;
 using FapiAccessLayer.ProductFapiService;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using System;
 using System.Collections.Generic;
 

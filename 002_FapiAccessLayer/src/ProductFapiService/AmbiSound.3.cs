@@ -1,6 +1,5 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
     public partial class AmbiSound
     {

@@ -1,5 +1,3 @@
-using FapiAccessLayer.UI.Model;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

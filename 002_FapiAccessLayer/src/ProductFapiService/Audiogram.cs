@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Serializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

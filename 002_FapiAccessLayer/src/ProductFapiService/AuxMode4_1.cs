@@ -1,7 +1,7 @@
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 using System.Collections.Generic;
-using Steps = DORVINIX.SAT.Fitting.Da.FapiSerializer.Steps;
+using Steps = FapiAccessLayer.Steps;
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class AuxMode : FapiAccessLayer.ProductFapiConfiguration.AuxMode

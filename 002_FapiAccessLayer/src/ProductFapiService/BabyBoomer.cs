@@ -1,9 +1,5 @@
 using System;
-using FapiAccessLayer.Constants;
-using FapiAccessLayer.Abstractions.Constants;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.SettingViewer;
-using FapiAccessLayer.FapiService;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 

@@ -20,7 +20,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             /// <param name="unknownStepCallback">Callback interface to handle unknown steps.</param>
             /// <param name="fapiRequest">Source FAPI request for parameter access.</param>
-            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // Parameter IDs in this viewer must match Communication_1_0: service 215, with

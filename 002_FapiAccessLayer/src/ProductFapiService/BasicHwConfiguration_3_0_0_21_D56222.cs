@@ -499,7 +499,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             /// <param name="unknownStepCallback">Callback interface to handle unknown steps.</param>
             /// <param name="fapiRequest">Source FAPI request for parameter access.</param>
-            public SettingViewer_1_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_1_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // The viewer IDs mirror Communication_1_1, and both must change together.
@@ -846,7 +846,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             /// <param name="unknownStepCallback">Callback interface to handle unknown steps.</param>
             /// <param name="fapiRequest">Source FAPI request for parameter access.</param>
-            public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
                 : base(fapiRequest, unknownStepCallback)
             {
                 // These IDs must match Communication_3_0. A mismatch would make the viewer show a

@@ -1,7 +1,4 @@
 using FapiAccessLayer;
-using FapiAccessLayer.Calculation;
-using FapiAccessLayer.Types;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,6 +7,9 @@ namespace FapiAccessLayer.ProductFapiService
 {    
     public partial class ChannelGain : global::FapiAccessLayer.ProductFapiConfiguration.ChannelGain
     {
+        // The service id that the methods below pass as CommunicationID (Service.ServiceId, 3).
+        private const uint CommunicationID = 3;
+
         /// <summary>
         /// Implements the FAPI V3.1 ChannelGain service communication.
         /// <para>
@@ -1401,7 +1401,6 @@ namespace FapiAccessLayer.ProductFapiService
         /// of the type of the settings view must be instantiated with an already prepared FAPI request.
         /// </para>
         /// </remarks>
-        [ImplementsService(Name = @"ChannelGain", ID = CommunicationID, Version = @"3.1", IsReleased = true)]
         public partial class SettingViewer_3_1 : FapiSettingViewer
         {
             #region Constructors
@@ -1418,7 +1417,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="fapiRequest">
             /// A prepared (containing valid response or curve bounds) FAPI request that should be used for viewer.
             /// </param>
-            public SettingViewer_3_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : 
+            public SettingViewer_3_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : 
                     base(fapiRequest, unknownStepCallback)
             {
                 #region Initialize parameter members

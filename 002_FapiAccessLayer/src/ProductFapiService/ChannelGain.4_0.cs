@@ -11,7 +11,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// Implementation of Service 'ChannelGain' version '4.0'
         /// </summary>
         [ImplementsService(Name = "ChannelGain", ID = 3, Version = "4.0", IsReleased = false)]
-        public class Communication_4_0 : FapiRequestGenerator
+        public partial class Communication_4_0 : FapiRequestGenerator
         {
             public virtual ChannelGain.Communication_4_0 SetFogFrequencyShapingSet4SpatialOmni(uint vectorID, double fogFrequencyShapingSet4SpatialOmni)
             {

@@ -3,7 +3,6 @@ using FapiAccessLayer.ProductFapiConfiguration;
 namespace FapiAccessLayer.ProductFapiService
 {
     using System.Collections.Generic;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
     public partial class ChannelGain : FapiAccessLayer.ProductFapiConfiguration.ChannelGain
     {

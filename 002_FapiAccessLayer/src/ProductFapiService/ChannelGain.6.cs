@@ -1,4 +1,3 @@
-using FapiAccessLayer.FapiSteps;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Protocol.Fapi;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -142,7 +141,6 @@ namespace FapiAccessLayer.ProductFapiService
             }
         }
 
-        [ImplementsService(Name = "ChannelGain", ID = 3, Version = "4.0", IsReleased = false)]
         public partial class Communication_4_0 : FapiRequestGenerator
         {
             /// <summary>

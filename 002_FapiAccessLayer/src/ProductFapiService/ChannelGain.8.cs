@@ -9,9 +9,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System.Collections.Generic;
-    using DORVINIX.SAT.Fitting.Da.FapiAccessLayer;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework.Communication;
     using FapiAccessLayer.ProductFapiConfiguration;
     
     

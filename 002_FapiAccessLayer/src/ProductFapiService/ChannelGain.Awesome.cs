@@ -99,7 +99,7 @@ namespace FapiAccessLayer.ProductFapiService
 		/// This service allows to configure a gain per hearing aid channel (not necessarily the bundled gain).
 		/// </summary>
 		[ImplementsService(Name = "ChannelGain", ID = 3, Version = "3.4", IsReleased = true)]
-		public partial class Communication_3_4 : Fapi.FapiRequestGenerator
+		public partial class Communication_3_4 : FapiRequestGenerator
 		{	
 			/// <summary>
 			/// Every method in this generator only adds a request to the supplied builder and

@@ -1,4 +1,3 @@
-using Fapi;
 using System.Collections.Generic;
 using TypedFap = FapiAccessLayer.ProductFapiConfiguration.ChannelGain;
 

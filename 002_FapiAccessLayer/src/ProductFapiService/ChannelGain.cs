@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Parsing;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using SHS.SAT.Fitting.Da.FapiSerializer.Abstractions;
 
 using FapiAccessLayer;
 using FapiAccessLayer.Exceptions;

@@ -1,11 +1,8 @@
 namespace FapiAccessLayer.ProductFapiService {
 using System.Collections.Generic;
 
-using SHS.PDL.Framework.Fapi;
 
 using FapiAccessLayer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 
 public partial class ChannelGain : FapiAccessLayer.ProductFapiConfiguration.ChannelGain {
 #region FAPI Service Definition
@@ -15,7 +12,7 @@ public partial class ChannelGain : FapiAccessLayer.ProductFapiConfiguration.Chan
 /// as well as steps and groups, of FAPI Service ChannelGain 3.1
 /// </summary>
 [ImplementsService(Name = "ChannelGain", ID = 3, Version = "3.1", IsReleased = true)]
-public new class SettingViewer_3_1 : FapiSettingViewer {
+public new partial class SettingViewer_3_1 : FapiSettingViewer {
 
 /// <summary>
 /// This step parameter is program dependent, so its value can differ between programs.
@@ -81,11 +78,8 @@ public virtual ReadOnlyNumberParameterAccessor UsedNumberOfLogicalGainChannels {
 namespace FapiAccessLayer.ProductFapiService {
 using System.Collections.Generic;
 
-using SHS.PDL.Framework.Fapi;
 
 using FapiAccessLayer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 
 /// <summary>
 /// Class holding the parameter ID's assigned to the parameters and groups defined in the FAPI Service.
@@ -608,11 +602,8 @@ public static class Parameters_3_3 {
 namespace FapiAccessLayer.ProductFapiService {
 using System.Collections.Generic;
 
-using SHS.PDL.Framework.Fapi;
 
 using FapiAccessLayer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 
 public partial class ChannelGain : FapiAccessLayer.ProductFapiConfiguration.ChannelGain {
 #region FAPI Service Definition
@@ -658,7 +649,7 @@ public partial class ChannelGain : FapiAccessLayer.ProductFapiConfiguration.Chan
 ///	added which limits the usable number of physical amplifiers.
 /// </remarks>
 [ImplementsService(Name = "ChannelGain", ID = 3, Version = "3.3", IsReleased = true)]
-public new class Communication_3_3 : FapiRequestGenerator {
+public new partial class Communication_3_3 : FapiRequestGenerator {
 
 /// <summary>
 /// Creates an instance of the ChannelGain Communication class for version 3.3.

@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService {
 	using FapiAccessLayer;
-	using FapiAccessLayer.DataDecorators;
 	using System.Collections.Generic;
-	using static FapiAccessLayer.FapiClientInterface;
 
 public partial class ChannelGain : FapiAccessLayer.ProductFapiConfiguration.ChannelGain {
 	

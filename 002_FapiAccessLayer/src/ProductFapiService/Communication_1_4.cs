@@ -1,5 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiFramework.ProviderInterfaces;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using System.Collections.Generic;
 using static FapiAccessLayer.ProductFapiConfiguration.EasyFit;
 

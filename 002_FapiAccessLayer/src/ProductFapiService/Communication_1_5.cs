@@ -1,6 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Internal;
-    using SHS.SAT.Fitting.Da.FapiSerializer.Internal;
     using FapiAccessLayer.ProductFapiConfiguration;
 
     public partial class Detection : ProductFapiConfiguration.Detection

@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System.Collections.Generic;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
     public partial class HearingLossAssessment : FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment
     {

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.DeviceAccess.FapiSerializer;
 using static FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment;
 
 namespace FapiAccessLayer.ProductFapiService

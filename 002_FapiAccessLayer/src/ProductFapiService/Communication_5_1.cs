@@ -1,12 +1,8 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.AccessLayer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Serializer;
 namespace FapiAccessLayer.ProductFapiService
 {
   public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
   {
-    [ImplementsService(Name = "Wireless", ID = 38, Version = "5.1", IsReleased = true)]
     public partial class Communication_5_1 : FapiRequestGenerator
     {
       /// <summary>

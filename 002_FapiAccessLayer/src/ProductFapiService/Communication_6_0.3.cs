@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiRequest;
-using DORVINIX.SAT.Fitting.Da.FapiResponse;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {      

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

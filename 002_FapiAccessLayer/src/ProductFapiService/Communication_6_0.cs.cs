@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da.FapiFramework;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
 // ReSharper disable CheckNamespace
 namespace FapiAccessLayer.ProductFapiService

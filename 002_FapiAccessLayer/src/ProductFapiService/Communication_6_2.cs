@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

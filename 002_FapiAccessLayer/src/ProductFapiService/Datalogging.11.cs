@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -449,7 +448,6 @@ namespace FapiAccessLayer.ProductFapiService
 
         }
 
-        [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public static partial class Parameters_10_0
         {
             /// <summary>

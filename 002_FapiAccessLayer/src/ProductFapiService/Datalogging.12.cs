@@ -2,8 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer.Abstractions;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-    using DORVINIX.SAT.Fitting.Da.FapiSerializer;
     using System.Collections.Generic;
 
     /// <summary>
@@ -28,7 +26,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Length is 1 here, the same as the matching write in SetDataLoggingEnable, so the
                 // read and the write cover the same width.
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 0u, length: 1u, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(7u, 0u, 1u, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -40,13 +38,13 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Function ID, length and parameterType must stay identical to
                 // GetDataLoggingEnable, or the write lands on a different value than the read.
-                RequestBuilder.WriteScalar(serviceId: 7u, functionId: 0u, length: 1u, parameterType: FapiParameterType.ClientInput, parameter: dataLoggingEnable);
+                RequestBuilder.WriteScalar(7u, 0u, 1u, FapiParameterType.ClientInput, dataLoggingEnable);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingFbcActive()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 10u, length: 32u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 10u, 32u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -54,7 +52,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A whole-vector read of 6 elements, each 32 bits long. The single-element
                 // overload below must keep the same function ID, length and dimension.
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 11u, length: 32u, dimension: 6u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 11u, 32u, 6u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -64,49 +62,49 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 GetDataLoggingFbcFrequencyLocation(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 11u, length: 32u, vectorID: vectorID, dimension: 6u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 11u, 32u, vectorID, 6u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHeadsetModeRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 85u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 85u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistBer()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 82u, length: 24u, dimension: 9u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 82u, 24u, 9u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistBer(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 82u, length: 24u, vectorID: vectorID, dimension: 9u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 82u, 24u, vectorID, 9u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistogramNfc()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 58u, length: 24u, dimension: 3u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 58u, 24u, 3u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistogramNfc(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 58u, length: 24u, vectorID: vectorID, dimension: 3u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 58u, 24u, vectorID, 3u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistSnrLevel()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 57u, length: 24u, dimension: 12u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 57u, 24u, 12u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistSnrLevel(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 57u, length: 24u, vectorID: vectorID, dimension: 12u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 57u, 24u, vectorID, 12u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -114,61 +112,61 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The elements here are 14 bits wide, not 24 like most counters in this service.
                 // Keep both overloads at 14.
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 56u, length: 14u, dimension: 5u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 56u, 14u, 5u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHistVcChanges(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 56u, length: 14u, vectorID: vectorID, dimension: 5u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 56u, 14u, vectorID, 5u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingHpChanges()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 1u, length: 14u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 1u, 14u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingIntelliZoomBack()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 34u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 34u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingIntelliZoomLeft()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 7u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 7u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingIntelliZoomRight()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 8u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 8u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingIntelliZoomStep()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 9u, length: 24u, dimension: 11u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 9u, 24u, 11u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingIntelliZoomStep(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 9u, length: 24u, vectorID: vectorID, dimension: 11u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 9u, 24u, vectorID, 11u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingIPhoneRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 49u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 49u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingLatestFitMinute()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 74u, length: 4u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 74u, 4u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -177,121 +175,121 @@ namespace FapiAccessLayer.ProductFapiService
                 // Function 5 under ClientOutputStatus is this 36-element level vector. Function 5
                 // under ClientInput is the unique patient ID. Only the parameterType separates the
                 // two.
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 5u, length: 24u, dimension: 36u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 5u, 24u, 36u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingLevel(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 5u, length: 24u, vectorID: vectorID, dimension: 36u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 5u, 24u, vectorID, 36u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMaxStreamTime()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 53u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 53u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiAudioHiLinkActive()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 79u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 79u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiAudioLinkActive()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 38u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 38u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiAudioLinkAvailable()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 39u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 39u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiAudioLoLinkActive()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 80u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 80u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMicMatching()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 73u, length: 7u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 73u, 7u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiDataLinkActive()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 81u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 81u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiLinkDown()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 45u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 45u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiLinkRequestFail()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 46u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 46u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiSyncLinkActive()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 36u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 36u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMiSyncLinkAvailable()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 37u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 37u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMobilityClass()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 35u, length: 24u, dimension: 6u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 35u, 24u, 6u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingMobilityClass(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 35u, length: 24u, vectorID: vectorID, dimension: 6u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 35u, 24u, vectorID, 6u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingNfcRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 54u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 54u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingOverallTime()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 0u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 0u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingPhoneClipHandsFreeRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 51u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 51u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingPhoneClipMicRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 52u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 52u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingPhoneClipStreamRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 50u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 50u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -299,7 +297,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Function 2 under ClientInput is this timestamp. Function 2 under
                 // ClientOutputStatus is a different value, read by GetDataLoggingVcChanges.
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 2u, length: 32u, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(7u, 2u, 32u, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -312,7 +310,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The width in the format string and the length must change together. A format of
                 // a different width than 32 would describe a field the device does not have.
-                RequestBuilder.WriteScalar(serviceId: 7u, functionId: 2u, length: 32u, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<32,0>"), parameter: dataLoggingReadOutTimestamp);
+                RequestBuilder.WriteScalar(7u, 2u, 32u, FapiParameterType.ClientInput, new FormatParameter("ufix<32,0>"), dataLoggingReadOutTimestamp);
                 return this;
             }
 
@@ -323,7 +321,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetRawDataLoggingReadOutTimestamp(uint dataLoggingReadOutTimestamp)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 7u, functionId: 2u, length: 32u, parameterType: FapiParameterType.ClientInput, parameter: dataLoggingReadOutTimestamp);
+                RequestBuilder.WriteRawScalar(7u, 2u, 32u, FapiParameterType.ClientInput, dataLoggingReadOutTimestamp);
                 return this;
             }
 
@@ -332,7 +330,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Function 1 under ClientInput is this timestamp. Under ClientOutputStatus,
                 // function 1 is GetDataLoggingHpChanges. As a command, function 1 is
                 // SendFitDataResetCommand.
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 1u, length: 32u, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(7u, 1u, 32u, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -342,85 +340,85 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetDataLoggingResetTimestamp(double dataLoggingResetTimestamp)
             {
-                RequestBuilder.WriteScalar(serviceId: 7u, functionId: 1u, length: 32u, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<32,0>"), parameter: dataLoggingResetTimestamp);
+                RequestBuilder.WriteScalar(7u, 1u, 32u, FapiParameterType.ClientInput, new FormatParameter("ufix<32,0>"), dataLoggingResetTimestamp);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 SetRawDataLoggingResetTimestamp(uint dataLoggingResetTimestamp)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 7u, functionId: 1u, length: 32u, parameterType: FapiParameterType.ClientInput, parameter: dataLoggingResetTimestamp);
+                RequestBuilder.WriteRawScalar(7u, 1u, 32u, FapiParameterType.ClientInput, dataLoggingResetTimestamp);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingRfLinkIdle()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 40u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 40u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingRfOff()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 41u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 41u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingRfReboot()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 44u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 44u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingSbcErrorFlagCount()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 77u, length: 10u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 77u, 10u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingSbcFaultCount()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 78u, length: 14u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 78u, 14u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingScChanges()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 3u, length: 14u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 3u, 14u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingSlkRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 55u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 55u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingStreaming()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 6u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 6u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingTime()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 4u, length: 24u, dimension: 36u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 4u, 24u, 36u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingTime(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 4u, length: 24u, vectorID: vectorID, dimension: 36u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 4u, 24u, vectorID, 36u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingTinVcChanges()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 47u, length: 14u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 47u, 14u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingTvboxRequests()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 48u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 48u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -428,13 +426,13 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Function 2 under ClientOutputStatus, 14 bits wide. This is not the read-out
                 // timestamp, which shares the number under ClientInput.
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 2u, length: 14u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 2u, 14u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetDataLoggingWatchdogResets()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 43u, length: 18u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 43u, 18u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -443,13 +441,13 @@ namespace FapiAccessLayer.ProductFapiService
                 // The identifier is read in two parts: the high part is 32 bits at function 32 and
                 // the low part is 26 bits at function 33. Both reads are needed for the whole
                 // value.
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 32u, length: 32u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 32u, 32u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetEdcUniqueHiIdentifierLow()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 33u, length: 26u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 33u, 26u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -458,91 +456,91 @@ namespace FapiAccessLayer.ProductFapiService
                 // The fit-packet vectors all use dimension 15, but their element widths differ: 24
                 // bits here, 3 for the hp and mobility class values, 4 for own voice and wind
                 // activity, and 16 for levels.
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 18u, length: 24u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 18u, 24u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketClasses(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 18u, length: 24u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 18u, 24u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketHp()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 14u, length: 3u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 14u, 3u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketHp(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 14u, length: 3u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 14u, 3u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketLevels()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 19u, length: 16u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 19u, 16u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketLevels(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 19u, length: 16u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 19u, 16u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketMobilityClass()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 15u, length: 3u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 15u, 3u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketMobilityClass(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 15u, length: 3u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 15u, 3u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketNumber()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 13u, length: 8u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 13u, 8u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketOwnVoice()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 17u, length: 4u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 17u, 4u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketOwnVoice(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 17u, length: 4u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 17u, 4u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketStepCounter()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 76u, length: 24u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 76u, 24u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketStepCounter(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 76u, length: 24u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 76u, 24u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketWindActivity()
             {
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 16u, length: 4u, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7u, 16u, 4u, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetFitPacketWindActivity(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 16u, length: 4u, vectorID: vectorID, dimension: 15u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7u, 16u, 4u, vectorID, 15u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -550,7 +548,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A 1-bit ClientInput flag at function 4. Under ClientOutputStatus, function 4 is
                 // the 36-element time vector.
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 4u, length: 1u, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(7u, 4u, 1u, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -560,91 +558,91 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetIsLoggedDataModifiedByProgramHandling(YesNoStep isLoggedDataModifiedByProgramHandling)
             {
-                RequestBuilder.WriteScalar(serviceId: 7u, functionId: 4u, length: 1u, parameterType: FapiParameterType.ClientInput, parameter: isLoggedDataModifiedByProgramHandling);
+                RequestBuilder.WriteScalar(7u, 4u, 1u, FapiParameterType.ClientInput, isLoggedDataModifiedByProgramHandling);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetLatestFitPacket()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 12u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 12u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotBinauralAdaption()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 26u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 26u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotClasses()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 24u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 24u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotClassifierNoiseLevel()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 28u, length: 10u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 28u, 10u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotEstimatedSnr()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 27u, length: 21u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 27u, 21u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotHp()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 20u, length: 3u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 20u, 3u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotLevel()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 25u, length: 16u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 25u, 16u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotMiLinkStatus()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 30u, length: 32u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 30u, 32u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotMobilityClass()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 21u, length: 3u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 21u, 3u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotNarrowFocusEffect()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 29u, length: 12u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 29u, 12u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotOwnVoice()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 23u, length: 4u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 23u, 4u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotStepCounter()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 86u, length: 24u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 86u, 24u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotWalkingDecision()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 31u, length: 5u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 31u, 5u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetSnapshotWindActivity()
             {
-                RequestBuilder.ReadScalar(serviceId: 7u, functionId: 22u, length: 4u, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7u, 22u, 4u, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -652,13 +650,13 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The patient ID is 16 elements of 8 bits each, which is 128 bits in all. It is
                 // ClientInput, so it can be read back and written with the overloads below.
-                RequestBuilder.ReadVector(serviceId: 7u, functionId: 5u, length: 8u, dimension: 16u, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(7u, 5u, 8u, 16u, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 GetUniquePatientId(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 7u, functionId: 5u, length: 8u, vectorID: vectorID, dimension: 16u, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(7u, 5u, 8u, vectorID, 16u, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -669,7 +667,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetUniquePatientId(IEnumerable<double> uniquePatientId)
             {
-                RequestBuilder.WriteVector(serviceId: 7u, functionId: 5u, length: 8u, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), parameter: uniquePatientId);
+                RequestBuilder.WriteVector(7u, 5u, 8u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), uniquePatientId);
                 return this;
             }
 
@@ -679,7 +677,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetUniquePatientId(uint vectorID, double uniquePatientId)
             {
-                RequestBuilder.WriteVectorElement(serviceId: 7u, functionId: 5u, length: 8u, vectorID: vectorID, dimension: 16u, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), parameter: uniquePatientId);
+                RequestBuilder.WriteVectorElement(7u, 5u, 8u, vectorID, 16u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), uniquePatientId);
                 return this;
             }
 
@@ -689,7 +687,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetRawUniquePatientId(IEnumerable<uint> uniquePatientId)
             {
-                RequestBuilder.WriteRawVector(serviceId: 7u, functionId: 5u, length: 8u, parameterType: FapiParameterType.ClientInput, parameter: uniquePatientId);
+                RequestBuilder.WriteRawVector(7u, 5u, 8u, FapiParameterType.ClientInput, uniquePatientId);
                 return this;
             }
 
@@ -699,7 +697,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_10_0 SetRawUniquePatientId(uint vectorID, uint uniquePatientId)
             {
-                RequestBuilder.WriteRawVectorElement(serviceId: 7u, functionId: 5u, length: 8u, vectorID: vectorID, dimension: 16u, parameterType: FapiParameterType.ClientInput, parameter: uniquePatientId);
+                RequestBuilder.WriteRawVectorElement(7u, 5u, 8u, vectorID, 16u, FapiParameterType.ClientInput, uniquePatientId);
                 return this;
             }
 
@@ -711,14 +709,14 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // An empty parameter list is what marks this command as taking no arguments.
                 var commandParameters = new FapiCommandParameters(          );
-                RequestBuilder.SendCommand(serviceId: 7u, functionId: 0u, commandParameters: commandParameters);
+                RequestBuilder.SendCommand(7u, 0u, commandParameters);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 SendFitDataResetCommand()
             {
                 var commandParameters = new FapiCommandParameters(          );
-                RequestBuilder.SendCommand(serviceId: 7u, functionId: 1u, commandParameters: commandParameters);
+                RequestBuilder.SendCommand(7u, 1u, commandParameters);
                 return this;
             }
 
@@ -732,14 +730,14 @@ namespace FapiAccessLayer.ProductFapiService
                 // wrapped. The second argument of BinaryArgument is the bit width of that field.
                 var commandParameters = new FapiCommandParameters(          new BinaryArgument(new FormatParameter("ufix<24,0>").ConvertDoubleToRawValue(value: packetNumberOffset), 24u                   )
                 );
-                RequestBuilder.SendCommand(serviceId: 7u, functionId: 2u, commandParameters: commandParameters);
+                RequestBuilder.SendCommand(7u, 2u, commandParameters);
                 return this;
             }
 
             public virtual Datalogging.Communication_10_0 SendPmicBsohResetCommand()
             {
                 var commandParameters = new FapiCommandParameters(          );
-                RequestBuilder.SendCommand(serviceId: 7u, functionId: 3u, commandParameters: commandParameters);
+                RequestBuilder.SendCommand(7u, 3u, commandParameters);
                 return this;
             }
 
@@ -753,7 +751,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // to a raw value, then wrapped with its bit width.
                 var commandParameters = new FapiCommandParameters(          new BinaryArgument(new FormatParameter("ufix<12,0>").ConvertDoubleToRawValue(value: initialChargeCycleCount), 12u                   )
                 );
-                RequestBuilder.SendCommand(serviceId: 7u, functionId: 4u, commandParameters: commandParameters);
+                RequestBuilder.SendCommand(7u, 4u, commandParameters);
                 return this;
             }
         }

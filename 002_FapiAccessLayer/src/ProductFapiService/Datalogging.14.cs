@@ -4,8 +4,6 @@ namespace FapiAccessLayer.ProductFapiService
     using System.Linq;
     using FapiAccessLayer.ProductFapiService;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.Serializer.Constants;
 
     public partial class Datalogging : ProductFapiConfiguration.Datalogging
     {

@@ -1,6 +1,5 @@
 using System;
-using FapiAccessLayer.ProductFapiConfiguration.Common;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

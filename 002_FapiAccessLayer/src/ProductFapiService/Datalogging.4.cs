@@ -1,11 +1,5 @@
 using System;
 using System.Linq;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Extensions;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.ParameterFormat;
-using FapiAccessLayer.ProductFapiConfiguration.GenericFoundation;
 namespace FapiAccessLayer.ProductFapiService
 {
 	public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
@@ -22,78 +16,78 @@ namespace FapiAccessLayer.ProductFapiService
 			/// <summary>
 			/// Snapshot:   Amount of background noise that is present, and is considered when the automatic logics mechanisms are deciding about a new program.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get { return (ReadOnlyNumberParameterAccessor)PscElements[28].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get; } 
 
 			/// <summary>
 			/// Snapshot:   The estimated SNR.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get { return (ReadOnlyNumberParameterAccessor)PscElements[27].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get; } 
 
 			/// <summary>
 			/// Snapshot:   The healthiness of the solution
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get { return (ReadOnlyNumberParameterAccessor)PscElements[20].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get; } 
 
 			/// <summary>
 			/// Snapshot:
 			///Indicates the level of background noise that is present around the user.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get { return (ReadOnlyNumberParameterAccessor)PscElements[25].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get; } 
 
 			/// <summary>
 			/// Snapshot:   Indicates that there is a MiSync link in connection with expander unit.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get { return (ReadOnlyNumberParameterAccessor)PscElements[30].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get; } 
 
 			/// <summary>
 			/// Snapshot:   Indicates the most recently detected mobility class of the hearing instrument.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get { return (ReadOnlyNumberParameterAccessor)PscElements[21].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get; } 
 
 			/// <summary>
 			/// Snapshot:   Final calculation of the strength of NFC (see description for step 2 in NarrowFocusEffect)
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get { return (ReadOnlyNumberParameterAccessor)PscElements[29].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get; } 
 
 			/// <summary>
 			/// Snapshot:   Detected ratio between own voice and background noise
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get { return (ReadOnlyNumberParameterAccessor)PscElements[23].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get; } 
 
 			/// <summary>
 			/// Snapshot:   Indicates that the wearer is walking and is therefore moving his head. This will influence the wind noise calculation.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get { return (ReadOnlyNumberParameterAccessor)PscElements[31].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get; } 
 
 			/// <summary>
 			/// Snapshot:   Indicates the most recently detected level of wind activity on the hearing instrument.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get { return (ReadOnlyNumberParameterAccessor)PscElements[22].Accessor; } } 
+			public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get; } 
 
 			/// <summary>
 			/// DataLoggingReset     Resets the internally stored Data Logging statistics eg. all the histograms gathered.
 			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get { return (ReadOnlyNumberCommandParameterAccessor)PscElements[33].Accessor; } } 
+			public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get; } 
 
 			/// <summary>
 			/// FitDataReset     Resets the internally stored Data Logging statistics concerning fit data eg. all the average values gathered during the day.
 			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get { return (ReadOnlyNumberCommandParameterAccessor)PscElements[34].Accessor; } } 
+			public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get; } 
 
 			/// <summary>
 			/// PmicBsohReset        Resets the PMIC battery state of health (BSOH) statistics for PackageDataLogging
 			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get { return (ReadOnlyNumberCommandParameterAccessor)PscElements[35].Accessor; } } 
+			public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get; } 
 
 			/// <summary>
 			/// SetInitialBsohChargeCycleCount  Sets the 6-bit charge cycle count stored in the PMIC BSOH with the received value from the other EPA side
 			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get { return (ReadOnlyNumberCommandParameterAccessor)PscElements[36].Accessor; } } 
+			public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get; } 
 
 			/// <summary>
 			/// UpdateFitPacket      Update LatestFitPacket dataset with fresh measurements. Must be sent before the packets are read by Package Data Log.
 			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get { return (ReadOnlyNumberCommandParameterAccessor)PscElements[37].Accessor; } } 
+			public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get; } 
 
 		}
 		#endregion

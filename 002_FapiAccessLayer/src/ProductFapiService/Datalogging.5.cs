@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiService;
 using FapiAccessLayer;
 using System;

@@ -457,16 +457,6 @@ namespace FapiAccessLayer.ProductFapiService
         RequestBuilder.ReadVectorElement(7, 58, 14, vectorID, 3, FapiParameterType.ClientOutputStatus);
         return this;
       }
-
-
-      /// <summary>
-      /// 4 elements, unlike the 3 used by the Nfc and Snr histograms.
-      /// </summary>
-      public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramVc()
-      {
-        RequestBuilder.ReadVector(7, 57, 14, 4, FapiParameterType.ClientOutputStatus);
-        return this;
-      }
     }
   }
 }

@@ -1,10 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
 	using System;
-	using FapiAccessLayer.Abstractions.V1_0;
-	using FapiAccessLayer.Protocol;
-	using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Service;
-	using SHS.SAT.Fitting.Da.FapiSerializer;
 	
 	
     /// <summary>
@@ -12,71 +8,6 @@ namespace FapiAccessLayer.ProductFapiService
     /// </summary>
     public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
     {
-		/// <summary>
-		/// Settings for Datalogging, API level 5.0
-		/// </summary>
-		public partial class SettingViewer_5_0 : FapiSettingViewer
-		{
-			#region Operations
-			/// <summary>
-			///  Referring to 4.16.1.29.1 Table p96 The value represents the recorded value. The setting SNAPSHOT_NarrowFocusEffect shall be latched immediately as the pre-processing mechanism in FW either feeding to gamma or mic switcher result in a duty cycling output signal.
-			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect
-			{
-				get;
-			}
-
-			/// <summary>
-			///  Referring to 4.16.1.29.1 Table p95 The input to OwnVoice can be obtained from the own voice module or from the environmental classifier. However, in order to be able to log the level dependent up-down-switch actions, the input to OwnVoice from the environmental statistics module is latched directly upon environmental statistics update. Possible OwnVoice Values: 0 = Detected, 1 = No
-			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice
-			{
-				get;
-			}
-
-			/// <summary>
-			///  Referring to 4.16.1.29.1 Table p95 Possible SnapshotWalkingDecision values: 0 = Stationary, 1 = Walker, Normal Speed, 2 = Phase 1 indicating walker eligibility determination in progress, Slow Speed 3 = Phase 1 indicating walker eligibility determination in progress, Normal/Fast Speed, or Vehicle
-			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision
-			{
-				get;
-			}
-
-			/// <summary>
-			/// Referring to 4.16.1.29.1 Table p94 Possible Wind Activity values: 0 = Off, 1 = On
-			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity
-			{
-				get;
-			}
-
-			/// <summary>
-			/// The command accessors below are exposed as read-only numeric command parameters.
-			/// Their values come from the accessor type, and the view does not send the commands
-			/// itself.
-			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset
-			{
-				get;
-			}
-
-			public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset
-			{
-				get;
-			}
-
-			public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset
-			{
-				get;
-			}
-
-			public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket
-			{
-				get;
-			}
-			#endregion
-		}
-		
 		/// <summary>
 		/// Service Datalogging Parameter definitions
 		/// </summary>

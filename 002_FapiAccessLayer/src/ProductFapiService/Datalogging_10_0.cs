@@ -1,5 +1,4 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -223,7 +222,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The width and vector size here must agree with the element overload below; the
 				// two differ only in whether one element or all of them are read.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 68, bitWidth: 16, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 68, 16, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
@@ -238,7 +237,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// and is not checked here, so the caller must keep it within the vector size,
 				// which is 0 to 5 if the index counts from zero. The bit width and vector size
 				// must stay the same as in the whole-vector overload.
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 68, bitWidth: 16, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 68, 16, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -246,45 +245,45 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Each element is 8 bits wide, the narrowest element width among the BSOH vectors
 				// except GetBsohMemo.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 71, bitWidth: 8, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 71, 8, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohChargeCurrent(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 71, bitWidth: 8, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 71, 8, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual Datalogging.Communication_10_0 GetBsohChargingCycle()
 			{
 				// Each element is 12 bits wide, which holds 0 to 4095 if unsigned.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 64, bitWidth: 12, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 64, 12, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohChargingCycle(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 64, bitWidth: 12, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 64, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual Datalogging.Communication_10_0 GetBsohConnectionErrorCount()
 			{
 				// A scalar rather than a vector, so there is no overload that takes a vectorID.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 61, bitWidth: 12, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 61, 12, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 						
 			public virtual Datalogging.Communication_10_0 GetBsohFwCycleCount()
 			{
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 72, bitWidth: 12, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 72, 12, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohFwCycleCount(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 72, bitWidth: 12, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 72, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -292,14 +291,14 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// A 12-bit scalar, which holds 0 to 4095 and is the same range that
 				// SetInitialBsohChargeCycleCountCommand can send.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 75, bitWidth: 12, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 75, 12, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 						
 			public virtual Datalogging.Communication_10_0 GetBsohLastCycleCount()
 			{
 				// A 12-bit scalar with no per-element form.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 59, bitWidth: 12, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 59, 12, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -307,25 +306,25 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Each element is only 4 bits wide, so a single element holds a value from 0 to
 				// 15, and the whole vector spans 24 bits.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 67, bitWidth: 4, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 67, 4, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohMemo(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 67, bitWidth: 4, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 67, 4, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual Datalogging.Communication_10_0 GetBsohPmicErrorCount()
 			{
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 60, bitWidth: 12, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 60, 12, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 						
 			public virtual Datalogging.Communication_10_0 GetBsohRiskErrorCount()
 			{
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 62, bitWidth: 12, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 62, 12, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -333,13 +332,13 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Each element is 15 bits wide, the only width of that size in this class. A
 				// change in width must be made in both overloads.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 66, bitWidth: 15, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 66, 15, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohStatusFlags(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 66, bitWidth: 15, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 66, 15, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -347,19 +346,19 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// A 6-element vector of 12-bit values. The whole-vector form and the element form
 				// must keep the same width.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 65, bitWidth: 12, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 65, 12, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohTemperature(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 65, bitWidth: 12, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 65, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual Datalogging.Communication_10_0 GetBsohTemperatureErrorCount()
 			{
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 63, bitWidth: 12, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 63, 12, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 						
@@ -367,25 +366,25 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This must stay consistent with GetBsohVoltageBeforeCharge, which uses the same
 				// width and size under parameter number 69.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 70, bitWidth: 12, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 70, 12, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohVoltageAfterCharge(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 70, bitWidth: 12, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 70, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual Datalogging.Communication_10_0 GetBsohVoltageBeforeCharge()
 			{
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 69, bitWidth: 12, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 69, 12, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetBsohVoltageBeforeCharge(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 69, bitWidth: 12, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 69, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -393,7 +392,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is a ClientInput parameter, so it can be read back here and also written by
 				// SetDataAnalysisUsageLevel.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 3, bitWidth: 2, FapiParameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(7, 3, 2, FapiParameterType.ClientInput);
 				return this;
 			}
 			
@@ -402,7 +401,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// The enum is cast to Step and written in 2 bits, so only step values 0 to 3 fit.
 				// Read and write must use the same parameter number 3, the same type and the same
 				// width, or they would address different data.
-				RequestBuilder.WriteScalar(serviceID: 7, parameterID: 3, bitWidth: 2, FapiParameterType: FapiParameterType.ClientInput, (Step)dataAnalysisUsageLevel);
+				RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, (Step)dataAnalysisUsageLevel);
 				return this;
 			}
 			
@@ -410,26 +409,26 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is a 4-element vector, unlike the 6-element BSOH vectors. Its vectorSize
 				// and the one in the element overload must stay at 4.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 88, bitWidth: 32, vectorSize: 4, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 88, 32, 4, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetDataLoggingAdvT60Fit(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 88, bitWidth: 32, vectorID, vectorSize: 4, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 88, 32, vectorID, 4, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual Datalogging.Communication_10_0 GetDataLoggingAdvValidRteSlope()
 			{
 				// This is a 6-element vector of 32-bit values, so 192 bits in total.
-				RequestBuilder.ReadVector(serviceID: 7, parameterID: 87, bitWidth: 32, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVector(7, 87, 32, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Datalogging.Communication_10_0 GetDataLoggingAdvValidRteSlope(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 7, parameterID: 87, bitWidth: 32, vectorID, vectorSize: 6, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadVectorElement(7, 87, 32, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -437,21 +436,21 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Read as a single 24-bit value with no vector index, so it spans 0 to 16777215 if
 				// unsigned.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 84, bitWidth: 24, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 84, 24, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 						
 			public virtual Datalogging.Communication_10_0 GetDataLoggingBatteryOk()
 			{
 				// Read as a single 20-bit scalar.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 42, bitWidth: 20, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 42, 20, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 						
 			public virtual Datalogging.Communication_10_0 GetDataLoggingE2eFreqErr()
 			{
 				// Read as a single 20-bit scalar, with the same width as DataLoggingBatteryOk.
-				RequestBuilder.ReadScalar(serviceID: 7, parameterID: 83, bitWidth: 20, FapiParameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(7, 83, 20, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			

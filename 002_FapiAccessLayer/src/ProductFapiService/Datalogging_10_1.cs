@@ -14,93 +14,93 @@ namespace FapiAccessLayer.ProductFapiService
             /// property, so callers should read the value off one accessor rather than re-reading
             /// the property in a loop if they want a consistent snapshot object.
             /// </summary>
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioHiLinkActive { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiAudioHiLinkActive); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLinkActive { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiAudioLinkActive); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLinkAvailable { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiAudioLinkAvailable); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLoLinkActive { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiAudioLoLinkActive); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMicMatching { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMicMatching); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiDataLinkActive { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiDataLinkActive); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkDown { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiLinkDown); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkRequestFail { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiLinkRequestFail); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiSyncLinkActive { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiSyncLinkActive); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiSyncLinkAvailable { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMiSyncLinkAvailable); } }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioHiLinkActive { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLinkActive { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLinkAvailable { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLoLinkActive { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMicMatching { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiDataLinkActive { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkDown { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiLinkRequestFail { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiSyncLinkActive { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingMiSyncLinkAvailable { get; }
             /// <summary>
             /// DataLoggingMobilityClass is a vector accessor while SnapshotMobilityClass further
             /// down is a single number, so the logged history and the current snapshot of the same
             /// quantity must be read through different accessor types.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingMobilityClass { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.DataLoggingMobilityClass); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingNfcRequests { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingNfcRequests); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingOverallTime { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingOverallTime); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipHandsFreeRequests { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingPhoneClipHandsFreeRequests); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipMicRequests { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingPhoneClipMicRequests); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipStreamRequests { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingPhoneClipStreamRequests); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingReadOutTimestamp { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingReadOutTimestamp); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingResetTimestamp { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingResetTimestamp); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingRfLinkIdle { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingRfLinkIdle); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingRfOff { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingRfOff); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingRfReboot { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingRfReboot); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCount { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingSbcErrorFlagCount); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCount { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingSbcFaultCount); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingScChanges { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingScChanges); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingSlkRequests { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingSlkRequests); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingStreaming { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingStreaming); } }
+            public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingMobilityClass { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingNfcRequests { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingOverallTime { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipHandsFreeRequests { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipMicRequests { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingPhoneClipStreamRequests { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingReadOutTimestamp { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingResetTimestamp { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingRfLinkIdle { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingRfOff { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingRfReboot { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcErrorFlagCount { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingSbcFaultCount { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingScChanges { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingSlkRequests { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingStreaming { get; }
             /// <summary>
             /// DataLoggingTime is read as a vector while DataLoggingOverallTime is a single number;
             /// swapping the two accessor factories would give a type that does not match the
             /// parameter's shape.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingTime { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.DataLoggingTime); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingTinVcChanges { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingTinVcChanges); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingTvboxRequests { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingTvboxRequests); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingVcChanges { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingVcChanges); } }
-            public virtual ReadOnlyNumberParameterAccessor DataLoggingWatchdogResets { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.DataLoggingWatchdogResets); } }
+            public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingTime { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingTinVcChanges { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingTvboxRequests { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingVcChanges { get; }
+            public virtual ReadOnlyNumberParameterAccessor DataLoggingWatchdogResets { get; }
             /// <summary>
             /// The high and low identifier halves are exposed as two separate accessors, so a
             /// caller that combines them has to read both from the same device readout to get a
             /// matching pair.
             /// </summary>
-            public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierHigh { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.EdcUniqueHiIdentifierHigh); } }
-            public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierLow { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.EdcUniqueHiIdentifierLow); } }
+            public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierHigh { get; }
+            public virtual ReadOnlyNumberParameterAccessor EdcUniqueHiIdentifierLow { get; }
             /// <summary>
             /// The FitPacket entries are vectors holding the logged fitting-packet series, while
             /// FitPacketNumber and LatestFitPacket are single numbers used alongside them.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketClasses { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketClasses); } }
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketHp { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketHp); } }
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketLevels { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketLevels); } }
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketMobilityClass { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketMobilityClass); } }
-            public virtual ReadOnlyNumberParameterAccessor FitPacketNumber { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.FitPacketNumber); } }
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketOwnVoice { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketOwnVoice); } }
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketStepCounter { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketStepCounter); } }
-            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketWindActivity { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.FitPacketWindActivity); } }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketClasses { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketHp { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketLevels { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketMobilityClass { get; }
+            public virtual ReadOnlyNumberParameterAccessor FitPacketNumber { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketOwnVoice { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketStepCounter { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor FitPacketWindActivity { get; }
             /// <summary>
             /// This is the only accessor here typed as a yes/no step rather than a number, so it
             /// goes through the dedicated yes/no factory instead of the generic number one.
             /// </summary>
-            public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsLoggedDataModifiedByProgramHandling { get { return getReadOnlyYesNoStepParameterAccessor(Datalogging.Parameters_10_0.IsLoggedDataModifiedByProgramHandling); } }
-            public virtual ReadOnlyNumberParameterAccessor LatestFitPacket { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.LatestFitPacket); } }
+            public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsLoggedDataModifiedByProgramHandling { get; }
+            public virtual ReadOnlyNumberParameterAccessor LatestFitPacket { get; }
             /// <summary>
             /// The Snapshot entries are single numbers for one sound-environment snapshot, as
             /// opposed to the vector-valued FitPacket series above.
             /// </summary>
-            public virtual ReadOnlyNumberParameterAccessor SnapshotBinauralAdaption { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotBinauralAdaption); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotClasses { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotClasses); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotClassifierNoiseLevel); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotEstimatedSnr); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotHp); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotLevel); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotMiLinkStatus); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotMobilityClass); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotNarrowFocusEffect); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotOwnVoice); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotStepCounter { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotStepCounter); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotWalkingDecision); } }
-            public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get { return getReadOnlyNumberParameterAccessor(Datalogging.Parameters_10_0.SnapshotWindActivity); } }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotBinauralAdaption { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotClasses { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotClassifierNoiseLevel { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotEstimatedSnr { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotHp { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotLevel { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotMiLinkStatus { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotMobilityClass { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotNarrowFocusEffect { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotStepCounter { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get; }
+            public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get; }
             /// <summary>
             /// UniquePatientId is read as a vector of numbers, not as a single value or string.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor UniquePatientId { get { return getReadOnlyNumberVectorParameterAccessor(Datalogging.Parameters_10_0.UniquePatientId); } }
+            public virtual ReadOnlyNumberVectorParameterAccessor UniquePatientId { get; }
 
             #endregion
 
@@ -110,16 +110,16 @@ namespace FapiAccessLayer.ProductFapiService
             /// Commands are surfaced through read-only command accessors, so this viewer can expose
             /// them but offers no setter of its own for triggering them.
             /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get { return getReadOnlyNumberCommandParameterAccessor(Datalogging.Parameters_10_0.DataLoggingReset); } }
-            public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get { return getReadOnlyNumberCommandParameterAccessor(Datalogging.Parameters_10_0.FitDataReset); } }
+            public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get; }
             /// <summary>
             /// The battery-health reset and the initial charge-cycle count are the only members of
             /// this viewer that touch the Bsoh values; the Bsoh readings themselves appear only in
             /// the parameter table below.
             /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get { return getReadOnlyNumberCommandParameterAccessor(Datalogging.Parameters_10_0.PmicBsohReset); } }
-            public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get { return getReadOnlyNumberCommandParameterAccessor(Datalogging.Parameters_10_0.SetInitialBsohChargeCycleCount); } }
-            public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get { return getReadOnlyNumberCommandParameterAccessor(Datalogging.Parameters_10_0.UpdateFitPacket); } }
+            public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor SetInitialBsohChargeCycleCount { get; }
+            public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get; }
 
             #endregion
         }
@@ -200,11 +200,11 @@ namespace FapiAccessLayer.ProductFapiService
             /// The Rear variants of the SBC counters and flag times are listed only in this table;
             /// the viewer above exposes just the non-rear error flag count and fault count.
             /// </summary>
-            public static readonly FapiParameter DataLoggingSbcErrorFlagCountRear = Datalogging.Parameters_10_0.DataLoggingSbcErrorFlagCountRear;
-            public static readonly FapiParameter DataLoggingSbcErrorFlagTimes = Datalogging.Parameters_10_0.DataLoggingSbcErrorFlagTimes;
-            public static readonly FapiParameter DataLoggingSbcErrorFlagTimesRear = Datalogging.Parameters_10_0.DataLoggingSbcErrorFlagTimesRear;
+            public static readonly FapiParameter DataLoggingSbcErrorFlagCountRear;
+            public static readonly FapiParameter DataLoggingSbcErrorFlagTimes;
+            public static readonly FapiParameter DataLoggingSbcErrorFlagTimesRear;
             public static readonly FapiParameter DataLoggingSbcFaultCount = Datalogging.Parameters_10_0.DataLoggingSbcFaultCount;
-            public static readonly FapiParameter DataLoggingSbcFaultCountRear = Datalogging.Parameters_10_0.DataLoggingSbcFaultCountRear;
+            public static readonly FapiParameter DataLoggingSbcFaultCountRear;
             public static readonly FapiParameter DataLoggingScChanges = Datalogging.Parameters_10_0.DataLoggingScChanges;
             public static readonly FapiParameter DataLoggingSlkRequests = Datalogging.Parameters_10_0.DataLoggingSlkRequests;
             public static readonly FapiParameter DataLoggingStreaming = Datalogging.Parameters_10_0.DataLoggingStreaming;

@@ -1,11 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiServiceFramework;
-using FapiSerializers.ProductFapiSchema;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Backends;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Backends.CommandResults;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.FapiRequests;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.ModelParameters;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.ModelParameters.DefinitionArguments;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -280,11 +273,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // which is 96 bits in total. Converted with the documented resolution of 0.001
                 // mAh, the highest raw value of 65535 is 65.535 mAh, and raw 30000 is 30.0 mAh.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 68,
-                    bitSize: 16,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    68,
+                    16,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 // Returning this lets several Get and Set calls be chained into one batch of
                 // requests.
                 return this;
@@ -300,12 +293,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // described in the parameter class summary. bitSize and vectorSize must match the
                 // whole-vector read above so that both requests describe the same layout.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 68,
-                    bitSize: 16,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    68,
+                    16,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -318,11 +311,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // The values are 8 bits at a resolution of 1 mA, so each element covers 0 to 255
                 // mA. The vector has 6 elements.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 71,
-                    bitSize: 8,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    71,
+                    8,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -335,12 +328,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads a single element of the same 8-bit, 6-element layout. The vectorID is
                 // expected to be in the range 0 to 5.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 71,
-                    bitSize: 8,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    71,
+                    8,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -353,11 +346,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // The values are 12 bits at a resolution of 1 cycle, so each element covers 0 to
                 // 4095 cycles.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 64,
-                    bitSize: 12,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    64,
+                    12,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -370,12 +363,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads a single element of the 12-bit, 6-element layout. It must use the same
                 // sizes as the whole-vector read.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 64,
-                    bitSize: 12,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    64,
+                    12,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -388,10 +381,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // This is a scalar, so there is no vectorID overload. The value is 12 bits,
                 // covering 0 to 4095.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 61,
-                    bitSize: 12,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    61,
+                    12,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -404,11 +397,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // Each of the 6 elements is 12 bits at a resolution of 1 cycle, covering 0 to
                 // 4095.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 72,
-                    bitSize: 12,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    72,
+                    12,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -421,12 +414,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads a single element. The vectorID is expected to be in the range 0 to 5, and
                 // the sizes match the read above.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 72,
-                    bitSize: 12,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    72,
+                    12,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -440,10 +433,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // SetInitialBsohChargeCycleCountCommand. That command is how the value gets
                 // written; there is no Set method for it here.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 75,
-                    bitSize: 12,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    75,
+                    12,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -455,10 +448,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a scalar of 12 bits, covering 0 to 4095.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 59,
-                    bitSize: 12,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    59,
+                    12,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -471,11 +464,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // Each element is only 4 bits, so the values run from 0 to 15 across 6 elements,
                 // which is 24 bits in total.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 67,
-                    bitSize: 4,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    67,
+                    4,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -487,12 +480,12 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads one 4-bit element. The vectorID is expected to be in the range 0 to 5.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 67,
-                    bitSize: 4,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    67,
+                    4,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -504,10 +497,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a 12-bit scalar count, covering 0 to 4095.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 60,
-                    bitSize: 12,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    60,
+                    12,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -519,10 +512,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a 12-bit scalar count, covering 0 to 4095.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 62,
-                    bitSize: 12,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    62,
+                    12,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -536,11 +529,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // value is a set of flags rather than a quantity, but it is still read as a number
                 // with a resolution of 1.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 66,
-                    bitSize: 15,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    66,
+                    15,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -552,12 +545,12 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads one 15-bit element. The sizes must match the whole-vector read.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 66,
-                    bitSize: 15,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    66,
+                    15,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -571,11 +564,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // -50. Raw 0 is -50.0 °C, raw 700 is 20.0 °C (700 × 0.1 − 50), and raw 4095 is
                 // 359.5 °C.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 65,
-                    bitSize: 12,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    65,
+                    12,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -588,12 +581,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads a single temperature element, converted the same way: raw 750 gives 25.0
                 // °C.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 65,
-                    bitSize: 12,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    65,
+                    12,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -605,10 +598,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a 12-bit scalar count, covering 0 to 4095.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 63,
-                    bitSize: 12,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    63,
+                    12,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -621,11 +614,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // Each of the 6 elements is 12 bits at 1 mV, so 0 to 4095 mV. For example, raw
                 // 4200 would not fit in 12 bits.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 70,
-                    bitSize: 12,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    70,
+                    12,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -637,12 +630,12 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads one 12-bit element. The vectorID is expected to be in the range 0 to 5.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 70,
-                    bitSize: 12,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    70,
+                    12,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -655,11 +648,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // This has the same 12-bit, 1 mV layout as VoltageAfterCharge (ID 70), but uses
                 // parameter ID 69.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 69,
-                    bitSize: 12,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    69,
+                    12,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -672,12 +665,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads one element of the same layout. The vectorID is expected to be in the
                 // range 0 to 5.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 69,
-                    bitSize: 12,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    69,
+                    12,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -690,10 +683,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // The value is 2 bits wide, so only the raw values 0 to 3 exist. This is a
                 // ClientInput parameter, so it can be both read and written.
                 this.RequestBuilder.ReadScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 3,
-                    bitSize: 2,
-                    accessRight: FapiParameterType.ClientInput);
+                    7,
+                    3,
+                    2,
+                    FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -707,11 +700,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // in the Get method must stay equal. The value comes from the
                 // DataAnalysisUsageLevelStep_10_1 type, not a raw number.
                 this.RequestBuilder.WriteScalar(
-                    decoratedServiceID: 7,
-                    parameterID: 3,
-                    bitSize: 2,
-                    accessRight: FapiParameterType.ClientInput,
-                    scalarValue: dataAnalysisUsageLevel);
+                    7,
+                    3,
+                    2,
+                    FapiParameterType.ClientInput,
+                    dataAnalysisUsageLevel);
                 // The write is only queued, and this returns this so it can be chained with other
                 // requests.
                 return this;
@@ -727,11 +720,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // element is 32 bits. It is converted with an offset of -64 dB: raw 64 is 0 dB and
                 // raw 70 is 6 dB.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 88,
-                    bitSize: 32,
-                    vectorSize: 4,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    88,
+                    32,
+                    4,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -744,12 +737,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // The vectorID is expected to be in the range 0 to 3 here, because vectorSize is
                 // 4.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 88,
-                    bitSize: 32,
-                    vectorID: vectorID,
-                    vectorSize: 4,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    88,
+                    32,
+                    vectorID,
+                    4,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
            
@@ -762,11 +755,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // This is a 6-element vector of 32-bit values with an offset of -32 dB/s: raw 32
                 // is 0 dB/s and raw 30 is -2 dB/s.
                 this.RequestBuilder.ReadVector(
-                    decoratedServiceID: 7,
-                    parameterID: 87,
-                    bitSize: 32,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    87,
+                    32,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -778,12 +771,12 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads one 32-bit element. The vectorID is expected to be in the range 0 to 5.
                 this.RequestBuilder.ReadVectorElement(
-                    decoratedServiceID: 7,
-                    parameterID: 87,
-                    bitSize: 32,
-                    vectorID: vectorID,
-                    vectorSize: 6,
-                    accessRight: FapiParameterType.ClientOutputStatus);
+                    7,
+                    87,
+                    32,
+                    vectorID,
+                    6,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
             #endregion

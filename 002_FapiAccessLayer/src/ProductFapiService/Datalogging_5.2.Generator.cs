@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {   
     using System.Numerics;
-    using SHS.SAT.Fitting.Da.FapiSerializer;
     using FapiAccessLayer.ProductFapiConfiguration;
     
     /// <summary>

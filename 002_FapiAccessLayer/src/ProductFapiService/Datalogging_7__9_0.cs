@@ -11,8 +11,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// Each method adds one request to RequestBuilder and returns this, so callers can chain
         /// several reads, writes and commands into one batch.
         /// </summary>
-        [ImplementsService(Name = "Datalogging", ID = 7, Version = "9.0", IsReleased = true)]
-        public class Communication_9_0 : FapiRequestGenerator
+        public partial class Communication_9_0 : FapiRequestGenerator
         {
             /* 7.0 BsohStatusFlags (release state: released) */
             public virtual Datalogging.Communication_9_0 GetBsohStatusFlags()

@@ -2,7 +2,7 @@ namespace FapiAccessLayer.ProductFapiService;
 
 using FapiAccessLayer.Abstractions;
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 public partial class Datalogging : global::FapiAccessLayer.ProductFapiConfiguration.Datalogging
 {

@@ -51,7 +51,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// This is a step accessor typed on YesNoStep, not a number accessor, so its value is
             /// read as one of that step type's values.
             /// </summary>
-            public virtual FapiAccessLayer.ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiService.YesNoStep> IsLoggedDataModifiedByProgramHandling { get; }
+            public virtual FapiAccessLayer.ReadOnlyStepParameterAccessor<FapiAccessLayer.YesNoStep> IsLoggedDataModifiedByProgramHandling { get; }
             /// <summary>
             /// LatestFitPacket is a scalar, kept separate from the FitPacket vectors above.
             /// </summary>

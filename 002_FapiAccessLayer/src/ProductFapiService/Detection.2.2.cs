@@ -1,5 +1,4 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -8,7 +7,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// <summary>
         /// Builds command descriptors for service 200 at version 4.1.
         /// </summary>
-        public static class Commands_4_1
+        public static partial class Commands_4_1
         {
             /// <summary>
             /// Returns a new tuple each time. The command takes no arguments, so it passes an empty

@@ -1,7 +1,7 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+    using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
     
     /// <summary>
     /// Service for managing detection-related function in hardware

@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -10,7 +9,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// ClientInput, and index 1 is BatteryVoltage as ClientOutputStatus but IdentifiedCompanyCode
     /// as ClientInput.
     /// </summary>
-    public class Detection : FapiAccessLayer.ProductFapiConfiguration.Detection
+    public partial class Detection : FapiAccessLayer.ProductFapiConfiguration.Detection
     {
         //V4.0
         public static class Parameters_4_0

@@ -1,6 +1,4 @@
-using FapiAccessLayer.Abstractions.ParameterValueAccessors;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

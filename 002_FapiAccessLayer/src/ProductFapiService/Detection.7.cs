@@ -12,62 +12,62 @@ namespace FapiAccessLayer.ProductFapiService
 			/// configuration through a Safe accessor helper, so adding a parameter means adding
 			/// both the configuration entry and a line here with the same name.
 			/// </summary>
-			public virtual ReadOnlyNumberParameterAccessor DianaChipSubversion => this.SafeReadOnlyNumberAccessor(this._detection.DianaChipSubversion);
-			public virtual ReadOnlyNumberParameterAccessor FapiRulesetBuildNumber => this.SafeReadOnlyNumberAccessor(this._detection.FapiRulesetBuildNumber);
-			public virtual ReadOnlyNumberParameterAccessor FapiRulesetMajorNumber => this.SafeReadOnlyNumberAccessor(this._detection.FapiRulesetMajorNumber);
-			public virtual ReadOnlyNumberParameterAccessor FapiRulesetMinorNumber => this.SafeReadOnlyNumberAccessor(this._detection.FapiRulesetMinorNumber);
-			public virtual ReadOnlyNumberParameterAccessor FapiRulesetRevisionNumber => this.SafeReadOnlyNumberAccessor(this._detection.FapiRulesetRevisionNumber);
+			public virtual ReadOnlyNumberParameterAccessor DianaChipSubversion { get; }
+			public virtual ReadOnlyNumberParameterAccessor FapiRulesetBuildNumber { get; }
+			public virtual ReadOnlyNumberParameterAccessor FapiRulesetMajorNumber { get; }
+			public virtual ReadOnlyNumberParameterAccessor FapiRulesetMinorNumber { get; }
+			public virtual ReadOnlyNumberParameterAccessor FapiRulesetRevisionNumber { get; }
 			/// <summary>
 			/// Step-typed parameters are exposed through the 4.1 step types, so the accessor only
 			/// yields values defined for this interface version.
 			/// </summary>
-			public virtual ReadOnlyStepParameterAccessor<FapiRulesetTypeStep_4_1> FapiRulesetType => this.SafeReadOnlyStepAccessor<FapiRulesetTypeStep_4_1>(this._detection.FapiRulesetType);
-			public virtual ReadOnlyNumberParameterAccessor FapiTransactionCounter => this.SafeReadOnlyNumberAccessor(this._detection.FapiTransactionCounter);
-			public virtual ReadOnlyNumberParameterAccessor FelixChipNumber => this.SafeReadOnlyNumberAccessor(this._detection.FelixChipNumber);
-			public virtual ReadOnlyStepParameterAccessor<FelixChipRevisionStep_4_1> FelixChipRevision => this.SafeReadOnlyStepAccessor<FelixChipRevisionStep_4_1>(this._detection.FelixChipRevision);
-			public virtual ReadOnlyNumberParameterAccessor FelixSerialNumberPart1 => this.SafeReadOnlyNumberAccessor(this._detection.FelixSerialNumberPart1);
-			public virtual ReadOnlyNumberParameterAccessor FelixSerialNumberPart2 => this.SafeReadOnlyNumberAccessor(this._detection.FelixSerialNumberPart2);
-			public virtual ReadOnlyNumberParameterAccessor FelixSubVersion => this.SafeReadOnlyNumberAccessor(this._detection.FelixSubVersion);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareApiVersionMajor => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareApiVersionMajor);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareApiVersionMinor => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareApiVersionMinor);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareBootloaderVersionMajor => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareBootloaderVersionMajor);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareBootloaderVersionMinor => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareBootloaderVersionMinor);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareSystemId => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareSystemId);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBranch => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareVersionBranch);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBuild => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareVersionBuild);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionMajor => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareVersionMajor);
-			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionMinor => this.SafeReadOnlyNumberAccessor(this._detection.FirmwareVersionMinor);
-			public virtual ReadOnlyNumberParameterAccessor GattConfigVersion => this.SafeReadOnlyNumberAccessor(this._detection.GattConfigVersion);
-			public virtual ReadOnlyNumberParameterAccessor HardwareSystemId => this.SafeReadOnlyNumberAccessor(this._detection.HardwareSystemId);
-			public virtual ReadOnlyNumberParameterAccessor IdentifiedCompanyCode => this.SafeReadOnlyNumberAccessor(this._detection.IdentifiedCompanyCode);
-			public virtual ReadOnlyNumberParameterAccessor IdentifiedHiTypeHigh => this.SafeReadOnlyNumberAccessor(this._detection.IdentifiedHiTypeHigh);
-			public virtual ReadOnlyNumberParameterAccessor IdentifiedHiTypeLow => this.SafeReadOnlyNumberAccessor(this._detection.IdentifiedHiTypeLow);
+			public virtual ReadOnlyStepParameterAccessor<FapiRulesetTypeStep_4_1> FapiRulesetType { get; }
+			public virtual ReadOnlyNumberParameterAccessor FapiTransactionCounter { get; }
+			public virtual ReadOnlyNumberParameterAccessor FelixChipNumber { get; }
+			public virtual ReadOnlyStepParameterAccessor<FelixChipRevisionStep_4_1> FelixChipRevision { get; }
+			public virtual ReadOnlyNumberParameterAccessor FelixSerialNumberPart1 { get; }
+			public virtual ReadOnlyNumberParameterAccessor FelixSerialNumberPart2 { get; }
+			public virtual ReadOnlyNumberParameterAccessor FelixSubVersion { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareApiVersionMajor { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareApiVersionMinor { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareBootloaderVersionMajor { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareBootloaderVersionMinor { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareSystemId { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBranch { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBuild { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionMajor { get; }
+			public virtual ReadOnlyNumberParameterAccessor FirmwareVersionMinor { get; }
+			public virtual ReadOnlyNumberParameterAccessor GattConfigVersion { get; }
+			public virtual ReadOnlyNumberParameterAccessor HardwareSystemId { get; }
+			public virtual ReadOnlyNumberParameterAccessor IdentifiedCompanyCode { get; }
+			public virtual ReadOnlyNumberParameterAccessor IdentifiedHiTypeHigh { get; }
+			public virtual ReadOnlyNumberParameterAccessor IdentifiedHiTypeLow { get; }
 			/// <summary>
 			/// These three load flags use the shared yes/no step rather than a versioned step type,
 			/// so they read the same across interface versions.
 			/// </summary>
-			public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadCfgSectionOk => this.SafeReadOnlyStepAccessor<YesNoStep>(this._detection.LoadCfgSectionOk);
-			public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadHpSectionOk => this.SafeReadOnlyStepAccessor<YesNoStep>(this._detection.LoadHpSectionOk);
-			public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadTrimSectionOk => this.SafeReadOnlyStepAccessor<YesNoStep>(this._detection.LoadTrimSectionOk);
-			public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionBuild => this.SafeReadOnlyNumberAccessor(this._detection.RfFirmwareVersionBuild);
-			public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionMajor => this.SafeReadOnlyNumberAccessor(this._detection.RfFirmwareVersionMajor);
-			public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionMinor => this.SafeReadOnlyNumberAccessor(this._detection.RfFirmwareVersionMinor);
-			public virtual ReadOnlyNumberParameterAccessor SerialNumberHigh => this.SafeReadOnlyNumberAccessor(this._detection.SerialNumberHigh);
-			public virtual ReadOnlyNumberParameterAccessor SerialNumberLow => this.SafeReadOnlyNumberAccessor(this._detection.SerialNumberLow);
-			public virtual ReadOnlyNumberParameterAccessor SystemOperationTime => this.SafeReadOnlyNumberAccessor(this._detection.SystemOperationTime);
-			public virtual ReadOnlyStepParameterAccessor<SystemSideStep_4_1> SystemSide => this.SafeReadOnlyStepAccessor<SystemSideStep_4_1>(this._detection.SystemSide);
+			public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadCfgSectionOk { get; }
+			public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadHpSectionOk { get; }
+			public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadTrimSectionOk { get; }
+			public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionBuild { get; }
+			public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionMajor { get; }
+			public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionMinor { get; }
+			public virtual ReadOnlyNumberParameterAccessor SerialNumberHigh { get; }
+			public virtual ReadOnlyNumberParameterAccessor SerialNumberLow { get; }
+			public virtual ReadOnlyNumberParameterAccessor SystemOperationTime { get; }
+			public virtual ReadOnlyStepParameterAccessor<SystemSideStep_4_1> SystemSide { get; }
 
 			/// <summary>
 			/// Commands are exposed as read-only command accessors: the viewer can describe a
 			/// command but is not shown sending one.
 			/// </summary>
-			public virtual ReadOnlyNumberCommandParameterAccessor DeleteFwFile => this.SafeReadOnlyNumberCommandAccessor(this._detection.DeleteFwFile);
-			public virtual ReadOnlyNumberCommandParameterAccessor ErrorLogReset => this.SafeReadOnlyNumberCommandAccessor(this._detection.ErrorLogReset);
-			public virtual ReadOnlyNumberCommandParameterAccessor FapiRulesetApplyAll => this.SafeReadOnlyNumberCommandAccessor(this._detection.FapiRulesetApplyAll);
-			public virtual ReadOnlyNumberCommandParameterAccessor GetActiveFwMode => this.SafeReadOnlyNumberCommandAccessor(this._detection.GetActiveFwMode);
-			public virtual ReadOnlyNumberCommandParameterAccessor GetRfOperationMode => this.SafeReadOnlyNumberCommandAccessor(this._detection.GetRfOperationMode);
-			public virtual ReadOnlyNumberCommandParameterAccessor ResetSystemOperationTime => this.SafeReadOnlyNumberCommandAccessor(this._detection.ResetSystemOperationTime);
-			public virtual ReadOnlyNumberCommandParameterAccessor SetActiveFw => this.SafeReadOnlyNumberCommandAccessor(this._detection.SetActiveFw);
+			public virtual ReadOnlyNumberCommandParameterAccessor DeleteFwFile { get; }
+			public virtual ReadOnlyNumberCommandParameterAccessor ErrorLogReset { get; }
+			public virtual ReadOnlyNumberCommandParameterAccessor FapiRulesetApplyAll { get; }
+			public virtual ReadOnlyNumberCommandParameterAccessor GetActiveFwMode { get; }
+			public virtual ReadOnlyNumberCommandParameterAccessor GetRfOperationMode { get; }
+			public virtual ReadOnlyNumberCommandParameterAccessor ResetSystemOperationTime { get; }
+			public virtual ReadOnlyNumberCommandParameterAccessor SetActiveFw { get; }
 		}
 
 		#region BACKWARD COMPATIBILITY - Old Versions Of FAPI Service And FapiParameter Components

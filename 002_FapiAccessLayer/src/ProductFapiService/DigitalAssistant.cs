@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using Da = DORVINIX.SAT.Fitting.Da;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -37,27 +34,27 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         public static readonly FapiParameter DigitalAssistantAllowed =
                     new FapiParameter(
-            new NumericFapiParameterID(48, 3, Da.FapiSerializer.FapiParameterType.ProductInput),
+            new NumericFapiParameterID(48, 3, FapiParameterType.ProductInput),
                         new NamedFapiParameterID("DigitalAssistant", "DigitalAssistantAllowed"));
         public static readonly FapiParameter DigitalAssistantAvailable =
                     new FapiParameter(
-            new NumericFapiParameterID(48, 0, Da.FapiSerializer.FapiParameterType.ClientOutput),
+            new NumericFapiParameterID(48, 0, FapiParameterType.ClientOutput),
                         new NamedFapiParameterID("DigitalAssistant", "DigitalAssistantAvailable"));
         public static readonly FapiParameter DigitalAssistantEnable =
                     new FapiParameter(
-            new NumericFapiParameterID(48, 0, Da.FapiSerializer.FapiParameterType.ClientInput),
+            new NumericFapiParameterID(48, 0, FapiParameterType.ClientInput),
                         new NamedFapiParameterID("DigitalAssistant", "DigitalAssistantEnable"));
         public static readonly FapiParameter DigitalAssistantGuid =
                     new FapiParameter(
-            new NumericFapiParameterID(48, 2, Da.FapiSerializer.FapiParameterType.ClientInput),
+            new NumericFapiParameterID(48, 2, FapiParameterType.ClientInput),
                         new NamedFapiParameterID("DigitalAssistant", "DigitalAssistantGuid"));
         public static readonly FapiParameter DigitalAssistantSettingsChanged =
                     new FapiParameter(
-            new NumericFapiParameterID(48, 1, Da.FapiSerializer.FapiParameterType.ClientInput),
+            new NumericFapiParameterID(48, 1, FapiParameterType.ClientInput),
                         new NamedFapiParameterID("DigitalAssistant", "DigitalAssistantSettingsChanged"));
         public static readonly FapiParameter FourBandLevelMeter =
                     new FapiParameter(
-            new NumericFapiParameterID(48, 1, Da.FapiSerializer.FapiParameterType.ClientOutputStatus),
+            new NumericFapiParameterID(48, 1, FapiParameterType.ClientOutputStatus),
                         new NamedFapiParameterID("DigitalAssistant", "FourBandLevelMeter"));
         
         }
@@ -78,21 +75,21 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The third argument matches the value width: 1 for these scalar steps, and 8 for
                 // the vector elements below.
-                RequestBuilder.ReadScalar(48, 3, 1, Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(48, 3, 1, FapiParameterType.ProductInput);
 
                 return this;
             }
 
-            public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantAllowed(Da.FapiSerializer.YesNoLowercaseStep digitalAssistantAllowed)
+            public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantAllowed(YesNoLowercaseStep digitalAssistantAllowed)
             {
-                RequestBuilder.WriteScalar(48, 3, 1, Da.FapiSerializer.FapiParameterType.ProductInput, digitalAssistantAllowed);
+                RequestBuilder.WriteScalar(48, 3, 1, FapiParameterType.ProductInput, digitalAssistantAllowed);
 
                 return this;
             }
 
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 GetDigitalAssistantAvailable()
             {
-                RequestBuilder.ReadScalar(48, 0, 1, Da.FapiSerializer.FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(48, 0, 1, FapiParameterType.ClientOutput);
 
                 return this;
             }
@@ -101,14 +98,14 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 GetDigitalAssistantEnable()
             {
-                RequestBuilder.ReadScalar(48, 0, 1, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(48, 0, 1, FapiParameterType.ClientInput);
 
                 return this;
             }
 
-            public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantEnable(Da.FapiSerializer.OnOffLowercaseStep digitalAssistantEnable)
+            public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantEnable(OnOffLowercaseStep digitalAssistantEnable)
             {
-                RequestBuilder.WriteScalar(48, 0, 1, Da.FapiSerializer.FapiParameterType.ClientInput, digitalAssistantEnable);
+                RequestBuilder.WriteScalar(48, 0, 1, FapiParameterType.ClientInput, digitalAssistantEnable);
 
                 return this;
             }
@@ -117,7 +114,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads all 16 elements of the 8-wide GUID vector; the 16 has to match the element
                 // count in the per-element and write overloads.
-                RequestBuilder.ReadVector(48, 2, 8, 16, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(48, 2, 8, 16, FapiParameterType.ClientInput);
 
                 return this;
             }
@@ -125,7 +122,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads one element; vectorID selects it within the 16 elements, and no range
                 // check happens here.
-                RequestBuilder.ReadVectorElement(48, 2, 8, vectorID, 16, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(48, 2, 8, vectorID, 16, FapiParameterType.ClientInput);
 
                 return this;
             }
@@ -137,7 +134,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantGuid(IEnumerable<double> digitalAssistantGuid)
             {
-                RequestBuilder.WriteVector(48, 2, 8, Da.FapiSerializer.FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), digitalAssistantGuid);
+                RequestBuilder.WriteVector(48, 2, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), digitalAssistantGuid);
 
                 return this;
             }
@@ -145,7 +142,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Unlike the whole-vector write, this overload passes the element count 16
                 // together with the index.
-                RequestBuilder.WriteVectorElement(48, 2, 8, vectorID, 16, Da.FapiSerializer.FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), digitalAssistantGuid);
+                RequestBuilder.WriteVectorElement(48, 2, 8, vectorID, 16, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), digitalAssistantGuid);
 
                 return this;
             }
@@ -158,13 +155,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetRawDigitalAssistantGuid(IEnumerable<uint> digitalAssistantGuid)
             {
-                RequestBuilder.WriteRawVector(48, 2, 8, Da.FapiSerializer.FapiParameterType.ClientInput, digitalAssistantGuid);
+                RequestBuilder.WriteRawVector(48, 2, 8, FapiParameterType.ClientInput, digitalAssistantGuid);
 
                 return this;
             }
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetRawDigitalAssistantGuid(uint vectorID, uint digitalAssistantGuid)
             {
-                RequestBuilder.WriteRawVectorElement(48, 2, 8, vectorID, 16, Da.FapiSerializer.FapiParameterType.ClientInput, digitalAssistantGuid);
+                RequestBuilder.WriteRawVectorElement(48, 2, 8, vectorID, 16, FapiParameterType.ClientInput, digitalAssistantGuid);
 
                 return this;
             }
@@ -173,14 +170,14 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 GetDigitalAssistantSettingsChanged()
             {
-                RequestBuilder.ReadScalar(48, 1, 1, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(48, 1, 1, FapiParameterType.ClientInput);
 
                 return this;
             }
 
-            public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantSettingsChanged(Da.FapiSerializer.OnOffLowercaseStep digitalAssistantSettingsChanged)
+            public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 SetDigitalAssistantSettingsChanged(OnOffLowercaseStep digitalAssistantSettingsChanged)
             {
-                RequestBuilder.WriteScalar(48, 1, 1, Da.FapiSerializer.FapiParameterType.ClientInput, digitalAssistantSettingsChanged);
+                RequestBuilder.WriteScalar(48, 1, 1, FapiParameterType.ClientInput, digitalAssistantSettingsChanged);
 
                 return this;
             }
@@ -189,13 +186,13 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The level meter is a 4-element ClientOutputStatus vector and has no setters,
                 // because the device reports it.
-                RequestBuilder.ReadVector(48, 1, 8, 4, Da.FapiSerializer.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(48, 1, 8, 4, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
             public virtual FapiAccessLayer.ProductFapiService.DigitalAssistant.Communication_1_0 GetFourBandLevelMeter(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(48, 1, 8, vectorID, 4, Da.FapiSerializer.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(48, 1, 8, vectorID, 4, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -223,45 +220,45 @@ namespace FapiAccessLayer.ProductFapiService
                 // The cast to Steps gives the accessor the set of allowed step values; the step
                 // type must match the type used by the matching setter.
                 DigitalAssistantAllowed =
-                    new ReadOnlyStepParameterAccessor<Da.FapiSerializer.YesNoLowercaseStep>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 3, Da.FapiSerializer.FapiParameterType.ProductInput), (Steps)Da.FapiSerializer.YesNoLowercaseStep.Steps),
+                    new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 3, FapiParameterType.ProductInput), (Steps)YesNoLowercaseStep.Steps),
                         unknownStepCallback);
                 DigitalAssistantAvailable =
-                    new ReadOnlyStepParameterAccessor<Da.FapiSerializer.YesNoLowercaseStep>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 0, Da.FapiSerializer.FapiParameterType.ClientOutput), (Steps)Da.FapiSerializer.YesNoLowercaseStep.Steps),
+                    new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 0, FapiParameterType.ClientOutput), (Steps)YesNoLowercaseStep.Steps),
                         unknownStepCallback);
                 DigitalAssistantEnable =
-                    new ReadOnlyStepParameterAccessor<Da.FapiSerializer.OnOffLowercaseStep>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 0, Da.FapiSerializer.FapiParameterType.ClientInput), (Steps)Da.FapiSerializer.OnOffLowercaseStep.Steps),
+                    new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 0, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps),
                         unknownStepCallback);
                 
                 // Decoded as ufix<8,0>, matching the encoding used by SetDigitalAssistantGuid.
                 DigitalAssistantGuid =
                     new ReadOnlyNumberVectorParameterAccessor(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 2, Da.FapiSerializer.FapiParameterType.ClientInput), new FormatParameter("ufix<8,0>")));
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 2, FapiParameterType.ClientInput), new FormatParameter("ufix<8,0>")));
                 DigitalAssistantSettingsChanged =
-                    new ReadOnlyStepParameterAccessor<Da.FapiSerializer.OnOffLowercaseStep>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 1, Da.FapiSerializer.FapiParameterType.ClientInput), (Steps)Da.FapiSerializer.OnOffLowercaseStep.Steps),
+                    new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 1, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps),
                         unknownStepCallback);
                 // The raw ufix<8,3> value is turned into a level by 120 − value × 6.0206; for
                 // example, a raw value of 2.0 gives 120 − 12.0412 = 107.9588. A higher raw value
                 // always gives a lower reading.
                 FourBandLevelMeter =
                     new ReadOnlyNumberVectorParameterAccessor(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 1, Da.FapiSerializer.FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<8,3>"), new FormulaParameter("120-<value>*6.0206")));
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(48, 1, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<8,3>"), new FormulaParameter("120-<value>*6.0206")));
                 
             }
             
             
-            public virtual ReadOnlyStepParameterAccessor<Da.FapiSerializer.YesNoLowercaseStep> DigitalAssistantAllowed { get; }
-            public virtual ReadOnlyStepParameterAccessor<Da.FapiSerializer.YesNoLowercaseStep> DigitalAssistantAvailable { get; }
+            public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> DigitalAssistantAllowed { get; }
+            public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> DigitalAssistantAvailable { get; }
             
-            public virtual ReadOnlyStepParameterAccessor<Da.FapiSerializer.OnOffLowercaseStep> DigitalAssistantEnable { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> DigitalAssistantEnable { get; }
             
             
             public virtual ReadOnlyNumberVectorParameterAccessor DigitalAssistantGuid { get; }
             
-            public virtual ReadOnlyStepParameterAccessor<Da.FapiSerializer.OnOffLowercaseStep> DigitalAssistantSettingsChanged { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> DigitalAssistantSettingsChanged { get; }
             public virtual ReadOnlyNumberVectorParameterAccessor FourBandLevelMeter { get; }
             
         }

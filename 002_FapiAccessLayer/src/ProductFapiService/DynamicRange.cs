@@ -1,8 +1,5 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using Da = DORVINIX.SAT.Fitting.Da;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -29,7 +26,7 @@ namespace FapiAccessLayer.ProductFapiService
             
         public static readonly FapiParameter DynamicRangeShiftDcOffsetFineAdjust =
                     new FapiParameter(
-            new NumericFapiParameterID(8, 2, Da.FapiSerializer.FapiParameterType.ProductInput),
+            new NumericFapiParameterID(8, 2, FapiParameterType.ProductInput),
                         new NamedFapiParameterID("DynamicRange", "DynamicRangeShiftDcOffsetFineAdjust"));
         /// <summary>
         /// In 1.1, ClientInput index 0 is the Enable switch; in 3.0 the same index 0 is
@@ -38,11 +35,11 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         public static readonly FapiParameter DynamicRangeShiftEnable =
                     new FapiParameter(
-            new NumericFapiParameterID(8, 0, Da.FapiSerializer.FapiParameterType.ClientInput),
+            new NumericFapiParameterID(8, 0, FapiParameterType.ClientInput),
                         new NamedFapiParameterID("DynamicRange", "DynamicRangeShiftEnable"));
         public static readonly FapiParameter DynamicRangeShiftInputCompressionForTestDisable =
                     new FapiParameter(
-            new NumericFapiParameterID(8, 1, Da.FapiSerializer.FapiParameterType.ClientInput),
+            new NumericFapiParameterID(8, 1, FapiParameterType.ClientInput),
                         new NamedFapiParameterID("DynamicRange", "DynamicRangeShiftInputCompressionForTestDisable"));
         
         }
@@ -62,7 +59,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Width 4 here, unlike the width 1 used for the other DynamicRange scalars; the
                 // fine-adjust steps need the extra bits.
-                RequestBuilder.ReadScalar(8, 2, 4, Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(8, 2, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -73,14 +70,14 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_1_1 SetDynamicRangeShiftDcOffsetFineAdjust(FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftDcOffsetFineAdjustStep_1_1 dynamicRangeShiftDcOffsetFineAdjust)
             {
-                RequestBuilder.WriteScalar(8, 2, 4, Da.FapiSerializer.FapiParameterType.ProductInput, dynamicRangeShiftDcOffsetFineAdjust);
+                RequestBuilder.WriteScalar(8, 2, 4, FapiParameterType.ProductInput, dynamicRangeShiftDcOffsetFineAdjust);
 
                 return this;
             }
 
             public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_1_1 GetDynamicRangeShiftEnable()
             {
-                RequestBuilder.ReadScalar(8, 0, 1, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(8, 0, 1, FapiParameterType.ClientInput);
 
                 return this;
             }
@@ -89,16 +86,16 @@ namespace FapiAccessLayer.ProductFapiService
             /// Takes OnOffStep, not the OnOffLowercaseStep used by the DigitalAssistant switches;
             /// the SettingViewer has to decode it with the same type.
             /// </summary>
-            public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_1_1 SetDynamicRangeShiftEnable(Da.FapiSerializer.OnOffStep dynamicRangeShiftEnable)
+            public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_1_1 SetDynamicRangeShiftEnable(OnOffStep dynamicRangeShiftEnable)
             {
-                RequestBuilder.WriteScalar(8, 0, 1, Da.FapiSerializer.FapiParameterType.ClientInput, dynamicRangeShiftEnable);
+                RequestBuilder.WriteScalar(8, 0, 1, FapiParameterType.ClientInput, dynamicRangeShiftEnable);
 
                 return this;
             }
 
             public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_1_1 GetDynamicRangeShiftInputCompressionForTestDisable()
             {
-                RequestBuilder.ReadScalar(8, 1, 1, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(8, 1, 1, FapiParameterType.ClientInput);
 
                 return this;
             }
@@ -107,7 +104,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // In 1.1 this setting lives at index 1; its 3.0 counterpart below moved to index
                 // 0.
-                RequestBuilder.WriteScalar(8, 1, 1, Da.FapiSerializer.FapiParameterType.ClientInput, dynamicRangeShiftInputCompressionForTestDisable);
+                RequestBuilder.WriteScalar(8, 1, 1, FapiParameterType.ClientInput, dynamicRangeShiftInputCompressionForTestDisable);
 
                 return this;
             }
@@ -129,15 +126,15 @@ namespace FapiAccessLayer.ProductFapiService
                 // accepts; otherwise values read back would be decoded against the wrong step set.
                 DynamicRangeShiftDcOffsetFineAdjust =
                     new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftDcOffsetFineAdjustStep_1_1>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 2, Da.FapiSerializer.FapiParameterType.ProductInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftDcOffsetFineAdjustStep_1_1.Steps),
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 2, FapiParameterType.ProductInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftDcOffsetFineAdjustStep_1_1.Steps),
                         unknownStepCallback);
                 DynamicRangeShiftEnable =
-                    new ReadOnlyStepParameterAccessor<Da.FapiSerializer.OnOffStep>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 0, Da.FapiSerializer.FapiParameterType.ClientInput), (Steps)Da.FapiSerializer.OnOffStep.Steps),
+                    new ReadOnlyStepParameterAccessor<OnOffStep>(
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 0, FapiParameterType.ClientInput), (Steps)OnOffStep.Steps),
                         unknownStepCallback);
                 DynamicRangeShiftInputCompressionForTestDisable =
                     new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_1_1>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 1, Da.FapiSerializer.FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_1_1.Steps),
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 1, FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_1_1.Steps),
                         unknownStepCallback);
                 
             }
@@ -145,7 +142,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftDcOffsetFineAdjustStep_1_1> DynamicRangeShiftDcOffsetFineAdjust { get; }
             
-            public virtual ReadOnlyStepParameterAccessor<Da.FapiSerializer.OnOffStep> DynamicRangeShiftEnable { get; }
+            public virtual ReadOnlyStepParameterAccessor<OnOffStep> DynamicRangeShiftEnable { get; }
             public virtual ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_1_1> DynamicRangeShiftInputCompressionForTestDisable { get; }
             
         }
@@ -160,7 +157,7 @@ namespace FapiAccessLayer.ProductFapiService
             
         public static readonly FapiParameter DynamicRangeShiftInputCompressionForTestDisable =
                     new FapiParameter(
-            new NumericFapiParameterID(8, 0, Da.FapiSerializer.FapiParameterType.ClientInput),
+            new NumericFapiParameterID(8, 0, FapiParameterType.ClientInput),
                         new NamedFapiParameterID("DynamicRange", "DynamicRangeShiftInputCompressionForTestDisable"));
         
         }
@@ -178,14 +175,14 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_3_0 GetDynamicRangeShiftInputCompressionForTestDisable()
             {
-                RequestBuilder.ReadScalar(8, 0, 1, Da.FapiSerializer.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(8, 0, 1, FapiParameterType.ClientInput);
 
                 return this;
             }
 
             public virtual FapiAccessLayer.ProductFapiService.DynamicRange.Communication_3_0 SetDynamicRangeShiftInputCompressionForTestDisable(FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_3_0 dynamicRangeShiftInputCompressionForTestDisable)
             {
-                RequestBuilder.WriteScalar(8, 0, 1, Da.FapiSerializer.FapiParameterType.ClientInput, dynamicRangeShiftInputCompressionForTestDisable);
+                RequestBuilder.WriteScalar(8, 0, 1, FapiParameterType.ClientInput, dynamicRangeShiftInputCompressionForTestDisable);
 
                 return this;
             }
@@ -209,7 +206,7 @@ namespace FapiAccessLayer.ProductFapiService
                 
                 DynamicRangeShiftInputCompressionForTestDisable =
                     new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_3_0>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 0, Da.FapiSerializer.FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_3_0.Steps),
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(8, 0, FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.DynamicRange.DynamicRangeShiftInputCompressionForTestDisableStep_3_0.Steps),
                         unknownStepCallback);
                 
             }

@@ -2,7 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
     using System;
     using System.Diagnostics.CodeAnalysis;
 
@@ -144,7 +143,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// step go to unknownStepCallback. The IDs and step tables must match the
             /// Communication_1_0 calls.
             /// </summary>
-            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 //no nop
                 BwncEnable = new ReadOnlyProgramDependentStepParameterAccessor<EnabledDisabledStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(10, 2, FapiParameterType.ClientInput), EnabledDisabledStep.Steps), unknownStepCallback);
@@ -259,7 +258,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// Parameter 2 (BwncEnable) is not exposed, because this viewer only covers the 2.0
             /// parameters.
             /// </summary>
-            public SettingViewer_2_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_2_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 //no nop
                 EWindScreenEnable = new ReadOnlyProgramDependentStepParameterAccessor<EnabledDisabledStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(10, 0, FapiParameterType.ClientInput), EnabledDisabledStep.Steps), unknownStepCallback);

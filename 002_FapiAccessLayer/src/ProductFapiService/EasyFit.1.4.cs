@@ -1,6 +1,5 @@
 using FapiAccessLayer.ProductFapiConfiguration;
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -146,7 +145,6 @@ namespace FapiAccessLayer.ProductFapiService
           new FapiCommandParameters());
       }
     }
-    [ImplementsService(Name = "EasyFit", ID = (uint)30, Version = "1.4", IsReleased = true)]
     public partial class Communication_1_4 : FapiRequestGenerator
     {
       /// <summary>

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Serialization;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -28,7 +26,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // and only contentID changes. Across this file contentID = 24 + 4 × (cluster − 1)
                 // + coupling, so Cluster3Coupling2 gives 24 + 8 + 2 = 34. A copied method with a
                 // mistyped contentID would silently address another cluster's table.
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 34, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.ProductInput);
                 // Returns the same instance so that calls can be chained. None of these methods
                 // hands a value back to the caller; each only registers a request through
                 // RequestBuilder.
@@ -48,7 +46,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // before it is sent. No element size or count is given, so the number of elements
                 // sent is whatever the caller's sequence yields, and nothing here checks it
                 // against the table length.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 34, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster3Coupling2);
+                RequestBuilder.WriteVector(30, 34, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling2);
                 return this;
             }
 
@@ -61,7 +59,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // element width as the whole-vector write, so a value written here encodes the
                 // same way. Being uint, vectorID cannot be negative, but no upper bound is checked
                 // here.
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 34, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster3Coupling2);
+                RequestBuilder.WriteVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling2);
                 return this;
             }
 
@@ -77,7 +75,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Raw whole-vector write. No format is applied, so the uints must already be
                 // encoded values and go out unchanged. It uses the same contentID 34 as the scaled
                 // overload, so both paths write the same table.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 34, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster3Coupling2);
+                RequestBuilder.WriteRawVector(30, 34, 6, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling2);
                 return this;
             }
 
@@ -88,7 +86,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Raw element write. The uint is sent as given in a 4-byte slot with no format
                 // conversion, so it must already be in the device's encoding.
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 34, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster3Coupling2);
+                RequestBuilder.WriteRawVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling2);
                 return this;
             }
 
@@ -103,7 +101,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Cluster3Coupling3: 24 + 8 + 3 = 35. The whole-vector read passes no vectorID and
                 // declares 4-byte elements, the same width the element calls use.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 35, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 35, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -118,7 +116,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Element read of contentID 35. vectorID picks the element, and the 4-byte width
                 // must match the whole-vector read so both views index the same layout.
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 35, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -133,7 +131,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Scaled write to contentID 35 with "fix<6,0>". The element count comes entirely
                 // from the supplied sequence.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 35, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster3Coupling3);
+                RequestBuilder.WriteVector(30, 35, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling3);
                 return this;
             }
 
@@ -142,7 +140,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster3Coupling3(uint vectorID, double mpoOffsetsCluster3Coupling3)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 35, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster3Coupling3);
+                RequestBuilder.WriteVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling3);
                 return this;
             }
 
@@ -157,7 +155,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Raw counterpart of the write above. The values skip "fix<6,0>" and must already
                 // be encoded.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 35, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster3Coupling3);
+                RequestBuilder.WriteRawVector(30, 35, 6, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling3);
                 return this;
             }
 
@@ -166,7 +164,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster3Coupling3(uint vectorID, uint mpoOffsetsCluster3Coupling3)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 35, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster3Coupling3);
+                RequestBuilder.WriteRawVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling3);
                 return this;
             }
 
@@ -181,7 +179,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Cluster3Coupling4: 24 + 8 + 4 = 36, the last coupling of cluster 3. The next
                 // table starts cluster 4 at 37.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 36, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 36, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -194,7 +192,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster3Coupling4(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 36, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 36, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -209,7 +207,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Scaled write to contentID 36 with "fix<6,0>". Raw and scaled writes share this
                 // contentID.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 36, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster3Coupling4);
+                RequestBuilder.WriteVector(30, 36, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling4);
                 return this;
             }
 
@@ -218,7 +216,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster3Coupling4(uint vectorID, double mpoOffsetsCluster3Coupling4)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 36, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster3Coupling4);
+                RequestBuilder.WriteVectorElement(30, 36, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling4);
                 return this;
             }
 
@@ -233,7 +231,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Raw write to contentID 36. No conversion is applied, so an already-encoded value
                 // is sent unchanged.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 36, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster3Coupling4);
+                RequestBuilder.WriteRawVector(30, 36, 6, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling4);
                 return this;
             }
 
@@ -242,7 +240,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster3Coupling4(uint vectorID, uint mpoOffsetsCluster3Coupling4)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 36, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster3Coupling4);
+                RequestBuilder.WriteRawVectorElement(30, 36, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling4);
                 return this;
             }
 
@@ -257,7 +255,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Cluster4Coupling1: 24 + 12 + 1 = 37. Each cluster spans four consecutive
                 // contentIDs, one per coupling.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 37, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 37, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -270,7 +268,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling1(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 37, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 37, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -285,7 +283,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Scaled write to contentID 37. Scaled values always use "fix<6,0>" in this file,
                 // whatever the cluster or coupling.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 37, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster4Coupling1);
+                RequestBuilder.WriteVector(30, 37, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling1);
                 return this;
             }
 
@@ -294,7 +292,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling1(uint vectorID, double mpoOffsetsCluster4Coupling1)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 37, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster4Coupling1);
+                RequestBuilder.WriteVectorElement(30, 37, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling1);
                 return this;
             }
 
@@ -309,7 +307,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Raw write to contentID 37. Same target as the scaled overload, without
                 // conversion.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 37, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster4Coupling1);
+                RequestBuilder.WriteRawVector(30, 37, 6, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling1);
                 return this;
             }
 
@@ -318,7 +316,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling1(uint vectorID, uint mpoOffsetsCluster4Coupling1)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 37, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster4Coupling1);
+                RequestBuilder.WriteRawVectorElement(30, 37, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling1);
                 return this;
             }
 
@@ -332,7 +330,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling2()
             {
                 // Cluster4Coupling2: 24 + 12 + 2 = 38.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 38, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 38, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -345,7 +343,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling2(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 38, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 38, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -359,7 +357,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling2(IEnumerable<double> mpoOffsetsCluster4Coupling2)
             {
                 // Scaled write to contentID 38 with "fix<6,0>". No element count is checked here.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 38, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster4Coupling2);
+                RequestBuilder.WriteVector(30, 38, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling2);
                 return this;
             }
 
@@ -368,7 +366,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling2(uint vectorID, double mpoOffsetsCluster4Coupling2)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 38, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster4Coupling2);
+                RequestBuilder.WriteVectorElement(30, 38, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling2);
                 return this;
             }
 
@@ -382,7 +380,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling2(IEnumerable<uint> mpoOffsetsCluster4Coupling2)
             {
                 // Raw write to contentID 38, sent without format conversion.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 38, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster4Coupling2);
+                RequestBuilder.WriteRawVector(30, 38, 6, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling2);
                 return this;
             }
 
@@ -391,7 +389,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling2(uint vectorID, uint mpoOffsetsCluster4Coupling2)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 38, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster4Coupling2);
+                RequestBuilder.WriteRawVectorElement(30, 38, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling2);
                 return this;
             }
 
@@ -405,7 +403,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling3()
             {
                 // Cluster4Coupling3: 24 + 12 + 3 = 39.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 39, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 39, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -420,7 +418,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Element read of contentID 39 at the 4-byte element width shared by every table
                 // here.
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 39, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -434,7 +432,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling3(IEnumerable<double> mpoOffsetsCluster4Coupling3)
             {
                 // Scaled write to contentID 39 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 39, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster4Coupling3);
+                RequestBuilder.WriteVector(30, 39, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling3);
                 return this;
             }
 
@@ -443,7 +441,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling3(uint vectorID, double mpoOffsetsCluster4Coupling3)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 39, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster4Coupling3);
+                RequestBuilder.WriteVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling3);
                 return this;
             }
 
@@ -457,7 +455,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling3(IEnumerable<uint> mpoOffsetsCluster4Coupling3)
             {
                 // Raw write to contentID 39. The uints pass through unchanged.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 39, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster4Coupling3);
+                RequestBuilder.WriteRawVector(30, 39, 6, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling3);
                 return this;
             }
 
@@ -466,7 +464,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling3(uint vectorID, uint mpoOffsetsCluster4Coupling3)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 39, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster4Coupling3);
+                RequestBuilder.WriteRawVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling3);
                 return this;
             }
 
@@ -480,7 +478,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling4()
             {
                 // Cluster4Coupling4: 24 + 12 + 4 = 40, closing cluster 4.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 40, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 40, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -493,7 +491,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling4(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 40, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 40, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -507,7 +505,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling4(IEnumerable<double> mpoOffsetsCluster4Coupling4)
             {
                 // Scaled write to contentID 40 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 40, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster4Coupling4);
+                RequestBuilder.WriteVector(30, 40, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling4);
                 return this;
             }
 
@@ -516,7 +514,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster4Coupling4(uint vectorID, double mpoOffsetsCluster4Coupling4)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 40, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster4Coupling4);
+                RequestBuilder.WriteVectorElement(30, 40, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling4);
                 return this;
             }
 
@@ -530,7 +528,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling4(IEnumerable<uint> mpoOffsetsCluster4Coupling4)
             {
                 // Raw write to contentID 40, sent as given.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 40, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster4Coupling4);
+                RequestBuilder.WriteRawVector(30, 40, 6, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling4);
                 return this;
             }
 
@@ -539,7 +537,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster4Coupling4(uint vectorID, uint mpoOffsetsCluster4Coupling4)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 40, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster4Coupling4);
+                RequestBuilder.WriteRawVectorElement(30, 40, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster4Coupling4);
                 return this;
             }
 
@@ -553,7 +551,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling1()
             {
                 // Cluster5Coupling1: 24 + 16 + 1 = 41. Cluster 5 occupies contentIDs 41 to 44.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 41, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 41, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -566,7 +564,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling1(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 41, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 41, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -581,7 +579,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Scaled write to contentID 41 with "fix<6,0>". The sequence length sets how many
                 // elements are sent.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 41, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster5Coupling1);
+                RequestBuilder.WriteVector(30, 41, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling1);
                 return this;
             }
 
@@ -590,7 +588,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling1(uint vectorID, double mpoOffsetsCluster5Coupling1)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 41, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster5Coupling1);
+                RequestBuilder.WriteVectorElement(30, 41, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling1);
                 return this;
             }
 
@@ -604,7 +602,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling1(IEnumerable<uint> mpoOffsetsCluster5Coupling1)
             {
                 // Raw write to contentID 41, with no conversion applied.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 41, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster5Coupling1);
+                RequestBuilder.WriteRawVector(30, 41, 6, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling1);
                 return this;
             }
 
@@ -613,7 +611,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling1(uint vectorID, uint mpoOffsetsCluster5Coupling1)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 41, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster5Coupling1);
+                RequestBuilder.WriteRawVectorElement(30, 41, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling1);
                 return this;
             }
 
@@ -627,7 +625,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling2()
             {
                 // Cluster5Coupling2: 24 + 16 + 2 = 42.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 42, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 42, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -640,7 +638,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling2(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 42, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 42, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -654,7 +652,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling2(IEnumerable<double> mpoOffsetsCluster5Coupling2)
             {
                 // Scaled write to contentID 42 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 42, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster5Coupling2);
+                RequestBuilder.WriteVector(30, 42, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling2);
                 return this;
             }
 
@@ -663,7 +661,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling2(uint vectorID, double mpoOffsetsCluster5Coupling2)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 42, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster5Coupling2);
+                RequestBuilder.WriteVectorElement(30, 42, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling2);
                 return this;
             }
 
@@ -677,7 +675,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling2(IEnumerable<uint> mpoOffsetsCluster5Coupling2)
             {
                 // Raw write to contentID 42. Values must already be encoded.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 42, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster5Coupling2);
+                RequestBuilder.WriteRawVector(30, 42, 6, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling2);
                 return this;
             }
 
@@ -686,7 +684,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling2(uint vectorID, uint mpoOffsetsCluster5Coupling2)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 42, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster5Coupling2);
+                RequestBuilder.WriteRawVectorElement(30, 42, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling2);
                 return this;
             }
 
@@ -700,7 +698,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling3()
             {
                 // Cluster5Coupling3: 24 + 16 + 3 = 43.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 43, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 43, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -713,7 +711,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling3(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 43, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 43, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -727,7 +725,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling3(IEnumerable<double> mpoOffsetsCluster5Coupling3)
             {
                 // Scaled write to contentID 43 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 43, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster5Coupling3);
+                RequestBuilder.WriteVector(30, 43, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling3);
                 return this;
             }
 
@@ -736,7 +734,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling3(uint vectorID, double mpoOffsetsCluster5Coupling3)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 43, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster5Coupling3);
+                RequestBuilder.WriteVectorElement(30, 43, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling3);
                 return this;
             }
 
@@ -750,7 +748,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling3(IEnumerable<uint> mpoOffsetsCluster5Coupling3)
             {
                 // Raw write to contentID 43, sent unchanged.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 43, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster5Coupling3);
+                RequestBuilder.WriteRawVector(30, 43, 6, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling3);
                 return this;
             }
 
@@ -759,7 +757,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling3(uint vectorID, uint mpoOffsetsCluster5Coupling3)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 43, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster5Coupling3);
+                RequestBuilder.WriteRawVectorElement(30, 43, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling3);
                 return this;
             }
 
@@ -773,7 +771,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling4()
             {
                 // Cluster5Coupling4: 24 + 16 + 4 = 44, closing cluster 5.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 44, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 44, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -786,7 +784,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster5Coupling4(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 44, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 44, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -800,7 +798,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling4(IEnumerable<double> mpoOffsetsCluster5Coupling4)
             {
                 // Scaled write to contentID 44 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 44, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster5Coupling4);
+                RequestBuilder.WriteVector(30, 44, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling4);
                 return this;
             }
 
@@ -809,7 +807,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster5Coupling4(uint vectorID, double mpoOffsetsCluster5Coupling4)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 44, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster5Coupling4);
+                RequestBuilder.WriteVectorElement(30, 44, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling4);
                 return this;
             }
 
@@ -823,7 +821,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling4(IEnumerable<uint> mpoOffsetsCluster5Coupling4)
             {
                 // Raw write to contentID 44, with no conversion.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 44, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster5Coupling4);
+                RequestBuilder.WriteRawVector(30, 44, 6, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling4);
                 return this;
             }
 
@@ -832,7 +830,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster5Coupling4(uint vectorID, uint mpoOffsetsCluster5Coupling4)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 44, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster5Coupling4);
+                RequestBuilder.WriteRawVectorElement(30, 44, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster5Coupling4);
                 return this;
             }
 
@@ -846,7 +844,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling1()
             {
                 // Cluster6Coupling1: 24 + 20 + 1 = 45. Cluster 6 occupies contentIDs 45 to 48.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 45, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 45, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -859,7 +857,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling1(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 45, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 45, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -873,7 +871,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling1(IEnumerable<double> mpoOffsetsCluster6Coupling1)
             {
                 // Scaled write to contentID 45 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 45, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster6Coupling1);
+                RequestBuilder.WriteVector(30, 45, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling1);
                 return this;
             }
 
@@ -882,7 +880,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling1(uint vectorID, double mpoOffsetsCluster6Coupling1)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 45, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster6Coupling1);
+                RequestBuilder.WriteVectorElement(30, 45, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling1);
                 return this;
             }
 
@@ -896,7 +894,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling1(IEnumerable<uint> mpoOffsetsCluster6Coupling1)
             {
                 // Raw write to contentID 45, sent as given.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 45, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster6Coupling1);
+                RequestBuilder.WriteRawVector(30, 45, 6, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling1);
                 return this;
             }
 
@@ -905,7 +903,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling1(uint vectorID, uint mpoOffsetsCluster6Coupling1)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 45, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster6Coupling1);
+                RequestBuilder.WriteRawVectorElement(30, 45, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling1);
                 return this;
             }
 
@@ -919,7 +917,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling2()
             {
                 // Cluster6Coupling2: 24 + 20 + 2 = 46.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 46, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 46, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -932,7 +930,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling2(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 46, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 46, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -946,7 +944,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling2(IEnumerable<double> mpoOffsetsCluster6Coupling2)
             {
                 // Scaled write to contentID 46 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 46, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster6Coupling2);
+                RequestBuilder.WriteVector(30, 46, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling2);
                 return this;
             }
 
@@ -955,7 +953,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling2(uint vectorID, double mpoOffsetsCluster6Coupling2)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 46, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster6Coupling2);
+                RequestBuilder.WriteVectorElement(30, 46, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling2);
                 return this;
             }
 
@@ -969,7 +967,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling2(IEnumerable<uint> mpoOffsetsCluster6Coupling2)
             {
                 // Raw write to contentID 46, with no format applied.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 46, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster6Coupling2);
+                RequestBuilder.WriteRawVector(30, 46, 6, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling2);
                 return this;
             }
 
@@ -978,7 +976,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling2(uint vectorID, uint mpoOffsetsCluster6Coupling2)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 46, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster6Coupling2);
+                RequestBuilder.WriteRawVectorElement(30, 46, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling2);
                 return this;
             }
 
@@ -992,7 +990,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling3()
             {
                 // Cluster6Coupling3: 24 + 20 + 3 = 47.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 47, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 47, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1005,7 +1003,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling3(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 47, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 47, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1019,7 +1017,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling3(IEnumerable<double> mpoOffsetsCluster6Coupling3)
             {
                 // Scaled write to contentID 47 with "fix<6,0>".
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 47, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster6Coupling3);
+                RequestBuilder.WriteVector(30, 47, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling3);
                 return this;
             }
 
@@ -1028,7 +1026,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling3(uint vectorID, double mpoOffsetsCluster6Coupling3)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 47, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster6Coupling3);
+                RequestBuilder.WriteVectorElement(30, 47, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling3);
                 return this;
             }
 
@@ -1042,7 +1040,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling3(IEnumerable<uint> mpoOffsetsCluster6Coupling3)
             {
                 // Raw write to contentID 47. The uints go out unchanged.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 47, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster6Coupling3);
+                RequestBuilder.WriteRawVector(30, 47, 6, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling3);
                 return this;
             }
 
@@ -1051,7 +1049,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling3(uint vectorID, uint mpoOffsetsCluster6Coupling3)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 47, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster6Coupling3);
+                RequestBuilder.WriteRawVectorElement(30, 47, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling3);
                 return this;
             }
 
@@ -1066,7 +1064,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Cluster6Coupling4: 24 + 20 + 4 = 48, the highest contentID for the offset tables
                 // in this file.
-                RequestBuilder.ReadVector(serviceID: 30, contentID: 48, parameterID: 6, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(30, 48, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1080,7 +1078,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster6Coupling4(uint vectorID)
             {
                 // Element read of contentID 48. vectorID is not range-checked here.
-                RequestBuilder.ReadVectorElement(serviceID: 30, contentID: 48, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(30, 48, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1095,7 +1093,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Scaled write to contentID 48 with "fix<6,0>". The element count comes from the
                 // supplied sequence.
-                RequestBuilder.WriteVector(serviceID: 30, contentID: 48, parameterID: 6, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), values: mpoOffsetsCluster6Coupling4);
+                RequestBuilder.WriteVector(30, 48, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling4);
                 return this;
             }
 
@@ -1105,7 +1103,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling4(uint vectorID, double mpoOffsetsCluster6Coupling4)
             {
                 // Element write to contentID 48 at the shared 4-byte width, with "fix<6,0>".
-                RequestBuilder.WriteVectorElement(serviceID: 30, contentID: 48, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, parameterFormat: new FormatParameter("fix<6,0>"), value: mpoOffsetsCluster6Coupling4);
+                RequestBuilder.WriteVectorElement(30, 48, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling4);
                 return this;
             }
 
@@ -1119,7 +1117,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster6Coupling4(IEnumerable<uint> mpoOffsetsCluster6Coupling4)
             {
                 // Raw write to contentID 48, sent without conversion.
-                RequestBuilder.WriteRawVector(serviceID: 30, contentID: 48, parameterID: 6, parameterType: FapiParameterType.ProductInput, values: mpoOffsetsCluster6Coupling4);
+                RequestBuilder.WriteRawVector(30, 48, 6, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling4);
                 return this;
             }
 
@@ -1130,7 +1128,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Raw element write to contentID 48. The value must already be encoded, since no
                 // format is applied.
-                RequestBuilder.WriteRawVectorElement(serviceID: 30, contentID: 48, parameterID: 6, vectorID: vectorID, vectorElementSize: 4, parameterType: FapiParameterType.ProductInput, value: mpoOffsetsCluster6Coupling4);
+                RequestBuilder.WriteRawVectorElement(30, 48, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster6Coupling4);
                 return this;
             }
 
@@ -1148,7 +1146,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // here. It is then packed into a 4-byte binary argument. The conversion runs
                 // immediately while the argument is built, so any exception it throws surfaces
                 // from this call.
-                RequestBuilder.SendCommand(serviceID: 30, commandID: 0, parameters: new FapiCommandParameters(parameters: new BinaryArgument(value: new FormatParameter("fix<4,0>").ConvertDoubleToRawValue(value: emgPosition), size: 4)));
+                RequestBuilder.SendCommand(30, 0, new FapiCommandParameters(new BinaryArgument(new FormatParameter("fix<4,0>").ConvertDoubleToRawValue(value: emgPosition), 4)));
                 return this;
             }
 
@@ -1164,7 +1162,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Command 1 of service 30 takes no arguments, but an empty FapiCommandParameters
                 // is still passed. Both commands share service 30 with the offset tables above and
                 // are told apart only by commandID.
-                RequestBuilder.SendCommand(serviceID: 30, commandID: 1, parameters: new FapiCommandParameters());
+                RequestBuilder.SendCommand(30, 1, new FapiCommandParameters());
                 return this;
             }
         }

@@ -1,5 +1,4 @@
 using FapiAccessLayer;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -121,120 +121,118 @@ namespace FapiAccessLayer.ProductFapiService
         {
             /// <summary>
             /// These static readonly fields are initialized in textual order the first time
-            /// Parameters_1_4 is touched. If any CreateParameter call throws, the exception
-            /// surfaces as a TypeInitializationException, and every field of this class stays
-            /// unusable for the rest of the process, not just the failing one.
+            /// Parameters_1_4 is touched.
             /// </summary>
-            public static readonly FapiParameter CrOffsetsCluster1Coupling2 = CreateParameter(ARC.EF_CROffsCluster1Cpl2);
-            public static readonly FapiParameter CrOffsetsCluster1Coupling3 = CreateParameter(ARC.EF_CROffsCluster1Cpl3);
-            public static readonly FapiParameter CrOffsetsCluster1Coupling4 = CreateParameter(ARC.EF_CROffsCluster1Cpl4);
-            public static readonly FapiParameter CrOffsetsCluster2Coupling1 = CreateParameter(ARC.EF_CROffsCluster2Cpl1);
-            public static readonly FapiParameter CrOffsetsCluster2Coupling2 = CreateParameter(ARC.EF_CROffsCluster2Cpl2);
-            public static readonly FapiParameter CrOffsetsCluster2Coupling3 = CreateParameter(ARC.EF_CROffsCluster2Cpl3);
-            public static readonly FapiParameter CrOffsetsCluster2Coupling4 = CreateParameter(ARC.EF_CROffsCluster2Cpl4);
-            public static readonly FapiParameter CrOffsetsCluster3Coupling1 = CreateParameter(ARC.EF_CROffsCluster3Cpl1);
-            public static readonly FapiParameter CrOffsetsCluster3Coupling2 = CreateParameter(ARC.EF_CROffsCluster3Cpl2);
-            public static readonly FapiParameter CrOffsetsCluster3Coupling3 = CreateParameter(ARC.EF_CROffsCluster3Cpl3);
-            public static readonly FapiParameter CrOffsetsCluster3Coupling4 = CreateParameter(ARC.EF_CROffsCluster3Cpl4);
-            public static readonly FapiParameter CrOffsetsCluster4Coupling1 = CreateParameter(ARC.EF_CROffsCluster4Cpl1);
-            public static readonly FapiParameter CrOffsetsCluster4Coupling2 = CreateParameter(ARC.EF_CROffsCluster4Cpl2);
-            public static readonly FapiParameter CrOffsetsCluster4Coupling3 = CreateParameter(ARC.EF_CROffsCluster4Cpl3);
-            public static readonly FapiParameter CrOffsetsCluster4Coupling4 = CreateParameter(ARC.EF_CROffsCluster4Cpl4);
-            public static readonly FapiParameter CrOffsetsCluster5Coupling1 = CreateParameter(ARC.EF_CROffsCluster5Cpl1);
-            public static readonly FapiParameter CrOffsetsCluster5Coupling2 = CreateParameter(ARC.EF_CROffsCluster5Cpl2);
-            public static readonly FapiParameter CrOffsetsCluster5Coupling3 = CreateParameter(ARC.EF_CROffsCluster5Cpl3);
-            public static readonly FapiParameter CrOffsetsCluster5Coupling4 = CreateParameter(ARC.EF_CROffsCluster5Cpl4);
-            public static readonly FapiParameter CrOffsetsCluster6Coupling1 = CreateParameter(ARC.EF_CROffsCluster6Cpl1);
-            public static readonly FapiParameter CrOffsetsCluster6Coupling2 = CreateParameter(ARC.EF_CROffsCluster6Cpl2);
-            public static readonly FapiParameter CrOffsetsCluster6Coupling3 = CreateParameter(ARC.EF_CROffsCluster6Cpl3);
-            public static readonly FapiParameter CrOffsetsCluster6Coupling4 = CreateParameter(ARC.EF_CROffsCluster6Cpl4);
+            public static readonly FapiParameter CrOffsetsCluster1Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 49, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster1Coupling2"));
+            public static readonly FapiParameter CrOffsetsCluster1Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 50, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster1Coupling3"));
+            public static readonly FapiParameter CrOffsetsCluster1Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 51, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster1Coupling4"));
+            public static readonly FapiParameter CrOffsetsCluster2Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 52, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster2Coupling1"));
+            public static readonly FapiParameter CrOffsetsCluster2Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 53, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster2Coupling2"));
+            public static readonly FapiParameter CrOffsetsCluster2Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 54, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster2Coupling3"));
+            public static readonly FapiParameter CrOffsetsCluster2Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 55, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster2Coupling4"));
+            public static readonly FapiParameter CrOffsetsCluster3Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 56, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster3Coupling1"));
+            public static readonly FapiParameter CrOffsetsCluster3Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 57, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster3Coupling2"));
+            public static readonly FapiParameter CrOffsetsCluster3Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 58, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster3Coupling3"));
+            public static readonly FapiParameter CrOffsetsCluster3Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 59, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster3Coupling4"));
+            public static readonly FapiParameter CrOffsetsCluster4Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 60, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster4Coupling1"));
+            public static readonly FapiParameter CrOffsetsCluster4Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 61, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster4Coupling2"));
+            public static readonly FapiParameter CrOffsetsCluster4Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 62, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster4Coupling3"));
+            public static readonly FapiParameter CrOffsetsCluster4Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 63, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster4Coupling4"));
+            public static readonly FapiParameter CrOffsetsCluster5Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 64, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster5Coupling1"));
+            public static readonly FapiParameter CrOffsetsCluster5Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 65, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster5Coupling2"));
+            public static readonly FapiParameter CrOffsetsCluster5Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 66, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster5Coupling3"));
+            public static readonly FapiParameter CrOffsetsCluster5Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 67, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster5Coupling4"));
+            public static readonly FapiParameter CrOffsetsCluster6Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 68, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster6Coupling1"));
+            public static readonly FapiParameter CrOffsetsCluster6Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 69, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster6Coupling2"));
+            public static readonly FapiParameter CrOffsetsCluster6Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 70, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster6Coupling3"));
+            public static readonly FapiParameter CrOffsetsCluster6Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 71, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster6Coupling4"));
             /// <summary>
             /// This entry and IsEasyFitDevice take their ARC identifiers without the EF_ prefix
             /// that the offset and control entries carry.
             /// </summary>
-            public static readonly FapiParameter CurrentEasyFitMasterGainPosition = CreateParameter(ARC.CurrentEasyFitMasterGainPosition);
+            public static readonly FapiParameter CurrentEasyFitMasterGainPosition = new FapiParameter(new NumericFapiParameterID(30, 0, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("EasyFit", "CurrentEasyFitMasterGainPosition"));
             /// <summary>
             /// The entries from EasyFitChannelGain to EasyFitTestSettingOverride map to the
             /// EF_C-prefixed ARC identifiers. Each field name is the readable form of its
             /// identifier, for example EF_CCtrlKP1 becoming EasyFitCompressionKneepoint1.
             /// </summary>
-            public static readonly FapiParameter EasyFitChannelGain = CreateParameter(ARC.EF_CGain);
-            public static readonly FapiParameter EasyFitChannelMpo = CreateParameter(ARC.EF_CMPO);
+            public static readonly FapiParameter EasyFitChannelGain = new FapiParameter(new NumericFapiParameterID(30, 73, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitChannelGain"));
+            public static readonly FapiParameter EasyFitChannelMpo = new FapiParameter(new NumericFapiParameterID(30, 75, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitChannelMpo"));
             /// <summary>
             /// This shares its name with the EasyFitCluster step accessor on SettingViewer_1_2.
             /// Keep the two names aligned if either is renamed.
             /// </summary>
-            public static readonly FapiParameter EasyFitCluster = CreateParameter(ARC.EF_CSCluster);
-            public static readonly FapiParameter EasyFitCompressionKneepoint1 = CreateParameter(ARC.EF_CCtrlKP1);
-            public static readonly FapiParameter EasyFitCompressionKneepoint2 = CreateParameter(ARC.EF_CCtrlKP2);
-            public static readonly FapiParameter EasyFitCompressionRatio1 = CreateParameter(ARC.EF_CCtrlCR1);
-            public static readonly FapiParameter EasyFitCompressionRatio2 = CreateParameter(ARC.EF_CCtrlCR2);
+            public static readonly FapiParameter EasyFitCluster = new FapiParameter(new NumericFapiParameterID(30, 0, FapiParameterType.ClientInput), new NamedFapiParameterID("EasyFit", "EasyFitCluster"));
+            public static readonly FapiParameter EasyFitCompressionKneepoint1 = new FapiParameter(new NumericFapiParameterID(30, 76, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitCompressionKneepoint1"));
+            public static readonly FapiParameter EasyFitCompressionKneepoint2 = new FapiParameter(new NumericFapiParameterID(30, 77, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitCompressionKneepoint2"));
+            public static readonly FapiParameter EasyFitCompressionRatio1 = new FapiParameter(new NumericFapiParameterID(30, 78, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitCompressionRatio1"));
+            public static readonly FapiParameter EasyFitCompressionRatio2 = new FapiParameter(new NumericFapiParameterID(30, 79, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitCompressionRatio2"));
             /// <summary>
             /// This shares its name with the EasyFitCoupling step accessor on SettingViewer_1_2.
             /// Keep the two names aligned if either is renamed.
             /// </summary>
-            public static readonly FapiParameter EasyFitCoupling = CreateParameter(ARC.EF_CSCoupling);
-            public static readonly FapiParameter EasyFitGainBundleOffset = CreateParameter(ARC.EF_COff);
-            public static readonly FapiParameter EasyFitTestSettingOverride = CreateParameter(ARC.EF_CTest);
+            public static readonly FapiParameter EasyFitCoupling = new FapiParameter(new NumericFapiParameterID(30, 1, FapiParameterType.ClientInput), new NamedFapiParameterID("EasyFit", "EasyFitCoupling"));
+            public static readonly FapiParameter EasyFitGainBundleOffset = new FapiParameter(new NumericFapiParameterID(30, 74, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitGainBundleOffset"));
+            public static readonly FapiParameter EasyFitTestSettingOverride = new FapiParameter(new NumericFapiParameterID(30, 72, FapiParameterType.ClientInput), new NamedFapiParameterID("EasyFit", "EasyFitTestSettingOverride"));
             /// <summary>
             /// The gain offset fields follow the same grid and mapping as the Cr entries. For
             /// example, GainOffsetsCluster4Coupling3 maps to EF_GainOffsCluster4Cpl3.
             /// </summary>
-            public static readonly FapiParameter GainOffsetsCluster1Coupling2 = CreateParameter(ARC.EF_GainOffsCluster1Cpl2);
-            public static readonly FapiParameter GainOffsetsCluster1Coupling3 = CreateParameter(ARC.EF_GainOffsCluster1Cpl3);
-            public static readonly FapiParameter GainOffsetsCluster1Coupling4 = CreateParameter(ARC.EF_GainOffsCluster1Cpl4);
-            public static readonly FapiParameter GainOffsetsCluster2Coupling1 = CreateParameter(ARC.EF_GainOffsCluster2Cpl1);
-            public static readonly FapiParameter GainOffsetsCluster2Coupling2 = CreateParameter(ARC.EF_GainOffsCluster2Cpl2);
-            public static readonly FapiParameter GainOffsetsCluster2Coupling3 = CreateParameter(ARC.EF_GainOffsCluster2Cpl3);
-            public static readonly FapiParameter GainOffsetsCluster2Coupling4 = CreateParameter(ARC.EF_GainOffsCluster2Cpl4);
-            public static readonly FapiParameter GainOffsetsCluster3Coupling1 = CreateParameter(ARC.EF_GainOffsCluster3Cpl1);
-            public static readonly FapiParameter GainOffsetsCluster3Coupling2 = CreateParameter(ARC.EF_GainOffsCluster3Cpl2);
-            public static readonly FapiParameter GainOffsetsCluster3Coupling3 = CreateParameter(ARC.EF_GainOffsCluster3Cpl3);
-            public static readonly FapiParameter GainOffsetsCluster3Coupling4 = CreateParameter(ARC.EF_GainOffsCluster3Cpl4);
-            public static readonly FapiParameter GainOffsetsCluster4Coupling1 = CreateParameter(ARC.EF_GainOffsCluster4Cpl1);
-            public static readonly FapiParameter GainOffsetsCluster4Coupling2 = CreateParameter(ARC.EF_GainOffsCluster4Cpl2);
-            public static readonly FapiParameter GainOffsetsCluster4Coupling3 = CreateParameter(ARC.EF_GainOffsCluster4Cpl3);
-            public static readonly FapiParameter GainOffsetsCluster4Coupling4 = CreateParameter(ARC.EF_GainOffsCluster4Cpl4);
-            public static readonly FapiParameter GainOffsetsCluster5Coupling1 = CreateParameter(ARC.EF_GainOffsCluster5Cpl1);
-            public static readonly FapiParameter GainOffsetsCluster5Coupling2 = CreateParameter(ARC.EF_GainOffsCluster5Cpl2);
-            public static readonly FapiParameter GainOffsetsCluster5Coupling3 = CreateParameter(ARC.EF_GainOffsCluster5Cpl3);
-            public static readonly FapiParameter GainOffsetsCluster5Coupling4 = CreateParameter(ARC.EF_GainOffsCluster5Cpl4);
-            public static readonly FapiParameter GainOffsetsCluster6Coupling1 = CreateParameter(ARC.EF_GainOffsCluster6Cpl1);
-            public static readonly FapiParameter GainOffsetsCluster6Coupling2 = CreateParameter(ARC.EF_GainOffsCluster6Cpl2);
-            public static readonly FapiParameter GainOffsetsCluster6Coupling3 = CreateParameter(ARC.EF_GainOffsCluster6Cpl3);
-            public static readonly FapiParameter GainOffsetsCluster6Coupling4 = CreateParameter(ARC.EF_GainOffsCluster6Cpl4);
+            public static readonly FapiParameter GainOffsetsCluster1Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 3, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster1Coupling2"));
+            public static readonly FapiParameter GainOffsetsCluster1Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 4, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster1Coupling3"));
+            public static readonly FapiParameter GainOffsetsCluster1Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 5, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster1Coupling4"));
+            public static readonly FapiParameter GainOffsetsCluster2Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 6, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster2Coupling1"));
+            public static readonly FapiParameter GainOffsetsCluster2Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 7, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster2Coupling2"));
+            public static readonly FapiParameter GainOffsetsCluster2Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 8, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster2Coupling3"));
+            public static readonly FapiParameter GainOffsetsCluster2Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 9, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster2Coupling4"));
+            public static readonly FapiParameter GainOffsetsCluster3Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 10, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster3Coupling1"));
+            public static readonly FapiParameter GainOffsetsCluster3Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 11, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster3Coupling2"));
+            public static readonly FapiParameter GainOffsetsCluster3Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 12, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster3Coupling3"));
+            public static readonly FapiParameter GainOffsetsCluster3Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 13, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster3Coupling4"));
+            public static readonly FapiParameter GainOffsetsCluster4Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 14, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster4Coupling1"));
+            public static readonly FapiParameter GainOffsetsCluster4Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 15, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster4Coupling2"));
+            public static readonly FapiParameter GainOffsetsCluster4Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 16, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster4Coupling3"));
+            public static readonly FapiParameter GainOffsetsCluster4Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 17, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster4Coupling4"));
+            public static readonly FapiParameter GainOffsetsCluster5Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 18, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster5Coupling1"));
+            public static readonly FapiParameter GainOffsetsCluster5Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 19, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster5Coupling2"));
+            public static readonly FapiParameter GainOffsetsCluster5Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 20, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster5Coupling3"));
+            public static readonly FapiParameter GainOffsetsCluster5Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 21, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster5Coupling4"));
+            public static readonly FapiParameter GainOffsetsCluster6Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 22, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster6Coupling1"));
+            public static readonly FapiParameter GainOffsetsCluster6Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 23, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster6Coupling2"));
+            public static readonly FapiParameter GainOffsetsCluster6Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 24, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster6Coupling3"));
+            public static readonly FapiParameter GainOffsetsCluster6Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 25, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster6Coupling4"));
             /// <summary>
             /// This uses the same name as the IsEasyFitDevice accessor on the viewer, which exposes
             /// it as a YesNoStep.
             /// </summary>
-            public static readonly FapiParameter IsEasyFitDevice = CreateParameter(ARC.IsEasyFitDevice);
+            public static readonly FapiParameter IsEasyFitDevice = new FapiParameter(new NumericFapiParameterID(30, 2, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "IsEasyFitDevice"));
             /// <summary>
             /// The MPO offset fields follow the same grid. Note the letter case differs: the field
             /// writes Mpo, while the ARC identifier writes MPO, as in EF_MPOOffsCluster6Cpl4.
             /// </summary>
-            public static readonly FapiParameter MpoOffsetsCluster1Coupling2 = CreateParameter(ARC.EF_MPOOffsCluster1Cpl2);
-            public static readonly FapiParameter MpoOffsetsCluster1Coupling3 = CreateParameter(ARC.EF_MPOOffsCluster1Cpl3);
-            public static readonly FapiParameter MpoOffsetsCluster1Coupling4 = CreateParameter(ARC.EF_MPOOffsCluster1Cpl4);
-            public static readonly FapiParameter MpoOffsetsCluster2Coupling1 = CreateParameter(ARC.EF_MPOOffsCluster2Cpl1);
-            public static readonly FapiParameter MpoOffsetsCluster2Coupling2 = CreateParameter(ARC.EF_MPOOffsCluster2Cpl2);
-            public static readonly FapiParameter MpoOffsetsCluster2Coupling3 = CreateParameter(ARC.EF_MPOOffsCluster2Cpl3);
-            public static readonly FapiParameter MpoOffsetsCluster2Coupling4 = CreateParameter(ARC.EF_MPOOffsCluster2Cpl4);
-            public static readonly FapiParameter MpoOffsetsCluster3Coupling1 = CreateParameter(ARC.EF_MPOOffsCluster3Cpl1);
-            public static readonly FapiParameter MpoOffsetsCluster3Coupling2 = CreateParameter(ARC.EF_MPOOffsCluster3Cpl2);
-            public static readonly FapiParameter MpoOffsetsCluster3Coupling3 = CreateParameter(ARC.EF_MPOOffsCluster3Cpl3);
-            public static readonly FapiParameter MpoOffsetsCluster3Coupling4 = CreateParameter(ARC.EF_MPOOffsCluster3Cpl4);
-            public static readonly FapiParameter MpoOffsetsCluster4Coupling1 = CreateParameter(ARC.EF_MPOOffsCluster4Cpl1);
-            public static readonly FapiParameter MpoOffsetsCluster4Coupling2 = CreateParameter(ARC.EF_MPOOffsCluster4Cpl2);
-            public static readonly FapiParameter MpoOffsetsCluster4Coupling3 = CreateParameter(ARC.EF_MPOOffsCluster4Cpl3);
-            public static readonly FapiParameter MpoOffsetsCluster4Coupling4 = CreateParameter(ARC.EF_MPOOffsCluster4Cpl4);
-            public static readonly FapiParameter MpoOffsetsCluster5Coupling1 = CreateParameter(ARC.EF_MPOOffsCluster5Cpl1);
-            public static readonly FapiParameter MpoOffsetsCluster5Coupling2 = CreateParameter(ARC.EF_MPOOffsCluster5Cpl2);
-            public static readonly FapiParameter MpoOffsetsCluster5Coupling3 = CreateParameter(ARC.EF_MPOOffsCluster5Cpl3);
-            public static readonly FapiParameter MpoOffsetsCluster5Coupling4 = CreateParameter(ARC.EF_MPOOffsCluster5Cpl4);
-            public static readonly FapiParameter MpoOffsetsCluster6Coupling1 = CreateParameter(ARC.EF_MPOOffsCluster6Cpl1);
-            public static readonly FapiParameter MpoOffsetsCluster6Coupling2 = CreateParameter(ARC.EF_MPOOffsCluster6Cpl2);
-            public static readonly FapiParameter MpoOffsetsCluster6Coupling3 = CreateParameter(ARC.EF_MPOOffsCluster6Cpl3);
-            public static readonly FapiParameter MpoOffsetsCluster6Coupling4 = CreateParameter(ARC.EF_MPOOffsCluster6Cpl4);
+            public static readonly FapiParameter MpoOffsetsCluster1Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 26, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster1Coupling2"));
+            public static readonly FapiParameter MpoOffsetsCluster1Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 27, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster1Coupling3"));
+            public static readonly FapiParameter MpoOffsetsCluster1Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 28, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster1Coupling4"));
+            public static readonly FapiParameter MpoOffsetsCluster2Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 29, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster2Coupling1"));
+            public static readonly FapiParameter MpoOffsetsCluster2Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 30, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster2Coupling2"));
+            public static readonly FapiParameter MpoOffsetsCluster2Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 31, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster2Coupling3"));
+            public static readonly FapiParameter MpoOffsetsCluster2Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 32, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster2Coupling4"));
+            public static readonly FapiParameter MpoOffsetsCluster3Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 33, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster3Coupling1"));
+            public static readonly FapiParameter MpoOffsetsCluster3Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 34, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster3Coupling2"));
+            public static readonly FapiParameter MpoOffsetsCluster3Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 35, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster3Coupling3"));
+            public static readonly FapiParameter MpoOffsetsCluster3Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 36, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster3Coupling4"));
+            public static readonly FapiParameter MpoOffsetsCluster4Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 37, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster4Coupling1"));
+            public static readonly FapiParameter MpoOffsetsCluster4Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 38, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster4Coupling2"));
+            public static readonly FapiParameter MpoOffsetsCluster4Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 39, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster4Coupling3"));
+            public static readonly FapiParameter MpoOffsetsCluster4Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 40, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster4Coupling4"));
+            public static readonly FapiParameter MpoOffsetsCluster5Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 41, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster5Coupling1"));
+            public static readonly FapiParameter MpoOffsetsCluster5Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 42, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster5Coupling2"));
+            public static readonly FapiParameter MpoOffsetsCluster5Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 43, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster5Coupling3"));
+            public static readonly FapiParameter MpoOffsetsCluster5Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 44, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster5Coupling4"));
+            public static readonly FapiParameter MpoOffsetsCluster6Coupling1 = new FapiParameter(new NumericFapiParameterID(30, 45, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster6Coupling1"));
+            public static readonly FapiParameter MpoOffsetsCluster6Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 46, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster6Coupling2"));
+            public static readonly FapiParameter MpoOffsetsCluster6Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 47, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster6Coupling3"));
+            public static readonly FapiParameter MpoOffsetsCluster6Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 48, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster6Coupling4"));
         }
     }
 }

@@ -3,9 +3,7 @@ namespace FapiAccessLayer.ProductFapiService
     using FapiAccessLayer.ProductFapiConfiguration;
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.ConfigurationData;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using Step = SHS.SAT.Fitting.Da.FapiFramework.Contracts.ConfigurationData.Step;
+using Step = FapiAccessLayer.Step;
 
     public partial class EasyFit : ProductFapiConfiguration.EasyFit
     {

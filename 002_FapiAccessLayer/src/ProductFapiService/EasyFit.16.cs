@@ -3,8 +3,8 @@ namespace FapiAccessLayer.ProductFapiService
     public partial class EasyFit : FapiAccessLayer.ProductFapiConfiguration.EasyFit
     {
         //ver. 1.5
-        [FapiAccessLayer.Attributes.ImplementsService(Name = "EasyFit", ID = 30, Version = "1.5", IsReleased = true)]
-        public partial class SettingViewer_1_5 : FapiAccessLayer.ProductFapiService.FapiSettingViewer
+        [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.5", IsReleased = true)]
+        public partial class SettingViewer_1_5 : FapiAccessLayer.FapiSettingViewer
         {
             /// <summary>
             /// Builds one accessor per EasyFit parameter, all over the same fapiRequest. Every ID

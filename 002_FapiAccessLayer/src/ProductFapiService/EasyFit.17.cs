@@ -1,8 +1,4 @@
 #pragma warning disable 1591
-using FapiAccessLayer.AbstractClasses;
-using FapiAccessLayer.Attributes;
-using FapiAccessLayer.ExceptionHandling;
-using FapiAccessLayer.Extensions;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService

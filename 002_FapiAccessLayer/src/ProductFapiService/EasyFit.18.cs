@@ -1,12 +1,4 @@
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Contexts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Definitions;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Misc;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.ServiceBase;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Exceptions;
-using SHS.SAT.Fitting.Da.FapiFramework;
-using SHS.SAT.Fitting.Da.FapiSerializer.Formats.Binary.ComplexElements;
 using FapiAccessLayer.Abstractions;
 using FapiAccessLayer.ProductFapiConfiguration;
 

@@ -1,22 +1,18 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System.Collections.Generic;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Attributes;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Interfaces;
-    using DORVINIX.SAT.Fitting.Da.FapiSerializer.Descriptors;
 
     /// <summary>
     /// This class implements the Fitting API Fapi Services related to the product to support the supouted use case.
     /// </summary>
-    public class EasyFit : ProductFapiConfiguration.EasyFit
+    public partial class EasyFit : ProductFapiConfiguration.EasyFit
     {
         /// <summary>
         /// This class is a service definition class for the V1.6 version. This class implements the FAPI service to be consumed from the service client.
         /// It uses a request builder from the FapiRequestGenerator class to create a fapi service and validate at build time to ensure that service is valid. In
         /// addition, is part of the Fapi Visitors inside FapiContext to be used if required by the consumer.
         /// </summary>
-        [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.6", IsReleased = true)]
-        public new class Communication_1_6 : FapiRequestGenerator
+        public new partial class Communication_1_6 : FapiRequestGenerator
         {
             /// <summary>
             /// This function sets the Gain Offsets Cluster 5 Coupling 2 with a raw value

@@ -2,8 +2,6 @@ namespace FapiAccessLayer.ProductFapiService {
 	using System;
 	using System.Collections.Generic;
 	using FapiAccessLayer.ProductFapiConfiguration;
-	using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-	using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 	public partial class EasyFit {
 

@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.FapiSerializer;
 
     public partial class EasyFit : FapiAccessLayer.ProductFapiConfiguration.EasyFit
     {

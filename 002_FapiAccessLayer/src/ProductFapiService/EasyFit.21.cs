@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.FapiSerializer;
 
     public partial class EasyFit : FapiAccessLayer.ProductFapiConfiguration.EasyFit
     {
@@ -15,14 +13,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster2Coupling3
             {
-                get
-                {
-                    // The accessor is bound to this viewer and to the parameter definition from
-                    // Parameters_1_7, although the viewer type is named 1_6. The string array
-                    // names the group "EasyFit", which must match the group in the parameter's
-                    // NamedFapiParameterID.
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster2Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             /// <summary>
             /// Gain-offset numeric IDs follow (cluster - 1) * 4 + (coupling - 1) + 2 within group
@@ -30,122 +21,71 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster2Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster2Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster3Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster3Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster3Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster3Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster3Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster3Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster3Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster3Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster4Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster4Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster4Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster4Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster4Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster4Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster4Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster4Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster5Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster5Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster5Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster5Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster6Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster6Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster6Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.GainOffsetsCluster6Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             /// <summary>
             /// This is the only step-typed accessor here. Its value is read as a YesNoStep rather
@@ -154,10 +94,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsEasyFitDevice
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<YesNoStep>(this, Parameters_1_7.IsEasyFitDevice, new string[] { "EasyFit" });
-                }
+                get;
             }
             /// <summary>
             /// MPO-offset numeric IDs are the gain-offset formula shifted by 23: (cluster - 1) * 4
@@ -165,164 +102,95 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster1Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster1Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster1Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster2Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster2Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster2Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster2Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster3Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster3Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster3Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster3Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster4Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster4Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster4Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster4Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster5Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster5Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster5Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster5Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling1
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster6Coupling1, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling2
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster6Coupling2, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling3
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster6Coupling3, new string[] { "EasyFit" });
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling4
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(this, Parameters_1_7.MpoOffsetsCluster6Coupling4, new string[] { "EasyFit" });
-                }
+                get;
             }
             /// <summary>
             /// Command parameters go through ReadOnlyNumberCommandParameterAccessor, which is a
@@ -331,10 +199,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitCtrlsToDefault
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(this, Parameters_1_7.SetEasyFitCtrlsToDefault, new string[] { "EasyFit" });
-                }
+                get;
             }
             /// <summary>
             /// This follows the same read-only command pattern as SetEasyFitCtrlsToDefault, with
@@ -342,10 +207,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitMasterGain
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(this, Parameters_1_7.SetEasyFitMasterGain, new string[] { "EasyFit" });
-                }
+                get;
             }
         }
 

@@ -1,5 +1,4 @@
 using System;
-using FapiAccessLayer.Platform;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,12 +1,9 @@
 using System;
-using FapiClient;
-using FapiSettingModel;
 
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class EasyFit : FapiAccessLayer.ProductFapiConfiguration.EasyFit
     {
-        [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.7", IsReleased = false)]
         public partial class SettingViewer_1_7 : FapiSettingViewer
         {
             /// <summary>

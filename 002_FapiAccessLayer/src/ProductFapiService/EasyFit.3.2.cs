@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService {
 	using System;
 	using FapiAccessLayer.ProductFapiConfiguration;
-	using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-	using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 	public partial class EasyFit {
 

@@ -1,10 +1,8 @@
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
 using FapiAccessLayer;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

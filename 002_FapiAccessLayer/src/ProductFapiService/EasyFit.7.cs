@@ -1,4 +1,3 @@
-using FapiAccessLayer.ProductFapiStates;
 using System;
 using System.Collections.Generic;
 

@@ -2,8 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     using System.Collections.Generic;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.FapiSerializer.Contracts;
 
     public partial class EasyFit : FapiAccessLayer.ProductFapiConfiguration.EasyFit
     {

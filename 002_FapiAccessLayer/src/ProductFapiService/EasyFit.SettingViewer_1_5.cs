@@ -9,68 +9,68 @@ namespace FapiAccessLayer.ProductFapiService
             /// Commands_1_6, so renumbering or moving a parameter there changes what these
             /// properties return.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster5Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster5Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster5Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster5Coupling4);
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling4 { get; }
             /// <summary>
             /// Cluster numbers run 1 to 6 and couplings 1 to 4 in the parameter table, and each
             /// gain offset sits at a consecutive parameter number: cluster 5 coupling 1 is 18,
             /// cluster 6 coupling 1 is 22.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster6Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster6Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster6Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.GainOffsetsCluster6Coupling4);
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster6Coupling4 { get; }
             /// <summary>
             /// IsEasyFitDevice is read as a YesNoStep rather than as a number vector, so callers
             /// get a step value instead of a list of offsets.
             /// </summary>
-            public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsEasyFitDevice => GetReadOnlyStepParameterAccessor<YesNoStep>(EasyFit.Parameters_1_6.IsEasyFitDevice);
+            public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsEasyFitDevice { get; }
             /// <summary>
             /// There is no accessor for MPO cluster 1 coupling 1, matching the parameter table,
             /// where MPO offsets start at cluster 1 coupling 2 (number 26).
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster1Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster1Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster1Coupling4);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster2Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster2Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster2Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster2Coupling4);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster3Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster3Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster3Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster3Coupling4);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster4Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster4Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster4Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster4Coupling4);
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling4 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster2Coupling4 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster3Coupling4 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster4Coupling4 { get; }
             /// <summary>
             /// MPO offsets continue the same numbering after the gain offsets, one number per
             /// cluster and coupling pair: cluster 5 coupling 1 is 41 and cluster 6 coupling 4 is
             /// 48.
             /// </summary>
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster5Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster5Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster5Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster5Coupling4);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling1 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster6Coupling1);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling2 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster6Coupling2);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling3 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster6Coupling3);
-            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling4 => GetReadOnlyNumberVectorParameterAccessor(EasyFit.Parameters_1_6.MpoOffsetsCluster6Coupling4);
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster5Coupling4 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling1 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling2 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling3 { get; }
+            public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling4 { get; }
             /// <summary>
             /// The two commands are exposed as read-only command accessors, built from the factory
             /// methods in Commands_1_6. Both use service 30 and differ only in their command
             /// sub-ID, 1 here and 0 for master gain.
             /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitCtrlsToDefault => GetReadOnlyNumberCommandParameterAccessor(EasyFit.Commands_1_6.SetEasyFitCtrlsToDefaultCommand);
+            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitCtrlsToDefault { get; }
             /// <summary>
             /// The master gain command takes a double position that is converted to a raw
             /// fix&lt;4,0&gt; value before it is sent, so only whole-step positions fit that
             /// format.
             /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitMasterGain => GetReadOnlyNumberCommandParameterAccessor(EasyFit.Commands_1_6.SetEasyFitMasterGainCommand);
+            public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitMasterGain { get; }
         }
     }
 }

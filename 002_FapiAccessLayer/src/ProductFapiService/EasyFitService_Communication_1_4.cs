@@ -18,7 +18,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// This service offers the functionality for performing some common actions on the EasyFit.
         /// </summary>
         [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.4", IsReleased = true)]
-        public class Communication_1_4 : FapiRequestGenerator
+        public partial class Communication_1_4 : FapiRequestGenerator
         {
             /// <summary>
             /// Writes one raw element of parameter 41 without any format conversion. The caller

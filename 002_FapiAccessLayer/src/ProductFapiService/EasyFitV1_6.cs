@@ -6,7 +6,6 @@ namespace FapiAccessLayer.ProductFapiService
 		/// <summary>
         /// Version 1.6 of the FAPI service: EasyFit
 		/// </summary>
-		[ImplementsService( Name = "EasyFit", ID = 30, Version = "1.6", IsReleased = true )]
 		public partial class Communication_1_6 : FapiRequestGenerator
 		{
             #region Set_Raw GainOffsetsCluster1Coupling2

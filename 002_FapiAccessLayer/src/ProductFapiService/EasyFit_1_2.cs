@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiRequest.Abstractions;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Service;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -6,8 +6,6 @@
 
 using System.Collections;
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

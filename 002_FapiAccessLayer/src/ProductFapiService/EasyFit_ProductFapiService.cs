@@ -4,7 +4,6 @@ namespace FapiAccessLayer.ProductFapiService
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using FapiAccessLayer.Abstractions;
-    using FapiAccessLayer.Contracts;
 
     public partial class EasyFit
     {

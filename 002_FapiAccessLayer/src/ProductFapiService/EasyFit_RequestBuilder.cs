@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductLogic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da.FapiFramework.FapiSerializer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
 /// <summary> 
 /// EasyFit
@@ -43,7 +40,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// and coupling. If it changes for one vector, the matching element setter must
 				// change with it, or the two ways of writing the same value will encode it
 				// differently.
-				this.RequestBuilder.WriteVector<double>(30, 26, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster1Coupling2);
+				this.RequestBuilder.WriteVector(30, 26, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster1Coupling2);
 				return this;
 			}
 
@@ -112,7 +109,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster1Coupling3(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster1Coupling3)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 27, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster1Coupling3);
+				this.RequestBuilder.WriteVector(30, 27, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster1Coupling3);
 				return this;
 			}
 
@@ -159,7 +156,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster1Coupling4(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster1Coupling4)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 28, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster1Coupling4);
+				this.RequestBuilder.WriteVector(30, 28, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster1Coupling4);
 				return this;
 			}
 
@@ -203,7 +200,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster2Coupling1(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster2Coupling1)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 29, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling1);
+				this.RequestBuilder.WriteVector(30, 29, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling1);
 				return this;
 			}
 
@@ -245,7 +242,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster2Coupling2(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster2Coupling2)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 30, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling2);
+				this.RequestBuilder.WriteVector(30, 30, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling2);
 				return this;
 			}
 
@@ -286,7 +283,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster2Coupling3(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster2Coupling3)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 31, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling3);
+				this.RequestBuilder.WriteVector(30, 31, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling3);
 				return this;
 			}
 
@@ -327,7 +324,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster2Coupling4(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster2Coupling4)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 32, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling4);
+				this.RequestBuilder.WriteVector(30, 32, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster2Coupling4);
 				return this;
 			}
 
@@ -368,7 +365,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster3Coupling1(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster3Coupling1)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 33, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling1);
+				this.RequestBuilder.WriteVector(30, 33, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling1);
 				return this;
 			}
 
@@ -409,7 +406,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster3Coupling2(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster3Coupling2)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 34, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling2);
+				this.RequestBuilder.WriteVector(30, 34, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling2);
 				return this;
 			}
 
@@ -450,7 +447,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster3Coupling3(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster3Coupling3)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 35, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling3);
+				this.RequestBuilder.WriteVector(30, 35, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling3);
 				return this;
 			}
 
@@ -491,7 +488,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster3Coupling4(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster3Coupling4)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 36, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling4);
+				this.RequestBuilder.WriteVector(30, 36, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling4);
 				return this;
 			}
 
@@ -532,7 +529,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster4Coupling1(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster4Coupling1)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 37, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling1);
+				this.RequestBuilder.WriteVector(30, 37, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling1);
 				return this;
 			}
 
@@ -573,7 +570,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster4Coupling2(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster4Coupling2)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 38, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling2);
+				this.RequestBuilder.WriteVector(30, 38, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling2);
 				return this;
 			}
 
@@ -614,7 +611,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster4Coupling3(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster4Coupling3)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 39, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling3);
+				this.RequestBuilder.WriteVector(30, 39, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling3);
 				return this;
 			}
 
@@ -655,7 +652,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster4Coupling4(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster4Coupling4)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 40, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling4);
+				this.RequestBuilder.WriteVector(30, 40, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster4Coupling4);
 				return this;
 			}
 
@@ -701,7 +698,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_4 SetMpoOffsetsCluster5Coupling1(System.Collections.Generic.IEnumerable<double> mpoOffsetsCluster5Coupling1)
 			{
-				this.RequestBuilder.WriteVector<double>(30, 41, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling1);
+				this.RequestBuilder.WriteVector(30, 41, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster5Coupling1);
 				return this;
 			}
 

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.Abstractions;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,5 +1,4 @@
 using System;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.Abstractions;
 
 namespace FapiAccessLayer.ProductFapiService

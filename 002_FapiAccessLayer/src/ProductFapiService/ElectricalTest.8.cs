@@ -1,5 +1,4 @@
 using System;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

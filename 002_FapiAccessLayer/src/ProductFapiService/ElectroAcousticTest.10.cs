@@ -1,6 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Core.Entity;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Core.Interfaces;
-using SHS.SAT.Fitting.Da.FapiSerializer.FapiHandler;
 using System;
 using System.Collections.Generic;
 
@@ -224,7 +221,6 @@ namespace FapiAccessLayer.ProductFapiService
 
   }
 
-  [ImplementsService(Name = "ElectroAcousticTest", ID = 213, Version = "9.4", IsReleased = true)]
   public partial class Communication_9_4 : FapiRequestGenerator
   {
    /// <summary>

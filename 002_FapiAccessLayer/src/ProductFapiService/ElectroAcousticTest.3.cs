@@ -27,7 +27,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // MPO Mode' and the FMM limits, so the opCode (27 here) is what tells them apart.
                 // A copied method with a stale opCode would address a different parameter and
                 // still compile.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 27, parameterId: 2, length: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 27, 2, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -41,7 +41,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This reads a single element selected by vectorID. The length of 4 is the same
                 // one the whole-vector read passes, so both overloads describe the same vector.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 27, parameterId: 2, vectorID: vectorID, length: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 27, 2, vectorID, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -58,7 +58,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The whole-vector write passes no length, unlike the read and element calls. The
                 // entries are typed steps rather than doubles, so the values that can be sent are
                 // those the step type allows, and no format string is needed.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 27, parameterId: 2, parameterType: FapiParameterType.ProductInput, steps: agcoLowfreqFrequency);
+                RequestBuilder.WriteVector(213, 27, 2, FapiParameterType.ProductInput, agcoLowfreqFrequency);
 
                 return this;
             }
@@ -75,7 +75,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The element write repeats the length of 4 used by the reads for opCode 27. If
                 // the vector size changes, all three calls must change together.
-                RequestBuilder.WriteVectorElement(serviceId: 213, opCode: 27, parameterId: 2, vectorID: vectorID, length: 4, parameterType: FapiParameterType.ProductInput, step: agcoLowfreqFrequency);
+                RequestBuilder.WriteVectorElement(213, 27, 2, vectorID, 4, FapiParameterType.ProductInput, agcoLowfreqFrequency);
 
                 return this;
             }
@@ -92,7 +92,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // 'Threshold' is opCode 26 with parameter id 3, and 'Frequency' is opCode 27 with
                 // parameter id 2. The two parameters sit next to each other, so mixing their ids
                 // would swap which setting is touched.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 26, parameterId: 3, length: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 26, 3, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -106,7 +106,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The vectorID overload reads one element of the 4-long threshold vector. The
                 // length argument has to agree with the whole-vector read.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 26, parameterId: 3, vectorID: vectorID, length: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 26, 3, vectorID, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -122,7 +122,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The values are passed as AgcoLowfreqThresholdStep_2_0 entries, so the documented
                 // range of 72 to 103 comes from the step type and not from a format string.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 26, parameterId: 3, parameterType: FapiParameterType.ProductInput, steps: agcoLowfreqThreshold);
+                RequestBuilder.WriteVector(213, 26, 3, FapiParameterType.ProductInput, agcoLowfreqThreshold);
 
                 return this;
             }
@@ -138,7 +138,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetAgcoLowfreqThreshold(uint vectorID, AgcoLowfreqThresholdStep_2_0 agcoLowfreqThreshold)
             {
                 // The length of 4 must agree with both read methods for opCode 26.
-                RequestBuilder.WriteVectorElement(serviceId: 213, opCode: 26, parameterId: 3, vectorID: vectorID, length: 4, parameterType: FapiParameterType.ProductInput, step: agcoLowfreqThreshold);
+                RequestBuilder.WriteVectorElement(213, 26, 3, vectorID, 4, FapiParameterType.ProductInput, agcoLowfreqThreshold);
 
                 return this;
             }
@@ -155,7 +155,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // 'AGCo Reserve' is a 2-element vector, unlike the 4-element AGCo frequency and
                 // threshold vectors. Copying a length from a neighbouring region would describe
                 // the wrong vector size.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 76, parameterId: 2, length: 2, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 76, 2, 2, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -168,7 +168,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetAgcoReserve(uint vectorID)
             {
                 // The element read uses the same length of 2 as the whole-vector read.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 76, parameterId: 2, vectorID: vectorID, length: 2, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 76, 2, vectorID, 2, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -184,7 +184,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This writes the whole reserve vector as AgcoReserveStep_2_0 entries. Its
                 // documented range of -4 to 24 covers both negative and positive steps.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 76, parameterId: 2, parameterType: FapiParameterType.ProductInput, steps: agcoReserve);
+                RequestBuilder.WriteVector(213, 76, 2, FapiParameterType.ProductInput, agcoReserve);
 
                 return this;
             }
@@ -201,7 +201,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Only vectorID values that fit the length of 2 address a real element. This layer
                 // passes the index through without checking it.
-                RequestBuilder.WriteVectorElement(serviceId: 213, opCode: 76, parameterId: 2, vectorID: vectorID, length: 2, parameterType: FapiParameterType.ProductInput, step: agcoReserve);
+                RequestBuilder.WriteVectorElement(213, 76, 2, vectorID, 2, FapiParameterType.ProductInput, agcoReserve);
 
                 return this;
             }
@@ -218,7 +218,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The A/mixer upper limit and the static DIR share parameter id 7 and a length of
                 // 16, and only the opCode (36 and 35) tells them apart.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 36, parameterId: 7, length: 16, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 36, 7, 16, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -232,7 +232,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetAmixerDirUpper(uint vectorID)
             {
                 // The length of 16 matches the whole-vector read for opCode 36.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 36, parameterId: 7, vectorID: vectorID, length: 16, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 36, 7, vectorID, 16, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -252,7 +252,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // lies between steps and cannot be held exactly. The element setter for this
                 // parameter must use the same format string, or whole-vector and single-element
                 // writes would encode the same number differently.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 36, parameterId: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<7,5>"), parameters: amixerDirUpper);
+                RequestBuilder.WriteVector(213, 36, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,5>"), amixerDirUpper);
 
                 return this;
             }
@@ -272,7 +272,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // so both encode a value the same way. The length of 16 must match the read
                 // methods for opCode 36, or a single element would be placed against a different
                 // vector size than the one that is read back.
-                RequestBuilder.WriteVectorElement(serviceId: 213, opCode: 36, parameterId: 7, vectorID: vectorID, length: 16, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<7,5>"), parameter: amixerDirUpper);
+                RequestBuilder.WriteVectorElement(213, 36, 7, vectorID, 16, FapiParameterType.ProductInput, new FormatParameter("fix<7,5>"), amixerDirUpper);
 
                 return this;
             }
@@ -329,7 +329,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The static DIR uses opCode 35 with the same id and length as the upper limit at
                 // opCode 36. Its setters take AmixerStatDirStep_2_0 steps instead of doubles with
                 // a format string, so unlike the upper limit it has no raw setter.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 35, parameterId: 7, length: 16, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 35, 7, 16, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -343,7 +343,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetAmixerStatDir(uint vectorID)
             {
                 // The element read repeats the length of 16 for opCode 35.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 35, parameterId: 7, vectorID: vectorID, length: 16, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 35, 7, vectorID, 16, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -361,7 +361,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Values are steps, so the documented range of -8 to 7.96875 is held by
                 // AmixerStatDirStep_2_0 rather than by a "fix<7,5>" string as it is for the upper
                 // limit.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 35, parameterId: 7, parameterType: FapiParameterType.ProductInput, steps: amixerStatDir);
+                RequestBuilder.WriteVector(213, 35, 7, FapiParameterType.ProductInput, amixerStatDir);
 
                 return this;
             }
@@ -378,7 +378,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetAmixerStatDir(uint vectorID, AmixerStatDirStep_2_0 amixerStatDir)
             {
                 // The element write must use the same length of 16 as the reads for opCode 35.
-                RequestBuilder.WriteVectorElement(serviceId: 213, opCode: 35, parameterId: 7, vectorID: vectorID, length: 16, parameterType: FapiParameterType.ProductInput, step: amixerStatDir);
+                RequestBuilder.WriteVectorElement(213, 35, 7, vectorID, 16, FapiParameterType.ProductInput, amixerStatDir);
 
                 return this;
             }
@@ -394,7 +394,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a scalar, so there is no length or vectorID, and the read and write go
                 // to the single value at opCode 49.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 49, parameterId: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 49, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -411,7 +411,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Per the parameter's own warning, writing this switches off digital-out
                 // protection on Felix hardware, and the value is deleted on leaving service mode
                 // 216. A value written here is not expected to persist.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 49, parameterId: 4, parameterType: FapiParameterType.ProductInput, step: auxTCoilFelixGainPreAmpOut);
+                RequestBuilder.WriteScalar(213, 49, 4, FapiParameterType.ProductInput, auxTCoilFelixGainPreAmpOut);
 
                 return this;
             }
@@ -428,7 +428,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // All biquad coefficients share parameter id 12, and each one is picked out by its
                 // opCode alone. Mic uses opCodes 55 to 59 and Tcoil uses 62 to 66, so a wrong
                 // opCode writes another coefficient without any error.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 56, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 56, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -443,7 +443,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // 1/1024, because 1.999023438 is 2 minus 0.0009765625. A coefficient of 0.5 is
                 // exactly 512 steps, while 0.3 is rounded to a nearby step by whatever does the
                 // encoding.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 56, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadMicA1);
+                RequestBuilder.WriteScalar(213, 56, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicA1);
 
                 return this;
             }
@@ -473,7 +473,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Note the order: A2 is opCode 55 and A1 is 56, so the opCode numbers do not
                 // follow the coefficient names.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 55, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 55, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -486,7 +486,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This uses the same "fix<12,10>" encoding as the other biquad coefficients. The
                 // value ranges from -2 to just under 2 in steps of 1/1024.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 55, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadMicA2);
+                RequestBuilder.WriteScalar(213, 55, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicA2);
 
                 return this;
             }
@@ -516,7 +516,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // B0 is opCode 59, B1 is 58 and B2 is 57, which again runs the opposite way to the
                 // coefficient names.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 59, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 59, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -529,7 +529,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The scaling is "fix<12,10>", the same as for every biquad coefficient in this
                 // class.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 59, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadMicB0);
+                RequestBuilder.WriteScalar(213, 59, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicB0);
 
                 return this;
             }
@@ -558,7 +558,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadMicB1()
             {
                 // B1 uses opCode 58, between B0 at 59 and B2 at 57.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 58, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 58, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -570,7 +570,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadMicB1(double biquadMicB1)
             {
                 // The encoding is "fix<12,10>", so 1.0 is 1024 steps.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 58, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadMicB1);
+                RequestBuilder.WriteScalar(213, 58, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicB1);
 
                 return this;
             }
@@ -598,7 +598,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadMicB2()
             {
                 // B2 uses opCode 57, the lowest of the Mic B coefficients.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 57, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 57, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -610,7 +610,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadMicB2(double biquadMicB2)
             {
                 // The encoding is "fix<12,10>" with a step of 1/1024.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 57, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadMicB2);
+                RequestBuilder.WriteScalar(213, 57, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicB2);
 
                 return this;
             }
@@ -640,7 +640,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The Mic enable is opCode 53 and the Tcoil enable is opCode 54, and both use
                 // parameter id 1. The enable is a separate parameter from the coefficients, so
                 // writing coefficients does not by itself change whether the filter is enabled.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 53, parameterId: 1, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 53, 1, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -653,7 +653,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadMicGlobalEnable(YesNoLowercaseStep biquadMicGlobalEnable)
             {
                 // The YesNoLowercaseStep type limits the written value to the no/yes steps.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 53, parameterId: 1, parameterType: FapiParameterType.ProductInput, step: biquadMicGlobalEnable);
+                RequestBuilder.WriteScalar(213, 53, 1, FapiParameterType.ProductInput, biquadMicGlobalEnable);
 
                 return this;
             }
@@ -670,7 +670,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Scaling in (opCode 60) and scaling out (opCode 61) share parameter id 4, which
                 // is also used by other entries, such as the Felix preamp gain.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 60, parameterId: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 60, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -686,7 +686,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // "ufix<4,0>" is an unsigned format with no fractional bits, so whole numbers are
                 // expected. The documented range of 1 to 16 is the displayed value and need not
                 // equal the stored integer, since the parameter is shown as "2^SIGNED INTEGER".
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 60, parameterId: 4, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "ufix<4,0>"), parameter: biquadMicScalingIn);
+                RequestBuilder.WriteScalar(213, 60, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), biquadMicScalingIn);
 
                 return this;
             }
@@ -716,7 +716,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadMicScalingOut()
             {
                 // Scaling out uses opCode 61, right after scaling in at 60.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 61, parameterId: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 61, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -731,7 +731,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This uses the same "ufix<4,0>" format as scaling in, so fractional inputs have
                 // no exact encoding.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 61, parameterId: 4, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "ufix<4,0>"), parameter: biquadMicScalingOut);
+                RequestBuilder.WriteScalar(213, 61, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), biquadMicScalingOut);
 
                 return this;
             }
@@ -761,7 +761,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The Tcoil biquad mirrors the Mic one with its own opCodes: A1 is 63, A2 is 62,
                 // B0 is 66, B1 is 65 and B2 is 64.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 63, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 63, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -773,7 +773,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilA1(double biquadTcoilA1)
             {
                 // The encoding is "fix<12,10>", the same as the Mic A1, with a step of 1/1024.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 63, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadTcoilA1);
+                RequestBuilder.WriteScalar(213, 63, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilA1);
 
                 return this;
             }
@@ -802,7 +802,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadTcoilA2()
             {
                 // Tcoil A2 is opCode 62.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 62, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 62, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -814,7 +814,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilA2(double biquadTcoilA2)
             {
                 // The encoding is "fix<12,10>", so values lie from -2 to 2 minus 1/1024.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 62, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadTcoilA2);
+                RequestBuilder.WriteScalar(213, 62, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilA2);
 
                 return this;
             }
@@ -842,7 +842,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadTcoilB0()
             {
                 // Tcoil B0 is opCode 66, the highest of the Tcoil coefficients.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 66, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 66, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -854,7 +854,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilB0(double biquadTcoilB0)
             {
                 // The encoding is "fix<12,10>" with a step of 1/1024.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 66, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadTcoilB0);
+                RequestBuilder.WriteScalar(213, 66, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilB0);
 
                 return this;
             }
@@ -882,7 +882,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadTcoilB1()
             {
                 // Tcoil B1 is opCode 65.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 65, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 65, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -894,7 +894,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilB1(double biquadTcoilB1)
             {
                 // The encoding is "fix<12,10>".
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 65, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadTcoilB1);
+                RequestBuilder.WriteScalar(213, 65, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilB1);
 
                 return this;
             }
@@ -922,7 +922,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadTcoilB2()
             {
                 // Tcoil B2 is opCode 64.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 64, parameterId: 12, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 64, 12, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -934,7 +934,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilB2(double biquadTcoilB2)
             {
                 // The encoding is "fix<12,10>".
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 64, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: biquadTcoilB2);
+                RequestBuilder.WriteScalar(213, 64, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilB2);
 
                 return this;
             }
@@ -962,7 +962,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadTcoilGlobalEnable()
             {
                 // The Tcoil enable is opCode 54, next to the Mic enable at 53.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 54, parameterId: 1, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 54, 1, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -975,7 +975,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilGlobalEnable(YesNoLowercaseStep biquadTcoilGlobalEnable)
             {
                 // The OnOff-style lowercase step type limits this write to the no/yes steps.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 54, parameterId: 1, parameterType: FapiParameterType.ProductInput, step: biquadTcoilGlobalEnable);
+                RequestBuilder.WriteScalar(213, 54, 1, FapiParameterType.ProductInput, biquadTcoilGlobalEnable);
 
                 return this;
             }
@@ -991,7 +991,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Tcoil scaling in uses opCode 67 and out uses opCode 68, both with parameter id 4
                 // as for the Mic scaling.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 67, parameterId: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 67, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1004,7 +1004,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilScalingIn(double biquadTcoilScalingIn)
             {
                 // "ufix<4,0>" is unsigned with no fractional bits.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 67, parameterId: 4, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "ufix<4,0>"), parameter: biquadTcoilScalingIn);
+                RequestBuilder.WriteScalar(213, 67, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), biquadTcoilScalingIn);
 
                 return this;
             }
@@ -1032,7 +1032,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBiquadTcoilScalingOut()
             {
                 // Tcoil scaling out uses opCode 68.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 68, parameterId: 4, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 68, 4, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1045,7 +1045,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetBiquadTcoilScalingOut(double biquadTcoilScalingOut)
             {
                 // This uses the same "ufix<4,0>" format as Tcoil scaling in.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 68, parameterId: 4, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "ufix<4,0>"), parameter: biquadTcoilScalingOut);
+                RequestBuilder.WriteScalar(213, 68, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), biquadTcoilScalingOut);
 
                 return this;
             }
@@ -1076,7 +1076,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // This value is typed ClientOutput and this class offers only a read for it. The
                 // program argument selects which program the value is read from, so a read without
                 // it would not address a single value.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 6, parameterId: 6, parameterType: FapiParameterType.ClientOutput, program: program);
+                RequestBuilder.ReadScalar(213, 6, 6, FapiParameterType.ClientOutput, program);
 
                 return this;
             }
@@ -1090,7 +1090,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetBroadbandMpoMode()
             {
                 // MPO mode is a scalar step at opCode 28.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 28, parameterId: 2, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 28, 2, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1105,7 +1105,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The parameter's own description says the CXor mode value is an OR of several
                 // options, so a step may stand for a combination of options rather than a single
                 // one.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 28, parameterId: 2, parameterType: FapiParameterType.ProductInput, step: broadbandMpoMode);
+                RequestBuilder.WriteScalar(213, 28, 2, FapiParameterType.ProductInput, broadbandMpoMode);
 
                 return this;
             }
@@ -1121,7 +1121,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The parameter is marked deprecated in its setter's description, but it still
                 // maps to opCode 32 and parameter id 1.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 32, parameterId: 1, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 32, 1, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1137,7 +1137,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The write goes through unchanged despite the deprecation note; this layer does
                 // not block it.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 32, parameterId: 1, parameterType: FapiParameterType.ProductInput, step: bwncNotAvailable);
+                RequestBuilder.WriteScalar(213, 32, 1, FapiParameterType.ProductInput, bwncNotAvailable);
 
                 return this;
             }
@@ -1154,7 +1154,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Unlike most entries here, the test configuration is ClientInput at opCode 0, so
                 // it belongs to a different parameter type than the ProductInput settings.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 0, parameterId: 3, parameterType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 0, 3, FapiParameterType.ClientInput);
 
                 return this;
             }
@@ -1168,7 +1168,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetDeviceAcousticTestConfiguration(DeviceAcousticTestConfigurationStep_2_0 deviceAcousticTestConfiguration)
             {
                 // The value is limited to the steps of DeviceAcousticTestConfigurationStep_2_0.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 0, parameterId: 3, parameterType: FapiParameterType.ClientInput, step: deviceAcousticTestConfiguration);
+                RequestBuilder.WriteScalar(213, 0, 3, FapiParameterType.ClientInput, deviceAcousticTestConfiguration);
 
                 return this;
             }
@@ -1185,7 +1185,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This value is per program, so both the read and the write must be given the same
                 // program to address the same value.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 20, parameterId: 1, parameterType: FapiParameterType.ClientInput, program: program);
+                RequestBuilder.ReadScalar(213, 20, 1, FapiParameterType.ClientInput, program);
 
                 return this;
             }
@@ -1200,7 +1200,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The program is passed alongside the step, and a different program writes a
                 // separate value.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 20, parameterId: 1, parameterType: FapiParameterType.ClientInput, program: program, step: directionalCheckboxState);
+                RequestBuilder.WriteScalar(213, 20, 1, FapiParameterType.ClientInput, program, directionalCheckboxState);
 
                 return this;
             }
@@ -1216,7 +1216,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The FBC coefficients are ClientOutputStatus vectors of 48 elements at opCodes 11
                 // to 16 (Front 1 to 3, then Rear 1 to 3), and this class only reads them.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 11, parameterId: 24, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(213, 11, 24, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1229,7 +1229,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientFront1(uint vectorID)
             {
                 // The element read must use the same length of 48 as the whole-vector read.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 11, parameterId: 24, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(213, 11, 24, vectorID, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1243,7 +1243,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientFront2()
             {
                 // Front 2 is opCode 12.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 12, parameterId: 24, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(213, 12, 24, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1256,7 +1256,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientFront2(uint vectorID)
             {
                 // This reads one element of the 48-long Front 2 vector.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 12, parameterId: 24, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(213, 12, 24, vectorID, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1270,7 +1270,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientFront3()
             {
                 // Front 3 is opCode 13.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 13, parameterId: 24, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(213, 13, 24, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1283,7 +1283,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientFront3(uint vectorID)
             {
                 // This reads one element of Front 3, with a length of 48.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 13, parameterId: 24, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(213, 13, 24, vectorID, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1297,7 +1297,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientRear1()
             {
                 // Rear 1 is opCode 14, straight after the front sets.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 14, parameterId: 24, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(213, 14, 24, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1310,7 +1310,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientRear1(uint vectorID)
             {
                 // This reads one element of Rear 1, with a length of 48.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 14, parameterId: 24, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(213, 14, 24, vectorID, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1324,7 +1324,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientRear2()
             {
                 // Rear 2 is opCode 15.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 15, parameterId: 24, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(213, 15, 24, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1337,7 +1337,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientRear2(uint vectorID)
             {
                 // This reads one element of Rear 2.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 15, parameterId: 24, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(213, 15, 24, vectorID, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1351,7 +1351,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientRear3()
             {
                 // Rear 3 is opCode 16.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 16, parameterId: 24, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(213, 16, 24, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1364,7 +1364,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFbcCoefficientRear3(uint vectorID)
             {
                 // This reads one element of Rear 3.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 16, parameterId: 24, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(213, 16, 24, vectorID, 48, FapiParameterType.ClientOutputStatus);
 
                 return this;
             }
@@ -1379,7 +1379,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The coefficient scaling is a ClientOutput scalar at opCode 10, next to the
                 // coefficient vectors, and it is read only.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 10, parameterId: 3, parameterType: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(213, 10, 3, FapiParameterType.ClientOutput);
 
                 return this;
             }
@@ -1393,7 +1393,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFelixWirelessFrTrimOffset()
             {
                 // The trim offset uses opCode 84 with parameter id 6.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 84, parameterId: 6, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 84, 6, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1409,7 +1409,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // "fix<6,0>" has no fractional bits, so the step is 1 across the documented range
                 // of -32 to 31. Per the warning, the value is stored in NVM, so it outlives the
                 // session.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 84, parameterId: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<6,0>"), parameter: felixWirelessFrTrimOffset);
+                RequestBuilder.WriteScalar(213, 84, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), felixWirelessFrTrimOffset);
 
                 return this;
             }
@@ -1442,7 +1442,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The lower limit is opCode 38 and the upper limit is opCode 37. Both use
                 // parameter id 2 and are written as independent scalars, with no check in this
                 // layer that lower stays below upper.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 38, parameterId: 2, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 38, 2, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1456,7 +1456,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetFmmLimitLower(FmmLimitLowerStep_2_0 fmmLimitLower)
             {
                 // The value is restricted to the FmmLimitLowerStep_2_0 steps.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 38, parameterId: 2, parameterType: FapiParameterType.ProductInput, step: fmmLimitLower);
+                RequestBuilder.WriteScalar(213, 38, 2, FapiParameterType.ProductInput, fmmLimitLower);
 
                 return this;
             }
@@ -1472,7 +1472,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFmmLimitUpper()
             {
                 // The upper limit uses opCode 37.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 37, parameterId: 2, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 37, 2, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1486,7 +1486,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 SetFmmLimitUpper(FmmLimitUpperStep_2_0 fmmLimitUpper)
             {
                 // The value is restricted to the FmmLimitUpperStep_2_0 steps.
-                RequestBuilder.WriteScalar(serviceId: 213, opCode: 37, parameterId: 2, parameterType: FapiParameterType.ProductInput, step: fmmLimitUpper);
+                RequestBuilder.WriteScalar(213, 37, 2, FapiParameterType.ProductInput, fmmLimitUpper);
 
                 return this;
             }
@@ -1503,7 +1503,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The mismatch factor is a 16-element vector at opCode 42, using parameter id 12
                 // like the biquad coefficients.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 42, parameterId: 12, length: 16, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 42, 12, 16, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1517,7 +1517,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFmmMismatchFactor(uint vectorID)
             {
                 // The element read uses the same length of 16.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 42, parameterId: 12, vectorID: vectorID, length: 16, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 42, 12, vectorID, 16, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1534,7 +1534,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The format is "fix<12,10>", with a step of 1/1024 and a range of -2 to 2 minus
                 // 1/1024, the same as the biquad coefficients.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 42, parameterId: 12, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameters: fmmMismatchFactor);
+                RequestBuilder.WriteVector(213, 42, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), fmmMismatchFactor);
 
                 return this;
             }
@@ -1552,7 +1552,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The element write uses the same format and length as the vector calls for opCode
                 // 42.
-                RequestBuilder.WriteVectorElement(serviceId: 213, opCode: 42, parameterId: 12, vectorID: vectorID, length: 16, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<12,10>"), parameter: fmmMismatchFactor);
+                RequestBuilder.WriteVectorElement(213, 42, 12, vectorID, 16, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), fmmMismatchFactor);
 
                 return this;
             }
@@ -1603,7 +1603,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFogFrequencyShapingIndex(int program)
             {
                 // The shaping index is per program and read only, typed ClientOutput at opCode 2.
-                RequestBuilder.ReadScalar(serviceId: 213, opCode: 2, parameterId: 3, parameterType: FapiParameterType.ClientOutput, program: program);
+                RequestBuilder.ReadScalar(213, 2, 3, FapiParameterType.ClientOutput, program);
 
                 return this;
             }
@@ -1618,7 +1618,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFogFrequencyShapingSet1Dir()
             {
                 // The Set1 DIR shaping is a 48-element ProductInput vector at opCode 24.
-                RequestBuilder.ReadVector(serviceId: 213, opCode: 24, parameterId: 7, length: 48, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 24, 7, 48, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1632,7 +1632,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ElectroAcousticTest.Communication_2_0 GetFogFrequencyShapingSet1Dir(uint vectorID)
             {
                 // The element read uses the same length of 48.
-                RequestBuilder.ReadVectorElement(serviceId: 213, opCode: 24, parameterId: 7, vectorID: vectorID, length: 48, parameterType: FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 24, 7, vectorID, 48, FapiParameterType.ProductInput);
 
                 return this;
             }
@@ -1649,7 +1649,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // "fix<7,0>" holds whole numbers from -64 to 63. Only the whole-vector setter
                 // exists for this parameter, so a single element cannot be written on its own.
-                RequestBuilder.WriteVector(serviceId: 213, opCode: 24, parameterId: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter(format: "fix<7,0>"), parameters: fogFrequencyShapingSet1Dir);
+                RequestBuilder.WriteVector(213, 24, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,0>"), fogFrequencyShapingSet1Dir);
 
                 return this;
             }

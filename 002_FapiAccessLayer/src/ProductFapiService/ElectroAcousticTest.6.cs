@@ -1,4 +1,3 @@
-using DA;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
 

@@ -4,8 +4,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
   using FapiAccessLayer.Abstractions;
 
-  using FapiAccessLayer.Contracts;
-  using FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest;
 
 
   public partial class ElectroAcousticTest : FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest

@@ -2,8 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
   using FapiAccessLayer.Abstractions;
   
-  using FapiAccessLayer.Contracts;
-  using FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest;
   
   
   public partial class ElectroAcousticTest : FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -16,7 +15,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawRfMacAddressHigh(
                 uint rfMacAddressHigh)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 88, size: 24, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 88, 24, FapiParameterType.ClientInput,
                     rfMacAddressHigh);
             
                 // Every method records a request on RequestBuilder and returns this instance, so
@@ -27,7 +26,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetRfMacAddressLow()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 89, size: 24, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 89, 24, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -40,7 +39,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRfMacAddressLow(
                 double rfMacAddressLow)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 89, size: 24, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 89, 24, FapiParameterType.ClientInput,
                     new FormatParameter("ufix<24,0>"), rfMacAddressLow);
             
                 return this;
@@ -53,7 +52,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawRfMacAddressLow(
                 uint rfMacAddressLow)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 89, size: 24, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 89, 24, FapiParameterType.ClientInput,
                     rfMacAddressLow);
             
                 return this;
@@ -63,7 +62,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This reads the whole 18-element vector of 8-bit items. Together with the
                 // single-element overloads, it must use the same pid, item size and element count.
-                RequestBuilder.ReadVector(serviceID: 213, pid: 15, itemSize: 8, numberOfElements: 18, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(213, 15, 8, 18, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -73,7 +72,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The element count is passed so that the element index can be placed within the
                 // 18-element vector. The index must address one of those 18 items.
-                RequestBuilder.ReadVectorElement(serviceID: 213, pid: 15, itemSize: 8, vectorID, numberOfElements: 18, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(213, 15, 8, vectorID, 18, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -84,7 +83,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_2_0 SetRfManufacturerString(IEnumerable<double> rfManufacturerString)
             {
-                RequestBuilder.WriteVector(serviceID: 213, pid: 15, itemSize: 8, FapiParameterType.ClientInput,
+                RequestBuilder.WriteVector(213, 15, 8, FapiParameterType.ClientInput,
                     new FormatParameter("ufix<8,0>"), rfManufacturerString);
             
                 return this;
@@ -93,7 +92,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRfManufacturerString(
                 uint vectorID, double rfManufacturerString)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 213, pid: 15, itemSize: 8, vectorID, numberOfElements: 18, FapiParameterType.ClientInput,
+                RequestBuilder.WriteVectorElement(213, 15, 8, vectorID, 18, FapiParameterType.ClientInput,
                     new FormatParameter("ufix<8,0>"), rfManufacturerString);
             
                 return this;
@@ -104,7 +103,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_2_0 SetRawRfManufacturerString(IEnumerable<uint> rfManufacturerString)
             {
-                RequestBuilder.WriteRawVector(serviceID: 213, pid: 15, itemSize: 8, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawVector(213, 15, 8, FapiParameterType.ClientInput,
                     rfManufacturerString);
             
                 return this;
@@ -113,7 +112,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawRfManufacturerString(
                 uint vectorID, uint rfManufacturerString)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 213, pid: 15, itemSize: 8, vectorID, numberOfElements: 18, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawVectorElement(213, 15, 8, vectorID, 18, FapiParameterType.ClientInput,
                     rfManufacturerString);
             
                 return this;
@@ -124,7 +123,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The model number vector has 20 items of 16 bits each. That differs from the
                 // manufacturer string, which has 18 items of 8 bits, so the two cannot share an
                 // item size or count.
-                RequestBuilder.ReadVector(serviceID: 213, pid: 14, itemSize: 16, numberOfElements: 20, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(213, 14, 16, 20, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -132,7 +131,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 GetRfModelNumberString(
                 uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 213, pid: 14, itemSize: 16, vectorID, numberOfElements: 20, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(213, 14, 16, vectorID, 20, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -141,7 +140,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Each item is packed as ufix<16,0>, a whole number from 0 to 65535. The length
                 // again comes from the sequence given.
-                RequestBuilder.WriteVector(serviceID: 213, pid: 14, itemSize: 16, FapiParameterType.ClientInput,
+                RequestBuilder.WriteVector(213, 14, 16, FapiParameterType.ClientInput,
                     new FormatParameter("ufix<16,0>"), rfModelNumberString);
             
                 return this;
@@ -150,7 +149,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRfModelNumberString(
                 uint vectorID, double rfModelNumberString)
             {
-                RequestBuilder.WriteVectorElement(serviceID: 213, pid: 14, itemSize: 16, vectorID, numberOfElements: 20, FapiParameterType.ClientInput,
+                RequestBuilder.WriteVectorElement(213, 14, 16, vectorID, 20, FapiParameterType.ClientInput,
                     new FormatParameter("ufix<16,0>"), rfModelNumberString);
             
                 return this;
@@ -158,7 +157,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 SetRawRfModelNumberString(IEnumerable<uint> rfModelNumberString)
             {
-                RequestBuilder.WriteRawVector(serviceID: 213, pid: 14, itemSize: 16, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawVector(213, 14, 16, FapiParameterType.ClientInput,
                     rfModelNumberString);
             
                 return this;
@@ -167,7 +166,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawRfModelNumberString(
                 uint vectorID, uint rfModelNumberString)
             {
-                RequestBuilder.WriteRawVectorElement(serviceID: 213, pid: 14, itemSize: 16, vectorID, numberOfElements: 20, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawVectorElement(213, 14, 16, vectorID, 20, FapiParameterType.ClientInput,
                     rfModelNumberString);
             
                 return this;
@@ -177,14 +176,14 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The operating mode is a ClientOutputStatus value, read as 3 bits. It has no
                 // setter; it is changed only through SendRfOperationModeCommand.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 27, size: 3, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(213, 27, 3, FapiParameterType.ClientOutputStatus);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetRfPartnerId()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 11, size: 24, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 11, 24, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -194,7 +193,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The partner id is a 24-bit unsigned whole number (ufix<24,0>), the same width as
                 // each MAC half.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 11, size: 24, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 11, 24, FapiParameterType.ClientInput,
                     new FormatParameter("ufix<24,0>"), rfPartnerId);
             
                 return this;
@@ -203,7 +202,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawRfPartnerId(
                 uint rfPartnerId)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 11, size: 24, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 11, 24, FapiParameterType.ClientInput,
                     rfPartnerId);
             
                 return this;
@@ -215,21 +214,21 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_2_0 GetRfProductionTestOutput()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 29, size: 32, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(213, 29, 32, FapiParameterType.ClientOutputStatus);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetRfProductionTestStatus()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 30, size: 3, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(213, 30, 3, FapiParameterType.ClientOutputStatus);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetRockerSwitchEndlessTrimmerDirection()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 74, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 74, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -239,7 +238,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Step-typed setters pass no format or formula; the step value supplies the
                 // encoding that is written into the field size given here.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 74, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 74, 1, FapiParameterType.ProductInput,
                     rockerSwitchEndlessTrimmerDirection);
             
                 return this;
@@ -249,14 +248,14 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Signal source is read per program: the program index travels with the request.
                 // It is a ClientOutput value, so there is no setter for it.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 3, size: 3, FapiParameterType.ClientOutput, program);
+                RequestBuilder.ReadScalar(213, 3, 3, FapiParameterType.ClientOutput, program);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetSlkNotAvailable()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 33, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 33, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -264,7 +263,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetSlkNotAvailable(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.SlkNotAvailableStep_2_0 slkNotAvailable)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 33, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 33, 1, FapiParameterType.ProductInput,
                     slkNotAvailable);
             
                 return this;
@@ -272,7 +271,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetSyncPulseTreshold()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 81, size: 2, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 81, 2, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -280,7 +279,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetSyncPulseTreshold(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.SyncPulseTresholdStep_2_0 syncPulseTreshold)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 81, size: 2, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 81, 2, FapiParameterType.ProductInput,
                     syncPulseTreshold);
             
                 return this;
@@ -288,7 +287,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTCoilConnected()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 46, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 46, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -296,7 +295,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTCoilConnected(
                 YesNoStep tcoilConnected)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 46, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 46, 1, FapiParameterType.ProductInput,
                     tcoilConnected);
             
                 return this;
@@ -304,7 +303,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTcoilFelixCurrBooster()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 87, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 87, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -312,7 +311,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTcoilFelixCurrBooster(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.TcoilFelixCurrBoosterStep_2_0 tcoilFelixCurrBooster)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 87, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 87, 1, FapiParameterType.ProductInput,
                     tcoilFelixCurrBooster);
             
                 return this;
@@ -320,7 +319,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTcoilFelixGainBooster()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 50, size: 2, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 50, 2, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -328,7 +327,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTcoilFelixGainBooster(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.TcoilFelixGainBoosterStep_2_0 tcoilFelixGainBooster)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 50, size: 2, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 50, 2, FapiParameterType.ProductInput,
                     tcoilFelixGainBooster);
             
                 return this;
@@ -336,7 +335,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTCoilFelixGainPreAmpIn()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 51, size: 3, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 51, 3, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -344,7 +343,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTCoilFelixGainPreAmpIn(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.TCoilFelixGainPreAmpInStep_2_0 tcoilFelixGainPreAmpIn)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 51, size: 3, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 51, 3, FapiParameterType.ProductInput,
                     tcoilFelixGainPreAmpIn);
             
                 return this;
@@ -352,7 +351,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTCoilType()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 47, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 47, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -360,7 +359,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTCoilType(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.TCoilTypeStep_2_0 tcoilType)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 47, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 47, 1, FapiParameterType.ProductInput,
                     tcoilType);
             
                 return this;
@@ -368,7 +367,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTinnitusFrequencyShapingSet1()
             {
-                RequestBuilder.ReadVector(serviceID: 213, pid: 69, itemSize: 5, numberOfElements: 20, FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(213, 69, 5, 20, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -376,7 +375,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 GetTinnitusFrequencyShapingSet1(
                 uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceID: 213, pid: 69, itemSize: 5, vectorID, numberOfElements: 20, FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(213, 69, 5, vectorID, 20, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -387,7 +386,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_2_0 SetTinnitusFrequencyShapingSet1(IEnumerable<FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.TinnitusFrequencyShapingSet1Step_2_0> tinnitusFrequencyShapingSet1)
             {
-                RequestBuilder.WriteVector(serviceID: 213, pid: 69, itemSize: 5, FapiParameterType.ProductInput,
+                RequestBuilder.WriteVector(213, 69, 5, FapiParameterType.ProductInput,
                     tinnitusFrequencyShapingSet1);
             
                 return this;
@@ -398,7 +397,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Like the other element writes, this passes the element count of 20 so that the
                 // index is placed within the vector.
-                RequestBuilder.WriteVectorElement(serviceID: 213, pid: 69, itemSize: 5, vectorID, numberOfElements: 20, FapiParameterType.ProductInput,
+                RequestBuilder.WriteVectorElement(213, 69, 5, vectorID, 20, FapiParameterType.ProductInput,
                     tinnitusFrequencyShapingSet1);
             
                 return this;
@@ -408,7 +407,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Tinnitus volume-control sync (pid 17) and plain volume-control sync (pid 16) are
                 // separate switches. Setting one does not change the other.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 17, size: 1, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 17, 1, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -416,7 +415,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTinnitusVcBinauralSynchronization(
                 OnOffLowercaseStep tinnitusVcBinauralSynchronization)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 17, size: 1, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 17, 1, FapiParameterType.ClientInput,
                     tinnitusVcBinauralSynchronization);
             
                 return this;
@@ -424,7 +423,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTrimMagnitudeMatchingMic()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 6, size: 7, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 6, 7, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -438,7 +437,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // -0.995. The sign flips against the dB sign, so a larger cut gives a larger
                 // stored value. Any value whose result falls outside what fix<7,6> can hold cannot
                 // be encoded as given.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 6, size: 7, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 6, 7, FapiParameterType.ClientInput,
                     new FormatParameter("fix<7,6>"), new FormulaParameter("1 - 10^(<value> / 20)"), trimMagnitudeMatchingMic);
             
                 return this;
@@ -450,7 +449,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // All raw trim setters send the uint as the final encoded bits. They skip both the
                 // format and any formula, so a dB or scaled value passed here would be written
                 // unconverted.
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 6, size: 7, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 6, 7, FapiParameterType.ClientInput,
                     trimMagnitudeMatchingMic);
             
                 return this;
@@ -461,7 +460,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Pid 3 is also used by GetSignalSource, but as a ClientOutput parameter. The
                 // parameter type, not the pid alone, tells the two apart, so change both values
                 // together or not at all.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 3, size: 4, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 3, 4, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -471,7 +470,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is packed as fix<4,0>: whole steps in four bits with no formula. The
                 // telecoil sensitivity trim below uses the same width.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 3, size: 4, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 3, 4, FapiParameterType.ClientInput,
                     new FormatParameter("fix<4,0>"), trimMicSensitivity);
             
                 return this;
@@ -480,7 +479,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawTrimMicSensitivity(
                 uint trimMicSensitivity)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 3, size: 4, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 3, 4, FapiParameterType.ClientInput,
                     trimMicSensitivity);
             
                 return this;
@@ -488,7 +487,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTrimPhaseMatchingAmp()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 7, size: 5, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 7, 5, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -500,7 +499,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // step is slightly larger than the value passed. For example, 4.7 becomes 5.0 and
                 // 9.4 becomes 10.0. Values that do not land on a whole step after the division
                 // lose their fraction in a format with no fractional bits.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 7, size: 5, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 7, 5, FapiParameterType.ClientInput,
                     new FormatParameter("fix<5,0>"), new FormulaParameter("<value> / 0.9400"), trimPhaseMatchingAmp);
             
                 return this;
@@ -509,7 +508,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawTrimPhaseMatchingAmp(
                 uint trimPhaseMatchingAmp)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 7, size: 5, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 7, 5, FapiParameterType.ClientInput,
                     trimPhaseMatchingAmp);
             
                 return this;
@@ -517,7 +516,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTrimPhaseMatchingMic()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 8, size: 6, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 8, 6, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -528,7 +527,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // This uses the same division by 0.9400 as the amplifier phase trim, but it is
                 // packed into six bits (fix<6,0>) instead of five, so the microphone phase trim
                 // allows a wider range. For example, 18.8 becomes 20.0.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 8, size: 6, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 8, 6, FapiParameterType.ClientInput,
                     new FormatParameter("fix<6,0>"), new FormulaParameter("<value> / 0.9400"), trimPhaseMatchingMic);
             
                 return this;
@@ -537,7 +536,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawTrimPhaseMatchingMic(
                 uint trimPhaseMatchingMic)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 8, size: 6, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 8, 6, FapiParameterType.ClientInput,
                     trimPhaseMatchingMic);
             
                 return this;
@@ -545,7 +544,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTrimReceiverEfficiency()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 5, size: 6, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 5, 6, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -555,7 +554,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The receiver efficiency trim is packed as fix<6,0>, whole steps in six bits with
                 // no scaling.
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 5, size: 6, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 5, 6, FapiParameterType.ClientInput,
                     new FormatParameter("fix<6,0>"), trimReceiverEfficiency);
             
                 return this;
@@ -564,7 +563,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawTrimReceiverEfficiency(
                 uint trimReceiverEfficiency)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 5, size: 6, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 5, 6, FapiParameterType.ClientInput,
                     trimReceiverEfficiency);
             
                 return this;
@@ -572,7 +571,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetTrimTCoilSensitivity()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 4, size: 4, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 4, 4, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -580,7 +579,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetTrimTCoilSensitivity(
                 double trimTCoilSensitivity)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 4, size: 4, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 4, 4, FapiParameterType.ClientInput,
                     new FormatParameter("fix<4,0>"), trimTCoilSensitivity);
             
                 return this;
@@ -589,7 +588,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetRawTrimTCoilSensitivity(
                 uint trimTCoilSensitivity)
             {
-                RequestBuilder.WriteRawScalar(serviceID: 213, pid: 4, size: 4, FapiParameterType.ClientInput,
+                RequestBuilder.WriteRawScalar(213, 4, 4, FapiParameterType.ClientInput,
                     trimTCoilSensitivity);
             
                 return this;
@@ -600,14 +599,14 @@ namespace FapiAccessLayer.ProductFapiService
                 // Pid 8 is shared with the microphone phase trim, which is a ClientInput
                 // parameter. Here it is read as ClientOutput, so the type is what selects this
                 // value.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 8, size: 6, FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(213, 8, 6, FapiParameterType.ClientOutput);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetUserConfigurationPin1()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 70, size: 3, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 70, 3, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -615,7 +614,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetUserConfigurationPin1(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.UserConfigurationPin1Step_2_0 userConfigurationPin1)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 70, size: 3, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 70, 3, FapiParameterType.ProductInput,
                     userConfigurationPin1);
             
                 return this;
@@ -623,7 +622,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetUserConfigurationPin2()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 71, size: 3, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 71, 3, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -631,7 +630,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetUserConfigurationPin2(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.UserConfigurationPin2Step_2_0 userConfigurationPin2)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 71, size: 3, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 71, 3, FapiParameterType.ProductInput,
                     userConfigurationPin2);
             
                 return this;
@@ -639,7 +638,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetUserConfigurationPin3()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 72, size: 3, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 72, 3, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -647,7 +646,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetUserConfigurationPin3(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.UserConfigurationPin3Step_2_0 userConfigurationPin3)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 72, size: 3, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 72, 3, FapiParameterType.ProductInput,
                     userConfigurationPin3);
             
                 return this;
@@ -655,7 +654,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetUserConfigurationPin4()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 73, size: 3, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 73, 3, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -663,7 +662,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetUserConfigurationPin4(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.UserConfigurationPin4Step_2_0 userConfigurationPin4)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 73, size: 3, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 73, 3, FapiParameterType.ProductInput,
                     userConfigurationPin4);
             
                 return this;
@@ -671,7 +670,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetVcBinauralSynchronization()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 16, size: 1, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 16, 1, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -679,7 +678,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetVcBinauralSynchronization(
                 OnOffLowercaseStep vcBinauralSynchronization)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 16, size: 1, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 16, 1, FapiParameterType.ClientInput,
                     vcBinauralSynchronization);
             
                 return this;
@@ -687,7 +686,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetVmicVcoilVoltage()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 85, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 85, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -695,7 +694,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetVmicVcoilVoltage(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.VmicVcoilVoltageStep_2_0 vmicVcoilVoltage)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 85, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 85, 1, FapiParameterType.ProductInput,
                     vmicVcoilVoltage);
             
                 return this;
@@ -705,7 +704,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Wireless enable (pid 9, ClientInput) and wireless programming enable (pid 83,
                 // ProductInput) are separate parameters with separate types.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 9, size: 1, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 9, 1, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -713,7 +712,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetWirelessEnable(
                 OnOffStep wirelessEnable)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 9, size: 1, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 9, 1, FapiParameterType.ClientInput,
                     wirelessEnable);
             
                 return this;
@@ -724,21 +723,21 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_2_0 GetWirelessMiSyncState()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 26, size: 1, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(213, 26, 1, FapiParameterType.ClientOutputStatus);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetWirelessMiTrimSuccess()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 31, size: 1, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(213, 31, 1, FapiParameterType.ClientOutputStatus);
             
                 return this;
             }
             
             public virtual Communication_2_0 GetWirelessProgrammingMiEnable()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 83, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 83, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -746,7 +745,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetWirelessProgrammingMiEnable(
                 OnOffStep wirelessProgrammingMiEnable)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 83, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 83, 1, FapiParameterType.ProductInput,
                     wirelessProgrammingMiEnable);
             
                 return this;
@@ -754,7 +753,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetWlsAudioTransmissionScheme()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 79, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 79, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -762,7 +761,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetWlsAudioTransmissionScheme(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.WlsAudioTransmissionSchemeStep_2_0 wlsAudioTransmissionScheme)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 79, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 79, 1, FapiParameterType.ProductInput,
                     wlsAudioTransmissionScheme);
             
                 return this;
@@ -772,7 +771,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Binaural sync availability (pid 77, ProductInput) and binaural sync enable (pid
                 // 19, ClientInput) are separate parameters. Enabling does not set availability.
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 77, size: 1, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(213, 77, 1, FapiParameterType.ProductInput);
             
                 return this;
             }
@@ -780,7 +779,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetWlsBinauralSyncAvailable(
                 YesNoStep wlsBinauralSyncAvailable)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 77, size: 1, FapiParameterType.ProductInput,
+                RequestBuilder.WriteScalar(213, 77, 1, FapiParameterType.ProductInput,
                     wlsBinauralSyncAvailable);
             
                 return this;
@@ -788,7 +787,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetWlsBinauralSyncEnable()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 19, size: 1, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 19, 1, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -796,7 +795,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetWlsBinauralSyncEnable(
                 OnOffStep wlsBinauralSyncEnable)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 19, size: 1, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 19, 1, FapiParameterType.ClientInput,
                     wlsBinauralSyncEnable);
             
                 return this;
@@ -804,7 +803,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_2_0 GetWlsTestMode()
             {
-                RequestBuilder.ReadScalar(serviceID: 213, pid: 10, size: 2, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(213, 10, 2, FapiParameterType.ClientInput);
             
                 return this;
             }
@@ -812,7 +811,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_2_0 SetWlsTestMode(
                 FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.WlsTestModeStep_2_0 wlsTestMode)
             {
-                RequestBuilder.WriteScalar(serviceID: 213, pid: 10, size: 2, FapiParameterType.ClientInput,
+                RequestBuilder.WriteScalar(213, 10, 2, FapiParameterType.ClientInput,
                     wlsTestMode);
             
                 return this;
@@ -825,10 +824,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // uint and sent in a 4-wide field, so only IDs that fit that width reach the
                 // device intact.
                 RequestBuilder.SendCommand(
-                    serviceID: 213,
-                    cid: 0, // ConfigureRfKeepAlive
+                    213,
+                    0, // ConfigureRfKeepAlive
                     new FapiCommandParameters(new BinaryArgument[] {
-                        new BinaryArgument(value: (uint)keepAliveSendInterval.ID, size: 4),
+                        new BinaryArgument((uint)keepAliveSendInterval.ID, 4),
                     }));
             
                 return this;
@@ -840,10 +839,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // The operating mode ID is sent in a 1-wide field, so only IDs that fit it reach
                 // the device intact.
                 RequestBuilder.SendCommand(
-                    serviceID: 213,
-                    cid: 1, // RF_OperationMode
+                    213,
+                    1, // RF_OperationMode
                     new FapiCommandParameters(new BinaryArgument[] {
-                        new BinaryArgument(value: (uint)rfOpMode.ID, size: 1),
+                        new BinaryArgument((uint)rfOpMode.ID, 1),
                     }));
             
                 return this;
@@ -854,8 +853,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // This command takes no arguments, so the argument array stays empty. The command
                 // id alone selects the action.
                 RequestBuilder.SendCommand(
-                    serviceID: 213,
-                    cid: 2, // RF_ClearBondingTable
+                    213,
+                    2, // RF_ClearBondingTable
                     new FapiCommandParameters(new BinaryArgument[] {
                     }));
             
@@ -868,8 +867,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // The reboot command sends an empty argument list. Requests chained after it on
                 // the same builder are still queued behind it.
                 RequestBuilder.SendCommand(
-                    serviceID: 213,
-                    cid: 3, // RF_Reboot
+                    213,
+                    3, // RF_Reboot
                     new FapiCommandParameters(new BinaryArgument[] {
                     }));
             
@@ -882,8 +881,8 @@ namespace FapiAccessLayer.ProductFapiService
                 // This is a distinct command id (4) from the plain bonding-table clear (2). The
                 // two are not interchangeable.
                 RequestBuilder.SendCommand(
-                    serviceID: 213,
-                    cid: 4, // RF_ClearBondingTableEepromSection
+                    213,
+                    4, // RF_ClearBondingTableEepromSection
                     new FapiCommandParameters(new BinaryArgument[] {
                     }));
             

@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -10,7 +10,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// one this class is registered for.
         /// </summary>
         [ImplementsService(Name = "ElectroAcousticTest", ID = 213, Version = "9.4", IsReleased = true)]
-        public class Communication_9_4 : FapiAccessLayer.FapiRequestGenerator
+        public partial class Communication_9_4 : FapiAccessLayer.FapiRequestGenerator
         {
             /// <summary>
             /// The enum step type decides which values can be written. Its encoding and bit width

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Metadata;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService {

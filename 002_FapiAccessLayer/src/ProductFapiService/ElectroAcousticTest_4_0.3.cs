@@ -1,10 +1,5 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Arguments;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Enumerables;
-using TNavigation = SHS.SAT.Fitting.Da.FapiFramework.Contracts.NamedFapiParameterID;
 using TImplements = System.Object;
-using TOut = FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.SettingViewer_Interface_4_0;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,5 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using System;
 using System.Collections.Generic;
 using System.Linq;

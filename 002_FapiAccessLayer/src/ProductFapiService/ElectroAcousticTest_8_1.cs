@@ -1,8 +1,5 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Arguments;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Enumerables;
 using TIn = FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest.Communication_Interface_8_1;
 using TImplements = System.Object;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer.ByteConverter;
-using SHS.SAT.Fitting.Da.FapiSerializer.Model;
 
 namespace FapiAccessLayer.ProductFapiService
 {

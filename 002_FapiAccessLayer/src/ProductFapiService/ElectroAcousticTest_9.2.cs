@@ -1,5 +1,4 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService {

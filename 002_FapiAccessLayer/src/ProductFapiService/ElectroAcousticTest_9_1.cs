@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da;
-using SHS.SAT.Fitting.Da.FapiFramework;
 
 namespace FapiAccessLayer.ProductFapiService
 {

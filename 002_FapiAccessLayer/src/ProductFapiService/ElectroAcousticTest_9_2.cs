@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer;
-using FapiAccessLayer.Contracts;
-using FapiSerializer.Parameters;
-using FapiSerializer.Services;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using ElectroAcousticTestConfiguration = FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -14,387 +13,387 @@ namespace FapiAccessLayer.ProductFapiService
         	/// <summary>
         	/// AgcoLowfreqFrequency
         	/// </summary>
-        	public static readonly FapiParameter AgcoLowfreqFrequency = new FapiParameter() { Offset = 1 };
+        	public static readonly FapiParameter AgcoLowfreqFrequency;
 		
         	/// <summary>
         	/// AgcoLowfreqThreshold
         	/// </summary>
-        	public static readonly FapiParameter AgcoLowfreqThreshold = ElectroAcousticTestConfiguration.Parameters_3_0.AgcoLowfreqThreshold;
+        	public static readonly FapiParameter AgcoLowfreqThreshold;
         	
         	/// <summary>
         	/// AgcoReserve
         	/// </summary>
-        	public static readonly FapiParameter AgcoReserve = new FapiParameter() { Offset = 3 };
+        	public static readonly FapiParameter AgcoReserve;
         	
         	/// <summary>
         	/// AuxTCoilFelixGainPreAmpOut
         	/// </summary>
-        	public static readonly FapiParameter AuxTCoilFelixGainPreAmpOut = new FapiParameter() { Offset = 4 };
+        	public static readonly FapiParameter AuxTCoilFelixGainPreAmpOut;
         	
         	/// <summary>
         	/// BiquadMicA1
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicA1 = new FapiParameter() { Offset = 5 };
+        	public static readonly FapiParameter BiquadMicA1;
         	
         	/// <summary>
         	/// BiquadMicA2
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicA2 = new FapiParameter() { Offset = 6 };
+        	public static readonly FapiParameter BiquadMicA2;
         	
         	/// <summary>
         	/// BiquadMicB0
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicB0 = new FapiParameter() { Offset = 7 };
+        	public static readonly FapiParameter BiquadMicB0;
         	
         	/// <summary>
         	/// BiquadMicB1
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicB1 = new FapiParameter() { Offset = 8 };
+        	public static readonly FapiParameter BiquadMicB1;
         	
         	/// <summary>
         	/// BiquadMicB2
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicB2 = new FapiParameter() { Offset = 9 };
+        	public static readonly FapiParameter BiquadMicB2;
         	
         	/// <summary>
         	/// BiquadMicGlobalEnable
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicGlobalEnable = new FapiParameter() { Offset = 10 };
+        	public static readonly FapiParameter BiquadMicGlobalEnable;
         	
         	/// <summary>
         	/// BiquadMicScalingIn
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicScalingIn = new FapiParameter() { Offset = 11 };
+        	public static readonly FapiParameter BiquadMicScalingIn;
         	
         	/// <summary>
         	/// BiquadMicScalingOut
         	/// </summary>
-        	public static readonly FapiParameter BiquadMicScalingOut = new FapiParameter() { Offset = 12 };
+        	public static readonly FapiParameter BiquadMicScalingOut;
         	
         	/// <summary>
         	/// BiquadTcoilA1
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilA1 = new FapiParameter() { Offset = 13 };
+        	public static readonly FapiParameter BiquadTcoilA1;
         	
         	/// <summary>
         	/// BiquadTcoilA2
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilA2 = new FapiParameter() { Offset = 14 };
+        	public static readonly FapiParameter BiquadTcoilA2;
         	
         	/// <summary>
         	/// BiquadTcoilB0
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilB0 = new FapiParameter() { Offset = 15 };
+        	public static readonly FapiParameter BiquadTcoilB0;
         	
         	/// <summary>
         	/// BiquadTcoilB1
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilB1 = new FapiParameter() { Offset = 16 };
+        	public static readonly FapiParameter BiquadTcoilB1;
         	
         	/// <summary>
         	/// BiquadTcoilB2
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilB2 = new FapiParameter() { Offset = 17 };
+        	public static readonly FapiParameter BiquadTcoilB2;
         	
         	/// <summary>
         	/// BiquadTcoilGlobalEnable
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilGlobalEnable = new FapiParameter() { Offset = 18 };
+        	public static readonly FapiParameter BiquadTcoilGlobalEnable;
         	
         	/// <summary>
         	/// BiquadTcoilScalingIn
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilScalingIn = new FapiParameter() { Offset = 19 };
+        	public static readonly FapiParameter BiquadTcoilScalingIn;
         	
         	/// <summary>
         	/// BiquadTcoilScalingOut
         	/// </summary>
-        	public static readonly FapiParameter BiquadTcoilScalingOut = new FapiParameter() { Offset = 20 };
+        	public static readonly FapiParameter BiquadTcoilScalingOut;
         	
         	/// <summary>
         	/// BroadbandGain
         	/// </summary>
-        	public static readonly FapiParameter BroadbandGain = new FapiParameter() { Offset = 21 };
+        	public static readonly FapiParameter BroadbandGain;
         	
         	/// <summary>
         	/// BroadbandMpoMode
         	/// </summary>
-        	public static readonly FapiParameter BroadbandMpoMode = new FapiParameter() { Offset = 22 };
+        	public static readonly FapiParameter BroadbandMpoMode;
         	
         	/// <summary>
         	/// DeviceAcousticTestConfiguration
         	/// </summary>
-        	public static readonly FapiParameter DeviceAcousticTestConfiguration = new FapiParameter() { Offset = 23 };
+        	public static readonly FapiParameter DeviceAcousticTestConfiguration;
         	
         	/// <summary>
         	/// FbcCoefficientFront1
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientFront1 = new FapiParameter() { Offset = 24 };
+        	public static readonly FapiParameter FbcCoefficientFront1;
         	
         	/// <summary>
         	/// FbcCoefficientFront2
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientFront2 = new FapiParameter() { Offset = 25 };
+        	public static readonly FapiParameter FbcCoefficientFront2;
         	
         	/// <summary>
         	/// FbcCoefficientFront3
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientFront3 = new FapiParameter() { Offset = 26 };
+        	public static readonly FapiParameter FbcCoefficientFront3;
         	
         	/// <summary>
         	/// FbcCoefficientRear1
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientRear1 = new FapiParameter() { Offset = 27 };
+        	public static readonly FapiParameter FbcCoefficientRear1;
         	
         	/// <summary>
         	/// FbcCoefficientRear2
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientRear2 = new FapiParameter() { Offset = 28 };
+        	public static readonly FapiParameter FbcCoefficientRear2;
         	
         	/// <summary>
         	/// FbcCoefficientRear3
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientRear3 = new FapiParameter() { Offset = 29 };
+        	public static readonly FapiParameter FbcCoefficientRear3;
         	
         	/// <summary>
         	/// FbcCoefficientScaling
         	/// </summary>
-        	public static readonly FapiParameter FbcCoefficientScaling = new FapiParameter() { Offset = 30 };
+        	public static readonly FapiParameter FbcCoefficientScaling;
         	
         	/// <summary>
         	/// FogFrequencyShapingSet1Omni
         	/// </summary>
-        	public static readonly FapiParameter FogFrequencyShapingSet1Omni = new FapiParameter() { Offset = 36 };
+        	public static readonly FapiParameter FogFrequencyShapingSet1Omni;
         	
         	/// <summary>
         	/// FogFrequencyShapingSet1Tcoil
         	/// </summary>
-        	public static readonly FapiParameter FogFrequencyShapingSet1Tcoil = new FapiParameter() { Offset = 37 };
+        	public static readonly FapiParameter FogFrequencyShapingSet1Tcoil;
         	
         	/// <summary>
         	/// Gain
         	/// </summary>
-        	public static readonly FapiParameter Gain = new FapiParameter() { Offset = 38 };
+        	public static readonly FapiParameter Gain;
         	
         	/// <summary>
         	/// GainBandsAuxTcoil
         	/// </summary>
-        	public static readonly FapiParameter GainBandsAuxTcoil = new FapiParameter() { Offset = 39 };
+        	public static readonly FapiParameter GainBandsAuxTcoil;
         	
         	/// <summary>
         	/// GainBandsMicModeDual
         	/// </summary>
-        	public static readonly FapiParameter GainBandsMicModeDual = new FapiParameter() { Offset = 40 };
+        	public static readonly FapiParameter GainBandsMicModeDual;
         	
         	/// <summary>
         	/// GainBandsMicModeSingle
         	/// </summary>
-        	public static readonly FapiParameter GainBandsMicModeSingle = new FapiParameter() { Offset = 41 };
+        	public static readonly FapiParameter GainBandsMicModeSingle;
         	
         	/// <summary>
         	/// InputMode
         	/// </summary>
-        	public static readonly FapiParameter InputMode = new FapiParameter() { Offset = 42 };
+        	public static readonly FapiParameter InputMode;
 		
         	/// <summary>
         	/// InputModeCurveMapping
         	/// </summary>
-        	public static readonly FapiParameter InputModeCurveMapping = new FapiParameter() { Offset = 43 };
+        	public static readonly FapiParameter InputModeCurveMapping;
 		
         	/// <summary>
         	/// InputTrimLevelmeter
         	/// </summary>
-        	public static readonly FapiParameter InputTrimLevelmeter = new FapiParameter() { Offset = 44 };
+        	public static readonly FapiParameter InputTrimLevelmeter;
 		
         	/// <summary>
         	/// LevelMeterMicF7250Hz
         	/// </summary>
-        	public static readonly FapiParameter LevelMeterMicF7250Hz = new FapiParameter() { Offset = 45 };
+        	public static readonly FapiParameter LevelMeterMicF7250Hz;
 		
         	/// <summary>
         	/// LevelMeterMicF8250Hz
         	/// </summary>
-        	public static readonly FapiParameter LevelMeterMicF8250Hz = new FapiParameter() { Offset = 46 };
+        	public static readonly FapiParameter LevelMeterMicF8250Hz;
 		
         	/// <summary>
         	/// LevelMeterMicF9750Hz
         	/// </summary>
-        	public static readonly FapiParameter LevelMeterMicF9750Hz = new FapiParameter() { Offset = 47 };
+        	public static readonly FapiParameter LevelMeterMicF9750Hz;
 		
         	/// <summary>
         	/// LevelMeterMicR7250Hz
         	/// </summary>
-        	public static readonly FapiParameter LevelMeterMicR7250Hz = new FapiParameter() { Offset = 48 };
+        	public static readonly FapiParameter LevelMeterMicR7250Hz;
 		
         	/// <summary>
         	/// LevelMeterMicR8250Hz
         	/// </summary>
-        	public static readonly FapiParameter LevelMeterMicR8250Hz = new FapiParameter() { Offset = 49 };
+        	public static readonly FapiParameter LevelMeterMicR8250Hz;
 		
         	/// <summary>
         	/// LevelMeterMicR9750Hz
         	/// </summary>
-        	public static readonly FapiParameter LevelMeterMicR9750Hz = new FapiParameter() { Offset = 50 };
+        	public static readonly FapiParameter LevelMeterMicR9750Hz;
 		
         	/// <summary>
         	/// MauTrimStatus500Hz
         	/// </summary>
-        	public static readonly FapiParameter MauTrimStatus500Hz = new FapiParameter() { Offset = 51 };
+        	public static readonly FapiParameter MauTrimStatus500Hz;
 		
         	/// <summary>
         	/// MauTrimStatus1000Hz
         	/// </summary>
-        	public static readonly FapiParameter MauTrimStatus1000Hz = new FapiParameter() { Offset = 52 };
+        	public static readonly FapiParameter MauTrimStatus1000Hz;
 		
         	/// <summary>
         	/// MicCalOffset
         	/// </summary>
-        	public static readonly FapiParameter MicCalOffset = new FapiParameter() { Offset = 53 };
+        	public static readonly FapiParameter MicCalOffset;
 		
         	/// <summary>
         	/// MicConnection
         	/// </summary>
-        	public static readonly FapiParameter MicConnection = new FapiParameter() { Offset = 54 };
+        	public static readonly FapiParameter MicConnection;
 		
         	/// <summary>
         	/// MicFelixGainPreAmpOut
         	/// </summary>
-        	public static readonly FapiParameter MicFelixGainPreAmpOut = new FapiParameter() { Offset = 55 };
+        	public static readonly FapiParameter MicFelixGainPreAmpOut;
 		
         	/// <summary>
         	/// MicFrequencyCompensationOffset
         	/// </summary>
-        	public static readonly FapiParameter MicFrequencyCompensationOffset = new FapiParameter() { Offset = 56 };
+        	public static readonly FapiParameter MicFrequencyCompensationOffset;
 		
         	/// <summary>
         	/// MicMode
         	/// </summary>
-        	public static readonly FapiParameter MicMode = new FapiParameter() { Offset = 57 };
+        	public static readonly FapiParameter MicMode;
 		
         	/// <summary>
         	/// MicPrimary
         	/// </summary>
-        	public static readonly FapiParameter MicPrimary = new FapiParameter() { Offset = 58 };
+        	public static readonly FapiParameter MicPrimary;
 		
         	/// <summary>
         	/// MicrophoneDistanceIndex
         	/// </summary>
-        	public static readonly FapiParameter MicrophoneDistanceIndex = new FapiParameter() { Offset = 59 };
+        	public static readonly FapiParameter MicrophoneDistanceIndex;
 		
         	/// <summary>
         	/// NumberOfActiveMicrophones
         	/// </summary>
-        	public static readonly FapiParameter NumberOfActiveMicrophones = new FapiParameter() { Offset = 60 };
+        	public static readonly FapiParameter NumberOfActiveMicrophones;
 		
         	/// <summary>
         	/// OlgFinished
         	/// </summary>
-        	public static readonly FapiParameter OlgFinished = ElectroAcousticTestConfiguration.Parameters_3_0_4_0.OlgFinished;
+        	public static readonly FapiParameter OlgFinished;
 		
         	/// <summary>
         	/// OmniModeForMeasurement
         	/// </summary>
-        	public static readonly FapiParameter OmniModeForMeasurement = new FapiParameter() { Offset = 62 };
+        	public static readonly FapiParameter OmniModeForMeasurement;
 		
         	/// <summary>
         	/// PauAmpLevF
         	/// </summary>
-        	public static readonly FapiParameter PauAmpLevF = new FapiParameter() { Offset = 63 };
+        	public static readonly FapiParameter PauAmpLevF;
 		
         	/// <summary>
         	/// PauAmpLevR
         	/// </summary>
-        	public static readonly FapiParameter PauAmpLevR = new FapiParameter() { Offset = 64 };
+        	public static readonly FapiParameter PauAmpLevR;
 		
         	/// <summary>
         	/// PauAmpTrimStatus
         	/// </summary>
-        	public static readonly FapiParameter PauAmpTrimStatus = new FapiParameter() { Offset = 65 };
+        	public static readonly FapiParameter PauAmpTrimStatus;
 		
         	/// <summary>
         	/// PauMicLevF
         	/// </summary>
-        	public static readonly FapiParameter PauMicLevF = new FapiParameter() { Offset = 66 };
+        	public static readonly FapiParameter PauMicLevF;
 		
         	/// <summary>
         	/// PauMicLevR
         	/// </summary>
-        	public static readonly FapiParameter PauMicLevR = new FapiParameter() { Offset = 67 };
+        	public static readonly FapiParameter PauMicLevR;
 		
         	/// <summary>
         	/// PauMicTrimStatus
         	/// </summary>
-        	public static readonly FapiParameter PauMicTrimStatus = new FapiParameter() { Offset = 68 };
+        	public static readonly FapiParameter PauMicTrimStatus;
 		
         	/// <summary>
         	/// SignalSource
         	/// </summary>
-        	public static readonly FapiParameter SignalSource = new FapiParameter() { Offset = 69 };
+        	public static readonly FapiParameter SignalSource;
 		
         	/// <summary>
         	/// TCoilConnected
         	/// </summary>
-        	public static readonly FapiParameter TCoilConnected = new FapiParameter() { Offset = 70 };
+        	public static readonly FapiParameter TCoilConnected;
 		
         	/// <summary>
         	/// TcoilFelixCurrBooster
         	/// </summary>
-        	public static readonly FapiParameter TcoilFelixCurrBooster = new FapiParameter() { Offset = 71 };
+        	public static readonly FapiParameter TcoilFelixCurrBooster;
 		
         	/// <summary>
         	/// TcoilFelixGainBooster
         	/// </summary>
-        	public static readonly FapiParameter TcoilFelixGainBooster = new FapiParameter() { Offset = 72 };
+        	public static readonly FapiParameter TcoilFelixGainBooster;
 		
         	/// <summary>
         	/// TCoilFelixGainPreAmpIn
         	/// </summary>
-        	public static readonly FapiParameter TCoilFelixGainPreAmpIn = new FapiParameter() { Offset = 73 };
+        	public static readonly FapiParameter TCoilFelixGainPreAmpIn;
 		
         	/// <summary>
         	/// TCoilType
         	/// </summary>
-        	public static readonly FapiParameter TCoilType = new FapiParameter() { Offset = 74 };
+        	public static readonly FapiParameter TCoilType;
 		
         	/// <summary>
         	/// TinnitusFrequencyShapingSet1
         	/// </summary>
-        	public static readonly FapiParameter TinnitusFrequencyShapingSet1 = new FapiParameter() { Offset = 75 };
+        	public static readonly FapiParameter TinnitusFrequencyShapingSet1;
 		
         	/// <summary>
         	/// TrimMagnitudeMatchingMic
         	/// </summary>
-        	public static readonly FapiParameter TrimMagnitudeMatchingMic = new FapiParameter() { Offset = 76 };
+        	public static readonly FapiParameter TrimMagnitudeMatchingMic;
 		
         	/// <summary>
         	/// TrimMicFSensitivity
         	/// </summary>
-        	public static readonly FapiParameter TrimMicFSensitivity = new FapiParameter() { Offset = 77 };
+        	public static readonly FapiParameter TrimMicFSensitivity;
 		
         	/// <summary>
         	/// TrimMicRSensitivity
         	/// </summary>
-        	public static readonly FapiParameter TrimMicRSensitivity = new FapiParameter() { Offset = 78 };
+        	public static readonly FapiParameter TrimMicRSensitivity;
 		
         	/// <summary>
         	/// TrimPhaseMatchingAmp
         	/// </summary>
-        	public static readonly FapiParameter TrimPhaseMatchingAmp = new FapiParameter() { Offset = 79 };
+        	public static readonly FapiParameter TrimPhaseMatchingAmp;
 		
         	/// <summary>
         	/// TrimPhaseMatchingMic
         	/// </summary>
-        	public static readonly FapiParameter TrimPhaseMatchingMic = new FapiParameter() { Offset = 80 };
+        	public static readonly FapiParameter TrimPhaseMatchingMic;
 		
         	/// <summary>
         	/// TrimReceiverEfficiency
         	/// </summary>
-        	public static readonly FapiParameter TrimReceiverEfficiency = new FapiParameter() { Offset = 81 };
+        	public static readonly FapiParameter TrimReceiverEfficiency;
 		
         	/// <summary>
         	/// TrimTCoilSensitivity
         	/// </summary>
-        	public static readonly FapiParameter TrimTCoilSensitivity = new FapiParameter() { Offset = 82 };
+        	public static readonly FapiParameter TrimTCoilSensitivity;
         }
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Serialization;
 using FapiAccessLayer.ProductFapiConfiguration;
 using ElectroAcousticTestConfiguration = FapiAccessLayer.ProductFapiConfiguration.ElectroAcousticTest;
 
@@ -20,15 +18,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor AcceptableBer
 			{
-				// Although the class is named for version 2.0, its properties draw parameters from
-				// many tables: 1_0, 1_0_2_0, 1_0_3_0, 2_0, 2_0_3_0, 3_0, 3_0_4_0, 3_1_5_0,
-				// 3_1_7_0, 4_0, 4_1 and 5_0. Each property names the one table its parameter is
-				// read from. When moving a property to another table, check that the new table
-				// declares a parameter of the same name and kind.
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0_2_0.AcceptableBer);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -36,14 +26,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor ActiveFogFrequencyShaping
 			{
-				get
-				{
-					// This is a vector accessor, so callers receive several numbers rather than
-					// one. Because the same GetReadOnlyNumberValue call serves both scalar and
-					// vector properties, the declared property type is what tells callers which
-					// form to expect.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_0.ActiveFogFrequencyShaping);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -51,13 +34,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<AgcoLowfreqFrequencyStep_2_0> AgcoLowfreqFrequency
 			{
-				get
-				{
-					// AgcoLowfreqFrequency and AgcoReserve come from the 4_0 table, while their
-					// neighbour AgcoLowfreqThreshold comes from 3_0. Each must stay with the table
-					// that declares it.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.AgcoLowfreqFrequency);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -65,13 +42,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<AgcoLowfreqThresholdStep_2_0> AgcoLowfreqThreshold
 			{
-				get
-				{
-					// This reads the 3_0 entry directly. In the 4.0 table, AgcoLowfreqThreshold is
-					// assigned this same 3_0 field, so both refer to one parameter object.
-					// Switching the reference to 4_0 would therefore read the same value.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.AgcoLowfreqThreshold);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -79,10 +50,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<AgcoReserveStep_2_0> AgcoReserve
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.AgcoReserve);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -90,10 +58,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor AmixerDirUpper
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_0.AmixerDirUpper);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -101,10 +66,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<AmixerStatDirStep_2_0> AmixerStatDir
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.AmixerStatDir);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -112,10 +74,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<AuxTCoilFelixGainPreAmpOutStep_2_0> AuxTCoilFelixGainPreAmpOut
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.AuxTCoilFelixGainPreAmpOut);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -123,13 +82,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicA1
 			{
-				get
-				{
-					// The mic biquad is exposed as separate scalar coefficients: A1, A2, B0, B1
-					// and B2, plus input and output scaling. No A0 is exposed. A caller needs all
-					// of these from one reading to rebuild the filter.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicA1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -137,10 +90,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicA2
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicA2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -148,10 +98,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicB0
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicB0);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -159,10 +106,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicB1
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicB1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -170,10 +114,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicB2
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicB2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -181,13 +122,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> BiquadMicGlobalEnable
 			{
-				get
-				{
-					// The mic biquad enable uses YesNoLowercaseStep, not YesNoStep. These are
-					// distinct step types, so comparing against the other one's values does not
-					// compile.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicGlobalEnable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -195,10 +130,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicScalingIn
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicScalingIn);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -206,10 +138,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadMicScalingOut
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadMicScalingOut);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -217,13 +146,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilA1
 			{
-				get
-				{
-					// The telecoil biquad mirrors the mic biquad, with its own coefficients,
-					// scaling and global enable. The two sets are separate parameters and are
-					// never shared.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilA1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -231,10 +154,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilA2
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilA2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -242,10 +162,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilB0
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilB0);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -253,10 +170,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilB1
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilB1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -264,10 +178,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilB2
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilB2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -275,10 +186,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> BiquadTcoilGlobalEnable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilGlobalEnable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -286,10 +194,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilScalingIn
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilScalingIn);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -297,10 +202,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor BiquadTcoilScalingOut
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.BiquadTcoilScalingOut);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -308,13 +210,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<BroadbandGainStep_2_0> BroadbandGain
 			{
-				get
-				{
-					// The value depends on the program, so callers must pick the program when
-					// reading the accessor. A plain step accessor here would hide the per-program
-					// values.
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.BroadbandGain);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -322,10 +218,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<BroadbandMpoModeStep_2_0> BroadbandMpoMode
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.BroadbandMpoMode);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -333,10 +226,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<BwncNotAvailableStep_2_0> BwncNotAvailable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_1_5_0.BwncNotAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -344,10 +234,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<DeviceAcousticTestConfigurationStep_2_0> DeviceAcousticTestConfiguration
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.DeviceAcousticTestConfiguration);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -355,12 +242,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep> DirectionalCheckboxState
 			{
-				get
-				{
-					// This is a program-dependent on/off value, and it comes from the 2_0_3_0
-					// table rather than 4_0.
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_2_0_3_0.DirectionalCheckboxState);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -368,10 +250,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FbcCoefficientFront1
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientFront1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -379,10 +258,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FbcCoefficientFront2
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientFront2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -390,10 +266,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FbcCoefficientFront3
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientFront3);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -401,10 +274,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FbcCoefficientRear1
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientRear1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -412,10 +282,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FbcCoefficientRear2
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientRear2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -423,10 +290,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FbcCoefficientRear3
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientRear3);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -434,10 +298,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<FbcCoefficientScalingStep_2_0> FbcCoefficientScaling
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.FbcCoefficientScaling);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -445,12 +306,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor FelixWirelessFrTrimOffset
 			{
-				get
-				{
-					// This entry comes from the 3_1_7_0 table. MicNfcMaxchannel also comes from
-					// that table.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_1_7_0.FelixWirelessFrTrimOffset);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -458,10 +314,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<FmmLimitLowerStep_2_0> FmmLimitLower
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.FmmLimitLower);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -469,10 +322,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<FmmLimitUpperStep_2_0> FmmLimitUpper
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.FmmLimitUpper);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -480,10 +330,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FmmMismatchFactor
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_0.FmmMismatchFactor);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -491,10 +338,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<FogFrequencyShapingIndexStep_2_0> FogFrequencyShapingIndex
 			{
-				get
-				{
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.FogFrequencyShapingIndex);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -502,10 +346,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FogFrequencyShapingSet1Dir
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FogFrequencyShapingSet1Dir);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -513,10 +354,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FogFrequencyShapingSet1Omni
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FogFrequencyShapingSet1Omni);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -524,10 +362,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor FogFrequencyShapingSet1Tcoil
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.FogFrequencyShapingSet1Tcoil);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -535,10 +370,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor Gain
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.Gain);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -546,10 +378,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor GainBandsAuxTcoil
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.GainBandsAuxTcoil);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -557,10 +386,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor GainBandsMicModeDual
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.GainBandsMicModeDual);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -568,10 +394,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor GainBandsMicModeSingle
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.GainBandsMicModeSingle);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -579,12 +402,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<GpioPinConfigurationStep_2_0> GpioPinConfiguration
 			{
-				get
-				{
-					// GpioPinConfiguration is a step vector, so it yields one step per element
-					// rather than a single step. It is read from the 5_0 table.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.GpioPinConfiguration);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -592,10 +410,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<InputModeStep_2_0> InputMode
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.InputMode);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -603,10 +418,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<InputModeCurveMappingStep_2_0> InputModeCurveMapping
 			{
-				get
-				{
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.InputModeCurveMapping);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -614,10 +426,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor InputTrimLevelmeter
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.InputTrimLevelmeter);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -625,14 +434,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsRfAvailable
 			{
-				get
-				{
-					// There are two separate RF availability parameters. IsRfAvailable is a
-					// YesNoStep taken from the 1_0 table. RfAvailable uses its own step type and
-					// comes from 1_0_2_0. They are different parameters, and this code does not
-					// make them agree.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.IsRfAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -640,11 +442,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsWlsTrimmed
 			{
-				get
-				{
-					// This is a yes/no reading from the 1_0_3_0 table.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0_3_0.IsWlsTrimmed);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -652,10 +450,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MasterGain
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.MasterGain);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -663,15 +458,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MauTrimStatus
 			{
-				get
-				{
-					// This property reads the table entry named MauTrimStatus1000Hz, not one
-					// called MauTrimStatus. The 4.0 table also lists MauTrimStatus500Hz, which no
-					// property in this viewer exposes. Callers get the 1000 Hz status only.
-					// Retargeting the property to another entry changes which trim status they
-					// see.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.MauTrimStatus1000Hz);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -679,10 +466,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MicCalOffset
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicCalOffset);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -690,10 +474,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<MicConnectionStep_2_0> MicConnection
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicConnection);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -701,10 +482,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<MicFelixGainPreAmpOutStep_2_0> MicFelixGainPreAmpOut
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicFelixGainPreAmpOut);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -712,10 +490,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<MicFrequencyCompensationOffsetStep_2_0> MicFrequencyCompensationOffset
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicFrequencyCompensationOffset);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -723,10 +498,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<MicModeStep_2_0> MicMode
 			{
-				get
-				{
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicMode);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -734,10 +506,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MicNfcMaxchannel
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_1_7_0.MicNfcMaxchannel);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -745,10 +514,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<MicPrimaryStep_2_0> MicPrimary
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicPrimary);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -756,10 +522,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<MicrophoneDistanceIndexStep_2_0> MicrophoneDistanceIndex
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.MicrophoneDistanceIndex);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -767,12 +530,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MotionSensorAccelerationX
 			{
-				get
-				{
-					// The acceleration axes are three independent parameters. Read them together
-					// if a consistent vector is needed.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.MotionSensorAccelerationX);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -780,10 +538,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MotionSensorAccelerationY
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.MotionSensorAccelerationY);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -791,10 +546,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor MotionSensorAccelerationZ
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.MotionSensorAccelerationZ);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -802,11 +554,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<MotionSensorAvailableStep_2_0> MotionSensorAvailable
 			{
-				get
-				{
-					// Availability is a separate step parameter from the acceleration readings.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.MotionSensorAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -814,10 +562,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<NfcNotAvailableStep_2_0> NfcNotAvailable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_1_5_0.NfcNotAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -825,10 +570,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<NumberOfActiveGainChannelsStep_2_0> NumberOfActiveGainChannels
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.NumberOfActiveGainChannels);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -836,10 +578,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<NumberOfActiveMicrophonesStep_2_0> NumberOfActiveMicrophones
 			{
-				get
-				{
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.NumberOfActiveMicrophones);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -847,12 +586,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OlgFinishedStep_2_0> OlgFinished
 			{
-				get
-				{
-					// In the 4.0 table, OlgFinished is assigned this same 3_0_4_0 field, so both
-					// names refer to one parameter object.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0_4_0.OlgFinished);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -860,10 +594,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OmniModeForMeasurementStep_2_0> OmniModeForMeasurement
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.OmniModeForMeasurement);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -871,10 +602,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor PauAmpLevF
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.PauAmpLevF);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -882,10 +610,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor PauAmpLevR
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.PauAmpLevR);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -893,10 +618,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor PauAmpTrimStatus
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.PauAmpTrimStatus);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -904,10 +626,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor PauMicLevF
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.PauMicLevF);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -915,10 +634,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor PauMicLevR
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.PauMicLevR);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -926,10 +642,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor PauMicTrimStatus
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.PauMicTrimStatus);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -937,10 +650,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> PhaseInversionAtOutput
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.PhaseInversionAtOutput);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -948,12 +658,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepVectorParameterAccessor<PhysicalGainsStep_2_0> PhysicalGains
 			{
-				get
-				{
-					// PhysicalGains is both program-dependent and a vector. It yields one step
-					// vector per program.
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.PhysicalGains);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -961,10 +666,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<ResonanceCircuitQualityStep_2_0> ResonanceCircuitQuality
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.ResonanceCircuitQuality);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -972,10 +674,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<RfAvailableStep_2_0> RfAvailable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0_2_0.RfAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -983,10 +682,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<RfBootStateStep_2_0> RfBootState
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfBootState);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -994,13 +690,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor RfDeviceNameString
 			{
-				get
-				{
-					// The device name is exposed as a vector of numbers, not a string. Turning it
-					// into text is left to the caller. RfManufacturerString and
-					// RfModelNumberString work the same way.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfDeviceNameString);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1008,10 +698,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor RfHiIdOverride
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_1_5_0.RfHiIdOverride);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1019,12 +706,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor RfMacAddressHigh
 			{
-				get
-				{
-					// The MAC address is split into high and low number parameters. Callers must
-					// combine both to get the full address.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfMacAddressHigh);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1032,10 +714,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor RfMacAddressLow
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfMacAddressLow);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1043,10 +722,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor RfManufacturerString
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfManufacturerString);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1054,10 +730,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor RfModelNumberString
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfModelNumberString);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1065,10 +738,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<RfOperatingModeStep_2_0> RfOperatingMode
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfOperatingMode);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1076,10 +746,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor RfPartnerId
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfPartnerId);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1087,10 +754,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor RfProductionTestOutput
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfProductionTestOutput);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1098,10 +762,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<RfProductionTestStatusStep_2_0> RfProductionTestStatus
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.RfProductionTestStatus);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1109,10 +770,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<RockerSwitchEndlessTrimmerDirectionStep_2_0> RockerSwitchEndlessTrimmerDirection
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.RockerSwitchEndlessTrimmerDirection);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1120,12 +778,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyProgramDependentStepParameterAccessor<SignalSourceStep_2_0> SignalSource
 			{
-				get
-				{
-					// SignalSource is the only property that reads from the 4_1 table. It is
-					// program-dependent.
-					return this.GetReadOnlyProgramDependentStepValue(ElectroAcousticTestConfiguration.Parameters_4_1.SignalSource);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1133,10 +786,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<SlkNotAvailableStep_2_0> SlkNotAvailable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_1_5_0.SlkNotAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1144,13 +794,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<SyncPulseTresholdStep_2_0> SyncPulseTreshold
 			{
-				get
-				{
-					// The name is spelled SyncPulseTreshold in both the property and the table
-					// entry. The spelling must match the declared parameter name exactly, or this
-					// will not compile.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_2_0.SyncPulseTreshold);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1158,10 +802,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoStep> TCoilConnected
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.TCoilConnected);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1169,10 +810,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<TcoilFelixCurrBoosterStep_2_0> TcoilFelixCurrBooster
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.TcoilFelixCurrBooster);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1180,10 +818,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<TcoilFelixGainBoosterStep_2_0> TcoilFelixGainBooster
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.TcoilFelixGainBooster);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1191,10 +826,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<TCoilFelixGainPreAmpInStep_2_0> TCoilFelixGainPreAmpIn
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.TCoilFelixGainPreAmpIn);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1202,10 +834,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<TCoilTypeStep_2_0> TCoilType
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.TCoilType);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1213,10 +842,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepVectorParameterAccessor<TinnitusFrequencyShapingSet1Step_2_0> TinnitusFrequencyShapingSet1
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_4_0.TinnitusFrequencyShapingSet1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1224,12 +850,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> TinnitusVcBinauralSynchronization
 			{
-				get
-				{
-					// The binaural synchronization switches use OnOffLowercaseStep and come from
-					// the 5_0 table. WlsBinauralSyncEnable, by contrast, uses OnOffStep from 1_0.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.TinnitusVcBinauralSynchronization);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1237,10 +858,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor TrimMagnitudeMatchingMic
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.TrimMagnitudeMatchingMic);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1248,12 +866,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor TrimMicSensitivity
 			{
-				get
-				{
-					// The trim values are separate scalar numbers, each read on its own from the
-					// 4_0 table.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.TrimMicSensitivity);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1261,10 +874,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor TrimPhaseMatchingAmp
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.TrimPhaseMatchingAmp);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1272,10 +882,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor TrimPhaseMatchingMic
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.TrimPhaseMatchingMic);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1283,10 +890,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor TrimReceiverEfficiency
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.TrimReceiverEfficiency);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1294,10 +898,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor TrimTCoilSensitivity
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_4_0.TrimTCoilSensitivity);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1305,12 +906,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor UsedNumberOfActiveGainChannels
 			{
-				get
-				{
-					// UsedNumberOfActiveGainChannels is a plain number. NumberOfActiveGainChannels
-					// is a step value, and the two are separate parameters.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_3_0.UsedNumberOfActiveGainChannels);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1318,10 +914,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<UserConfigurationPin1Step_2_0> UserConfigurationPin1
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.UserConfigurationPin1);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1329,10 +922,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<UserConfigurationPin2Step_2_0> UserConfigurationPin2
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.UserConfigurationPin2);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1340,10 +930,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<UserConfigurationPin3Step_2_0> UserConfigurationPin3
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.UserConfigurationPin3);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1351,10 +938,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<UserConfigurationPin4Step_2_0> UserConfigurationPin4
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.UserConfigurationPin4);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1362,10 +946,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OnOffLowercaseStep> VcBinauralSynchronization
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.VcBinauralSynchronization);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1373,10 +954,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<VmicVcoilVoltageStep_2_0> VmicVcoilVoltage
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.VmicVcoilVoltage);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1384,12 +962,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OnOffStep> WirelessEnable
 			{
-				get
-				{
-					// WirelessEnable and WirelessProgrammingMiEnable use OnOffStep. That is a
-					// different step type from the lowercase on/off used elsewhere in this class.
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.WirelessEnable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1397,10 +970,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<WirelessMiSyncStateStep_2_0> WirelessMiSyncState
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.WirelessMiSyncState);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1408,10 +978,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<WirelessMiTrimSuccessStep_2_0> WirelessMiTrimSuccess
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.WirelessMiTrimSuccess);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1419,10 +986,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OnOffStep> WirelessProgrammingMiEnable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_5_0.WirelessProgrammingMiEnable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1430,10 +994,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<WlsAudioTransmissionSchemeStep_2_0> WlsAudioTransmissionScheme
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_3_0.WlsAudioTransmissionScheme);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1441,10 +1002,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<YesNoStep> WlsBinauralSyncAvailable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.WlsBinauralSyncAvailable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1452,10 +1010,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<OnOffStep> WlsBinauralSyncEnable
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.WlsBinauralSyncEnable);
-				}
+				get;
 			}
 		
 			/// <summary>
@@ -1463,10 +1018,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyStepParameterAccessor<WlsTestModeStep_2_0> WlsTestMode
 			{
-				get
-				{
-					return this.GetReadOnlyStepValue(ElectroAcousticTestConfiguration.Parameters_1_0.WlsTestMode);
-				}
+				get;
 			}
 			
 			/// <summary>
@@ -1474,13 +1026,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberCommandParameterAccessor ConfigureRfKeepAlive
 			{
-				get
-				{
-					// From here on, each property returns a command accessor rather than a setting
-					// accessor. Reading the property only returns the accessor. This viewer
-					// exposes the commands but does not issue them.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_2_0.ConfigureRfKeepAlive);
-				}
+				get;
 			}
 			
 			/// <summary>
@@ -1488,12 +1034,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberCommandParameterAccessor RfClearBondingTable
 			{
-				get
-				{
-					// The bonding-table, operation-mode and reboot commands are all taken from the
-					// 1_0_3_0 table.
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0_3_0.RfClearBondingTable);
-				}
+				get;
 			}
 			
 			/// <summary>
@@ -1501,10 +1042,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberCommandParameterAccessor RfClearBondingTableEepromSection
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0_3_0.RfClearBondingTableEepromSection);
-				}
+				get;
 			}
 			
 			/// <summary>
@@ -1512,10 +1050,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberCommandParameterAccessor RfOperationMode
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0_3_0.RfOperationMode);
-				}
+				get;
 			}
 			
 			/// <summary>
@@ -1523,10 +1058,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual ReadOnlyNumberCommandParameterAccessor RfReboot
 			{
-				get
-				{
-					return this.GetReadOnlyNumberValue(ElectroAcousticTestConfiguration.Parameters_1_0_3_0.RfReboot);
-				}
+				get;
 			}
 			#endregion
 		}

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -16,13 +14,13 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Detection.Communication_2_0 GetFirmwareVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 20, bitLength: 8, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 20, 8, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetFittingVersion()
 			{
-				RequestBuilder.ReadVector(serviceId: 200, attributeId: 2, bitLength: 8, vectorLength: 3, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVector(200, 2, 8, 3, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -30,7 +28,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The vectorIndex must stay below the vectorLength of 3, so valid indices are 0, 1
 				// and 2.
-				RequestBuilder.ReadVectorElement(serviceId: 200, attributeId: 2, bitLength: 8, vectorIndex: vectorID, vectorLength: 3, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVectorElement(200, 2, 8, vectorID, 3, FapiParameterType.ClientInput);
 				return this;
 			}
         
@@ -41,7 +39,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Detection.Communication_2_0 SetFittingVersion(System.Collections.Generic.IEnumerable<double> fittingVersion)
 			{
-				RequestBuilder.WriteVector(serviceId: 200, attributeId: 2, bitLength: 8, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
+				RequestBuilder.WriteVector(200, 2, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), fittingVersion);
 				return this;
 			}
 
@@ -49,7 +47,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// A single element is written with the same ufix<8,0> format, at an index from 0
 				// to 2, so the other two elements are left as they are.
-				RequestBuilder.WriteVectorElement(serviceId: 200, attributeId: 2, bitLength: 8, vectorIndex: vectorID, vectorLength: 3, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
+				RequestBuilder.WriteVectorElement(200, 2, 8, vectorID, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), fittingVersion);
 				return this;
 			}
         
@@ -59,19 +57,19 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Detection.Communication_2_0 SetRawFittingVersion(System.Collections.Generic.IEnumerable<uint> fittingVersion)
 			{
-				RequestBuilder.WriteRawVector(serviceId: 200, attributeId: 2, bitLength: 8, parameterType: FapiParameterType.ClientInput, value: fittingVersion);
+				RequestBuilder.WriteRawVector(200, 2, 8, FapiParameterType.ClientInput, fittingVersion);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetRawFittingVersion(uint vectorID, uint fittingVersion)
 			{
-				RequestBuilder.WriteRawVectorElement(serviceId: 200, attributeId: 2, bitLength: 8, vectorIndex: vectorID, vectorLength: 3, parameterType: FapiParameterType.ClientInput, value: fittingVersion);
+				RequestBuilder.WriteRawVectorElement(200, 2, 8, vectorID, 3, FapiParameterType.ClientInput, fittingVersion);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetGattConfigVersion()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 28, bitLength: 8, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 28, 8, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
@@ -80,43 +78,43 @@ namespace FapiAccessLayer.ProductFapiService
 				// Attribute 7 is also the serial number low word, but as ClientInput with 32 bits.
 				// The ClientOutputStatus type and the 5-bit width keep this read separate. A 5-bit
 				// value ranges from 0 to 31.
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 7, bitLength: 5, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 7, 5, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetHiDbVersion()
 			{
-				RequestBuilder.ReadVector(serviceId: 200, attributeId: 3, bitLength: 8, vectorLength: 3, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVector(200, 3, 8, 3, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 GetHiDbVersion(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceId: 200, attributeId: 3, bitLength: 8, vectorIndex: vectorID, vectorLength: 3, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVectorElement(200, 3, 8, vectorID, 3, FapiParameterType.ClientInput);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetHiDbVersion(System.Collections.Generic.IEnumerable<double> hiDbVersion)
 			{
-				RequestBuilder.WriteVector(serviceId: 200, attributeId: 3, bitLength: 8, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
+				RequestBuilder.WriteVector(200, 3, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), hiDbVersion);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetHiDbVersion(uint vectorID, double hiDbVersion)
 			{
-				RequestBuilder.WriteVectorElement(serviceId: 200, attributeId: 3, bitLength: 8, vectorIndex: vectorID, vectorLength: 3, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
+				RequestBuilder.WriteVectorElement(200, 3, 8, vectorID, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), hiDbVersion);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawHiDbVersion(System.Collections.Generic.IEnumerable<uint> hiDbVersion)
 			{
-				RequestBuilder.WriteRawVector(serviceId: 200, attributeId: 3, bitLength: 8, parameterType: FapiParameterType.ClientInput, value: hiDbVersion);
+				RequestBuilder.WriteRawVector(200, 3, 8, FapiParameterType.ClientInput, hiDbVersion);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
 			{
-				RequestBuilder.WriteRawVectorElement(serviceId: 200, attributeId: 3, bitLength: 8, vectorIndex: vectorID, vectorLength: 3, parameterType: FapiParameterType.ClientInput, value: hiDbVersion);
+				RequestBuilder.WriteRawVectorElement(200, 3, 8, vectorID, 3, FapiParameterType.ClientInput, hiDbVersion);
 				return this;
 			}
         
@@ -124,32 +122,32 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This read is ClientOutput with 3 bits and has no setter. Attribute 1 is
 				// read-only through this class.
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 1, bitLength: 3, parameterType: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(200, 1, 3, FapiParameterType.ClientOutput);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetIdentifiedCompanyCode()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 5, bitLength: 6, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 5, 6, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetIdentifiedCompanyCode(double identifiedCompanyCode)
 			{
 				// With 6 bits and ufix<6,0>, accepted values are the integers 0 to 63.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 5, bitLength: 6, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<6,0>"), value: identifiedCompanyCode);
+				RequestBuilder.WriteScalar(200, 5, 6, FapiParameterType.ClientInput, new FormatParameter("ufix<6,0>"), identifiedCompanyCode);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawIdentifiedCompanyCode(uint identifiedCompanyCode)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 5, bitLength: 6, parameterType: FapiParameterType.ClientInput, value: identifiedCompanyCode);
+				RequestBuilder.WriteRawScalar(200, 5, 6, FapiParameterType.ClientInput, identifiedCompanyCode);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetIdentifiedHiTypeHigh()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 8, bitLength: 32, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 8, 32, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -158,31 +156,31 @@ namespace FapiAccessLayer.ProductFapiService
 				// The high and low words of the identified type are separate attributes, 8 (32
 				// bits) and 9 (16 bits). Writing both takes two requests, in whatever order the
 				// caller chains them.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 8, bitLength: 32, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<32,0>"), value: identifiedHiTypeHigh);
+				RequestBuilder.WriteScalar(200, 8, 32, FapiParameterType.ClientInput, new FormatParameter("ufix<32,0>"), identifiedHiTypeHigh);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawIdentifiedHiTypeHigh(uint identifiedHiTypeHigh)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 8, bitLength: 32, parameterType: FapiParameterType.ClientInput, value: identifiedHiTypeHigh);
+				RequestBuilder.WriteRawScalar(200, 8, 32, FapiParameterType.ClientInput, identifiedHiTypeHigh);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetIdentifiedHiTypeLow()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 9, bitLength: 16, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 9, 16, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetIdentifiedHiTypeLow(double identifiedHiTypeLow)
 			{
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 9, bitLength: 16, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<16,0>"), value: identifiedHiTypeLow);
+				RequestBuilder.WriteScalar(200, 9, 16, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), identifiedHiTypeLow);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawIdentifiedHiTypeLow(uint identifiedHiTypeLow)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 9, bitLength: 16, parameterType: FapiParameterType.ClientInput, value: identifiedHiTypeLow);
+				RequestBuilder.WriteRawScalar(200, 9, 16, FapiParameterType.ClientInput, identifiedHiTypeLow);
 				return this;
 			}
 
@@ -191,7 +189,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// Attribute 9 is also used by the identified type low word, but as ClientInput
 				// with 16 bits. This read is told apart only by ClientOutputStatus and its 1-bit
 				// width, so keep both when editing.
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 9, bitLength: 1, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 9, 1, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
@@ -199,25 +197,25 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The three section-ok flags at attributes 36, 37 and 38 are 1-bit status reads
 				// with no setters.
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 36, bitLength: 1, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 36, 1, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetLoadHpSectionOk()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 37, bitLength: 1, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 37, 1, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetLoadTrimSectionOk()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 38, bitLength: 1, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 38, 1, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 GetNumberOfActivePrograms()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 11, bitLength: 3, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 11, 3, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -225,13 +223,13 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// No format parameter is passed, so the enum step value itself is handed to the
 				// builder for the 3-bit field, which holds 0 to 7.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 11, bitLength: 3, parameterType: FapiParameterType.ClientInput, value: numberOfActivePrograms);
+				RequestBuilder.WriteScalar(200, 11, 3, FapiParameterType.ClientInput, numberOfActivePrograms);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetProgrammingTimestamp()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 12, bitLength: 32, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 12, 32, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -239,19 +237,19 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// A 32-bit ufix<32,0> allows 0 to 4294967295. A double holds every integer in that
 				// range exactly, so whole values survive the conversion.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 12, bitLength: 32, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<32,0>"), value: programmingTimestamp);
+				RequestBuilder.WriteScalar(200, 12, 32, FapiParameterType.ClientInput, new FormatParameter("ufix<32,0>"), programmingTimestamp);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawProgrammingTimestamp(uint programmingTimestamp)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 12, bitLength: 32, parameterType: FapiParameterType.ClientInput, value: programmingTimestamp);
+				RequestBuilder.WriteRawScalar(200, 12, 32, FapiParameterType.ClientInput, programmingTimestamp);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetReceiverTypePreset()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 4, bitLength: 5, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 4, 5, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -259,31 +257,31 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The receiver type preset is a 5-bit enum field holding 0 to 31, written without
 				// a format parameter like the other enum setters.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 4, bitLength: 5, parameterType: FapiParameterType.ClientInput, value: receiverTypePreset);
+				RequestBuilder.WriteScalar(200, 4, 5, FapiParameterType.ClientInput, receiverTypePreset);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetRfFirmwareVersionBuild()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 27, bitLength: 8, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 27, 8, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetRfFirmwareVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 25, bitLength: 8, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 25, 8, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetRfFirmwareVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 26, bitLength: 8, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 26, 8, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetSerialNumberHigh()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 6, bitLength: 32, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 6, 32, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -293,31 +291,31 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Detection.Communication_2_0 SetSerialNumberHigh(double serialNumberHigh)
 			{
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 6, bitLength: 32, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<32,0>"), value: serialNumberHigh);
+				RequestBuilder.WriteScalar(200, 6, 32, FapiParameterType.ClientInput, new FormatParameter("ufix<32,0>"), serialNumberHigh);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawSerialNumberHigh(uint serialNumberHigh)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 6, bitLength: 32, parameterType: FapiParameterType.ClientInput, value: serialNumberHigh);
+				RequestBuilder.WriteRawScalar(200, 6, 32, FapiParameterType.ClientInput, serialNumberHigh);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetSerialNumberLow()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 7, bitLength: 32, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 7, 32, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetSerialNumberLow(double serialNumberLow)
 			{
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 7, bitLength: 32, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<32,0>"), value: serialNumberLow);
+				RequestBuilder.WriteScalar(200, 7, 32, FapiParameterType.ClientInput, new FormatParameter("ufix<32,0>"), serialNumberLow);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawSerialNumberLow(uint serialNumberLow)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 7, bitLength: 32, parameterType: FapiParameterType.ClientInput, value: serialNumberLow);
+				RequestBuilder.WriteRawScalar(200, 7, 32, FapiParameterType.ClientInput, serialNumberLow);
 				return this;
 			}
 
@@ -325,13 +323,13 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Shell type is the only attribute here typed ProductInput. The getter and the
 				// setter must keep the same parameter type, or they address different storage.
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 13, bitLength: 3, parameterType: FapiParameterType.ProductInput);
+				RequestBuilder.ReadScalar(200, 13, 3, FapiParameterType.ProductInput);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetShellType(FapiAccessLayer.ProductFapiConfiguration.Detection.ShellTypeStep_2_0 shellType)
 			{
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 13, bitLength: 3, parameterType: FapiParameterType.ProductInput, value: shellType);
+				RequestBuilder.WriteScalar(200, 13, 3, FapiParameterType.ProductInput, shellType);
 				return this;
 			}
         
@@ -339,13 +337,13 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is a 32-bit status read. It can be cleared only through the reset command
 				// with id 2, not by a write.
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 33, bitLength: 32, parameterType: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(200, 33, 32, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetSystemSide()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 0, bitLength: 2, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 0, 2, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -353,26 +351,26 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The system side is a 2-bit field, 0 to 3, written as ClientInput. The identified
 				// side at attribute 9 is a separate 1-bit status read.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 0, bitLength: 2, parameterType: FapiParameterType.ClientInput, value: systemSide);
+				RequestBuilder.WriteScalar(200, 0, 2, FapiParameterType.ClientInput, systemSide);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 GetWirelessAddress()
 			{
-				RequestBuilder.ReadScalar(serviceId: 200, attributeId: 14, bitLength: 8, parameterType: FapiParameterType.ClientInput);
+				RequestBuilder.ReadScalar(200, 14, 8, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Detection.Communication_2_0 SetWirelessAddress(double wirelessAddress)
 			{
 				// The wireless address is 8 bits; ufix<8,0> limits it to the integers 0 to 255.
-				RequestBuilder.WriteScalar(serviceId: 200, attributeId: 14, bitLength: 8, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: wirelessAddress);
+				RequestBuilder.WriteScalar(200, 14, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), wirelessAddress);
 				return this;
 			}
         
 			public virtual Detection.Communication_2_0 SetRawWirelessAddress(uint wirelessAddress)
 			{
-				RequestBuilder.WriteRawScalar(serviceId: 200, attributeId: 14, bitLength: 8, parameterType: FapiParameterType.ClientInput, value: wirelessAddress);
+				RequestBuilder.WriteRawScalar(200, 14, 8, FapiParameterType.ClientInput, wirelessAddress);
 				return this;
 			}
 

@@ -39,9 +39,9 @@ namespace FapiAccessLayer.ProductFapiService
         /// Service, so the pair is selected for version 2.1.
         /// </summary>
         [ImplementsService(Name="ProgrammingInterface", ID=25, Version="2.1", IsReleased=true)]
-        public class Communication_2_1 : SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequestGenerator
+        public class Communication_2_1 : FapiRequestGenerator
         {
-            public Communication_2_1(SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.IFapiRequestBuilder fapiRequestBuilder) : 
+            public Communication_2_1(IFapiRequestBuilder fapiRequestBuilder) : 
                     base(fapiRequestBuilder)
             {
             }
@@ -156,7 +156,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// The base constructor takes the request and callback in the reverse order of this
             /// constructor's parameters.
             /// </summary>
-            public SettingViewer_2_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : 
+            public SettingViewer_2_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : 
                     base(fapiRequest, unknownStepCallback)
             {
                 // Each accessor is bound to the request passed in and decodes with the same format

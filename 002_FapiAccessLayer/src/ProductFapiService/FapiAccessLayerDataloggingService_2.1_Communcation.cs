@@ -1,11 +1,4 @@
 using FapiAccessLayer.Abstractions;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Layers;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Layers.AccessLayer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Layers.FapiCommunicationLayer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Layers.FapiCommunicationLayer.ParameterInfos;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Layers.FapiCommunicationLayer.ParameterInfos.Step;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Layers.FapiCommunicationLayer.ParameterInfos.Format;
-using SHS.SAT.Fitting.Da.FapiSerializer.Primitives;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -2,7 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
     using System;
     using System.Diagnostics.CodeAnalysis;
 
@@ -171,7 +170,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// use the program-dependent accessor. The accessor kind has to follow the parameter
             /// type, or reads would index by program where the value has none.
             /// </summary>
-            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 //no nop
                 FbcEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(11, 0, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
@@ -321,7 +320,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// This viewer has three accessors. There is no FrequencyShiftMode, and ID 1 is decoded
             /// as the delay.
             /// </summary>
-            public SettingViewer_2_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_2_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 //no nop
                 FbcEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(11, 0, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);

@@ -397,7 +397,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// from that request by numeric ID, and step values not in the known set are reported
 			/// through unknownStepCallback.
 			/// </summary>
-			public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+			public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
 				: base(fapiRequest, unknownStepCallback)
 			{
 				// ClientInput index 0 for Enable and ClientOutputStatus index 0 for band 1 share

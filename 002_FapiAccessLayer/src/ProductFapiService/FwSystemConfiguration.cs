@@ -1,11 +1,5 @@
 using System;
-using FapiAccessLayer.ProductFapiParameterAccessor;
-using FapiAccessLayer.ProductFapiParameterAccessor.FapiParameterAccessor;
-using FapiAccessLayer.ProductFapiParameterAccessor.FapiParameterAccessor.ReadOnlyParameterAccessor;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.SettingsViewer;
-using DORVINIX.SAT.Fitting.DeviceAccess.Fapi;
-using DORVINIX.SAT.Fitting.DeviceAccess.Fapi.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService 
 {
@@ -253,13 +247,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// callback), so the arguments are swapped when passed on. Every accessor reads through
             /// the same fapiRequest.
             /// </summary>
-            public SettingViewer_4_0(DORVINIX.SAT.Fitting.DeviceAccess.Fapi.Contracts.IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) 
+            public SettingViewer_4_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) 
                 : base(fapiRequest, unknownStepCallback)
             {
                 // Step accessors also get unknownStepCallback, which receives values that match
                 // none of the listed steps. Number accessors do not take a callback.
-                ActiveFapiRuleset = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.FwSystemConfiguration.ActiveFapiRulesetStep_4_0>(
-                    new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(15, 2,FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.FwSystemConfiguration.ActiveFapiRulesetStep_4_0.Steps),
+                ActiveFapiRuleset = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Detection.ActiveFapiRulesetStep_4_0>(
+                    new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(15, 2,FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.Detection.ActiveFapiRulesetStep_4_0.Steps),
                     unknownStepCallback);
 
                 // The format must be the same ufix<6,0> the Communication setter writes, or the
@@ -305,7 +299,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// The active FAPI ruleset version. Will only be shown, if it differs loaded FAPI ruleset version with the one specified in fitsystemconfiguration.fapirulesetversion
             /// </summary>
-            public virtual ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.FwSystemConfiguration.ActiveFapiRulesetStep_4_0> ActiveFapiRuleset { get; }
+            public virtual ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Detection.ActiveFapiRulesetStep_4_0> ActiveFapiRuleset { get; }
 
             /// <summary>
             /// This parameter defines both size and content of the eeprom structures. Keeping the brandidentifier fixed also serves as a hint to the fitting software, that the eeprom content can remain unchanged even if structures are extended with reserved fields.

@@ -1,11 +1,5 @@
 using System;
-using FapiAccessLayer.ProductFapiParameterAccessor;
-using FapiAccessLayer.ProductFapiParameterAccessor.FapiParameterAccessor;
-using FapiAccessLayer.ProductFapiParameterAccessor.FapiParameterAccessor.ReadOnlyParameterAccessor;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.SettingsViewer;
-using DORVINIX.SAT.Fitting.DeviceAccess.Fapi;
-using DORVINIX.SAT.Fitting.DeviceAccess.Fapi.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService 
 {

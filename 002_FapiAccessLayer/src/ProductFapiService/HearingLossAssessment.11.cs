@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -13,7 +11,7 @@ namespace FapiAccessLayer.ProductFapiService
 		/// class are 4.4.
 		/// </summary>
 		[ImplementsService(Name = "HearingLossAssessment",ID = 41,Version = "4.3",IsReleased = true)]
-		public class SettingViewer_4_3 : FapiSettingViewer
+		public partial class SettingViewer_4_3 : FapiSettingViewer
 		{
 			/// <summary>
 			/// These four accessors have the same names as commands built in Commands_4_4.
@@ -324,7 +322,7 @@ namespace FapiAccessLayer.ProductFapiService
 		/// Parameters_4_4.
 		/// </summary>
 		[ImplementsService(Name = "HearingLossAssessment",ID = 41,Version = "4.4",IsReleased = true)]
-		public class Communication_4_4 : FapiRequestGenerator
+		public partial class Communication_4_4 : FapiRequestGenerator
 		{
 			/// <summary>
 			/// All requests go through the given builder, and each method returns this so that

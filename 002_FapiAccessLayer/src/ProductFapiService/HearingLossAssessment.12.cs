@@ -1,8 +1,5 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-	using DORVINIX.Fitting.Fapi.Framework.Client;
-	using DORVINIX.Fitting.Fapi.Framework.Services;
-	using DORVINIX.Fitting.Fapi.Serializer;
 	using System;
 	using System.Collections.Generic;
 	using FapiAccessLayer.ProductFapiConfiguration;
@@ -19,7 +16,6 @@ namespace FapiAccessLayer.ProductFapiService
 		/// Service configuration/implementation revision: 4.4
 		/// </para>
 		/// </summary>
-		[ImplementsService(Name = "HearingLossAssessment", ID = 41u, Version = "4.4", IsReleased = true)]
 		public partial class Communication_4_4 : FapiRequestGenerator
 		{
 			/// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 
 using FapiAccessLayer;
-using FapiAccessLayer.Fap;
-using FapiAccessLayer.ProductFap;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -28,7 +26,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex4(IEnumerable<double> curveRec2ccIndex4)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 57, channelID: 9, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), values: curveRec2ccIndex4);
+            RequestBuilder.WriteVector(41, 57, 9, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex4);
             return this;
          }
          /// <summary>
@@ -39,7 +37,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex4(uint vectorID, double curveRec2ccIndex4)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 57, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), val: curveRec2ccIndex4);
+            RequestBuilder.WriteVectorElement(41, 57, 9, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex4);
             return this;
          }
          /// <summary>
@@ -49,7 +47,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex4(IEnumerable<uint> curveRec2ccIndex4)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 57, channelID: 9, parameterType: FapiParameterType.ProductInput, values: curveRec2ccIndex4);
+            RequestBuilder.WriteRawVector(41, 57, 9, FapiParameterType.ProductInput, curveRec2ccIndex4);
             return this;
          }
          /// <summary>
@@ -58,7 +56,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex4(uint vectorID, uint curveRec2ccIndex4)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 57, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: curveRec2ccIndex4);
+            RequestBuilder.WriteRawVectorElement(41, 57, 9, vectorID, 31u, FapiParameterType.ProductInput, curveRec2ccIndex4);
             return this;
          }
       #endregion
@@ -71,7 +69,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetCurveRec2ccIndex5()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 58, channelID: 9, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 58, 9, 31u, FapiParameterType.ProductInput);
             return this;
          }
          /// <summary>
@@ -80,7 +78,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetCurveRec2ccIndex5(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 58, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 58, 9, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          /// <summary>
@@ -89,22 +87,22 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex5(IEnumerable<double> curveRec2ccIndex5)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 58, channelID: 9, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), values: curveRec2ccIndex5);
+            RequestBuilder.WriteVector(41, 58, 9, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex5);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex5(uint vectorID, double curveRec2ccIndex5)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 58, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), val: curveRec2ccIndex5);
+            RequestBuilder.WriteVectorElement(41, 58, 9, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex5);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex5(IEnumerable<uint> curveRec2ccIndex5)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 58, channelID: 9, parameterType: FapiParameterType.ProductInput, values: curveRec2ccIndex5);
+            RequestBuilder.WriteRawVector(41, 58, 9, FapiParameterType.ProductInput, curveRec2ccIndex5);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex5(uint vectorID, uint curveRec2ccIndex5)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 58, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: curveRec2ccIndex5);
+            RequestBuilder.WriteRawVectorElement(41, 58, 9, vectorID, 31u, FapiParameterType.ProductInput, curveRec2ccIndex5);
             return this;
          }
       #endregion
@@ -116,32 +114,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetCurveRec2ccIndex6()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 59, channelID: 9, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 59, 9, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetCurveRec2ccIndex6(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 59, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 59, 9, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex6(IEnumerable<double> curveRec2ccIndex6)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 59, channelID: 9, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), values: curveRec2ccIndex6);
+            RequestBuilder.WriteVector(41, 59, 9, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex6);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex6(uint vectorID, double curveRec2ccIndex6)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 59, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), val: curveRec2ccIndex6);
+            RequestBuilder.WriteVectorElement(41, 59, 9, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex6);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex6(IEnumerable<uint> curveRec2ccIndex6)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 59, channelID: 9, parameterType: FapiParameterType.ProductInput, values: curveRec2ccIndex6);
+            RequestBuilder.WriteRawVector(41, 59, 9, FapiParameterType.ProductInput, curveRec2ccIndex6);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex6(uint vectorID, uint curveRec2ccIndex6)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 59, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: curveRec2ccIndex6);
+            RequestBuilder.WriteRawVectorElement(41, 59, 9, vectorID, 31u, FapiParameterType.ProductInput, curveRec2ccIndex6);
             return this;
          }
       #endregion
@@ -153,32 +151,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetCurveRec2ccIndex7()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 60, channelID: 9, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 60, 9, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetCurveRec2ccIndex7(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 60, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 60, 9, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex7(IEnumerable<double> curveRec2ccIndex7)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 60, channelID: 9, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), values: curveRec2ccIndex7);
+            RequestBuilder.WriteVector(41, 60, 9, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex7);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex7(uint vectorID, double curveRec2ccIndex7)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 60, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<9,2>"), val: curveRec2ccIndex7);
+            RequestBuilder.WriteVectorElement(41, 60, 9, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<9,2>"), curveRec2ccIndex7);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex7(IEnumerable<uint> curveRec2ccIndex7)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 60, channelID: 9, parameterType: FapiParameterType.ProductInput, values: curveRec2ccIndex7);
+            RequestBuilder.WriteRawVector(41, 60, 9, FapiParameterType.ProductInput, curveRec2ccIndex7);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawCurveRec2ccIndex7(uint vectorID, uint curveRec2ccIndex7)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 60, channelID: 9, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: curveRec2ccIndex7);
+            RequestBuilder.WriteRawVectorElement(41, 60, 9, vectorID, 31u, FapiParameterType.ProductInput, curveRec2ccIndex7);
             return this;
          }
       #endregion
@@ -193,7 +191,7 @@ namespace FapiAccessLayer.ProductFapiService
             // This is a scalar read at element 0, channel 1. Element 0 is also used by
             // maxLevelHlCurve, but that one is on channel 10 with the ClientOutput type. The
             // channel and parameter type are what keep these two apart.
-            RequestBuilder.ReadScalar(serviceID: 41, elementID: 0, channelID: 1, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadScalar(41, 0, 1, FapiParameterType.ProductInput);
             return this;
          }
          /// <summary>
@@ -205,7 +203,7 @@ namespace FapiAccessLayer.ProductFapiService
             // The enum is cast to Step before writing, so the device receives the enum's
             // underlying step value. Renumbering HearingLossAssessmentAvailableStep_4_0 changes
             // what is written.
-            RequestBuilder.WriteScalar(serviceID: 41, elementID: 0, channelID: 1, parameterType: FapiParameterType.ProductInput, val: (Step)hearingLossAssessmentAvailable);
+            RequestBuilder.WriteScalar(41, 0, 1, FapiParameterType.ProductInput, (Step)hearingLossAssessmentAvailable);
             return this;
          }
       #endregion
@@ -217,7 +215,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelHlCurve()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 0, channelID: 10, 31u, parameterType: FapiParameterType.ClientOutput);
+            RequestBuilder.ReadVector(41, 0, 10, 31u, FapiParameterType.ClientOutput);
             return this;
          }
          /// <summary>
@@ -226,7 +224,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelHlCurve(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 0, channelID: 10, vectorID: vectorID, 31u, parameterType: FapiParameterType.ClientOutput);
+            RequestBuilder.ReadVectorElement(41, 0, 10, vectorID, 31u, FapiParameterType.ClientOutput);
             return this;
          }
       #endregion
@@ -239,34 +237,34 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicHp()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 64, channelID: 7, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 64, 7, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicHp(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 64, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 64, 7, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicHp(IEnumerable<double> maxLevelSplRicHp)
          {
             // "ufix<7,0>" differs from the curve format, so values that suit the curves cannot be
             // copied here unchanged.
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 64, channelID: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), values: maxLevelSplRicHp);
+            RequestBuilder.WriteVector(41, 64, 7, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicHp);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicHp(uint vectorID, double maxLevelSplRicHp)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 64, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), val: maxLevelSplRicHp);
+            RequestBuilder.WriteVectorElement(41, 64, 7, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicHp);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicHp(IEnumerable<uint> maxLevelSplRicHp)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 64, channelID: 7, parameterType: FapiParameterType.ProductInput, values: maxLevelSplRicHp);
+            RequestBuilder.WriteRawVector(41, 64, 7, FapiParameterType.ProductInput, maxLevelSplRicHp);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicHp(uint vectorID, uint maxLevelSplRicHp)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 64, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: maxLevelSplRicHp);
+            RequestBuilder.WriteRawVectorElement(41, 64, 7, vectorID, 31u, FapiParameterType.ProductInput, maxLevelSplRicHp);
             return this;
          }
       #endregion
@@ -277,32 +275,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicM()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 62, channelID: 7, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 62, 7, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicM(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 62, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 62, 7, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicM(IEnumerable<double> maxLevelSplRicM)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 62, channelID: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), values: maxLevelSplRicM);
+            RequestBuilder.WriteVector(41, 62, 7, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicM);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicM(uint vectorID, double maxLevelSplRicM)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 62, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), val: maxLevelSplRicM);
+            RequestBuilder.WriteVectorElement(41, 62, 7, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicM);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicM(IEnumerable<uint> maxLevelSplRicM)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 62, channelID: 7, parameterType: FapiParameterType.ProductInput, values: maxLevelSplRicM);
+            RequestBuilder.WriteRawVector(41, 62, 7, FapiParameterType.ProductInput, maxLevelSplRicM);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicM(uint vectorID, uint maxLevelSplRicM)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 62, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: maxLevelSplRicM);
+            RequestBuilder.WriteRawVectorElement(41, 62, 7, vectorID, 31u, FapiParameterType.ProductInput, maxLevelSplRicM);
             return this;
          }
       #endregion
@@ -313,32 +311,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicP()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 63, channelID: 7, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 63, 7, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicP(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 63, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 63, 7, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicP(IEnumerable<double> maxLevelSplRicP)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 63, channelID: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), values: maxLevelSplRicP);
+            RequestBuilder.WriteVector(41, 63, 7, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicP);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicP(uint vectorID, double maxLevelSplRicP)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 63, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), val: maxLevelSplRicP);
+            RequestBuilder.WriteVectorElement(41, 63, 7, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicP);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicP(IEnumerable<uint> maxLevelSplRicP)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 63, channelID: 7, parameterType: FapiParameterType.ProductInput, values: maxLevelSplRicP);
+            RequestBuilder.WriteRawVector(41, 63, 7, FapiParameterType.ProductInput, maxLevelSplRicP);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicP(uint vectorID, uint maxLevelSplRicP)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 63, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: maxLevelSplRicP);
+            RequestBuilder.WriteRawVectorElement(41, 63, 7, vectorID, 31u, FapiParameterType.ProductInput, maxLevelSplRicP);
             return this;
          }
       #endregion
@@ -349,32 +347,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicSorNoRic()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 61, channelID: 7, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 61, 7, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMaxLevelSplRicSorNoRic(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 61, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 61, 7, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicSorNoRic(IEnumerable<double> maxLevelSplRicSorNoRic)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 61, channelID: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), values: maxLevelSplRicSorNoRic);
+            RequestBuilder.WriteVector(41, 61, 7, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicSorNoRic);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMaxLevelSplRicSorNoRic(uint vectorID, double maxLevelSplRicSorNoRic)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 61, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<7,0>"), val: maxLevelSplRicSorNoRic);
+            RequestBuilder.WriteVectorElement(41, 61, 7, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<7,0>"), maxLevelSplRicSorNoRic);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicSorNoRic(IEnumerable<uint> maxLevelSplRicSorNoRic)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 61, channelID: 7, parameterType: FapiParameterType.ProductInput, values: maxLevelSplRicSorNoRic);
+            RequestBuilder.WriteRawVector(41, 61, 7, FapiParameterType.ProductInput, maxLevelSplRicSorNoRic);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMaxLevelSplRicSorNoRic(uint vectorID, uint maxLevelSplRicSorNoRic)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 61, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: maxLevelSplRicSorNoRic);
+            RequestBuilder.WriteRawVectorElement(41, 61, 7, vectorID, 31u, FapiParameterType.ProductInput, maxLevelSplRicSorNoRic);
             return this;
          }
       #endregion
@@ -386,34 +384,34 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthEarmoldDefault()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 47, channelID: 6, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 47, 6, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthEarmoldDefault(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 47, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 47, 6, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthEarmoldDefault(IEnumerable<double> moldLengthEarmoldDefault)
          {
             // The double values are scaled by the builder according to "ufix<6,2>". The SetRaw
             // variants bypass this conversion.
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 47, channelID: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), values: moldLengthEarmoldDefault);
+            RequestBuilder.WriteVector(41, 47, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthEarmoldDefault);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthEarmoldDefault(uint vectorID, double moldLengthEarmoldDefault)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 47, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), val: moldLengthEarmoldDefault);
+            RequestBuilder.WriteVectorElement(41, 47, 6, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthEarmoldDefault);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthEarmoldDefault(IEnumerable<uint> moldLengthEarmoldDefault)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 47, channelID: 6, parameterType: FapiParameterType.ProductInput, values: moldLengthEarmoldDefault);
+            RequestBuilder.WriteRawVector(41, 47, 6, FapiParameterType.ProductInput, moldLengthEarmoldDefault);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthEarmoldDefault(uint vectorID, uint moldLengthEarmoldDefault)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 47, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: moldLengthEarmoldDefault);
+            RequestBuilder.WriteRawVectorElement(41, 47, 6, vectorID, 31u, FapiParameterType.ProductInput, moldLengthEarmoldDefault);
             return this;
          }
       #endregion
@@ -424,32 +422,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthEarmoldLong()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 48, channelID: 6, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 48, 6, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthEarmoldLong(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 48, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 48, 6, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthEarmoldLong(IEnumerable<double> moldLengthEarmoldLong)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 48, channelID: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), values: moldLengthEarmoldLong);
+            RequestBuilder.WriteVector(41, 48, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthEarmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthEarmoldLong(uint vectorID, double moldLengthEarmoldLong)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 48, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), val: moldLengthEarmoldLong);
+            RequestBuilder.WriteVectorElement(41, 48, 6, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthEarmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthEarmoldLong(IEnumerable<uint> moldLengthEarmoldLong)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 48, channelID: 6, parameterType: FapiParameterType.ProductInput, values: moldLengthEarmoldLong);
+            RequestBuilder.WriteRawVector(41, 48, 6, FapiParameterType.ProductInput, moldLengthEarmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthEarmoldLong(uint vectorID, uint moldLengthEarmoldLong)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 48, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: moldLengthEarmoldLong);
+            RequestBuilder.WriteRawVectorElement(41, 48, 6, vectorID, 31u, FapiParameterType.ProductInput, moldLengthEarmoldLong);
             return this;
          }
       #endregion
@@ -461,32 +459,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthEarmoldSPLong()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 52, channelID: 6, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 52, 6, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthEarmoldSPLong(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 52, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 52, 6, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthEarmoldSPLong(IEnumerable<double> moldLengthEarmoldSPLong)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 52, channelID: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), values: moldLengthEarmoldSPLong);
+            RequestBuilder.WriteVector(41, 52, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthEarmoldSPLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthEarmoldSPLong(uint vectorID, double moldLengthEarmoldSPLong)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 52, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), val: moldLengthEarmoldSPLong);
+            RequestBuilder.WriteVectorElement(41, 52, 6, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthEarmoldSPLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthEarmoldSPLong(IEnumerable<uint> moldLengthEarmoldSPLong)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 52, channelID: 6, parameterType: FapiParameterType.ProductInput, values: moldLengthEarmoldSPLong);
+            RequestBuilder.WriteRawVector(41, 52, 6, FapiParameterType.ProductInput, moldLengthEarmoldSPLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthEarmoldSPLong(uint vectorID, uint moldLengthEarmoldSPLong)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 52, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: moldLengthEarmoldSPLong);
+            RequestBuilder.WriteRawVectorElement(41, 52, 6, vectorID, 31u, FapiParameterType.ProductInput, moldLengthEarmoldSPLong);
             return this;
          }
       #endregion
@@ -497,32 +495,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthRicMClicmoldLong()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 50, channelID: 6, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 50, 6, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthRicMClicmoldLong(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 50, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 50, 6, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthRicMClicmoldLong(IEnumerable<double> moldLengthRicMClicmoldLong)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 50, channelID: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), values: moldLengthRicMClicmoldLong);
+            RequestBuilder.WriteVector(41, 50, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicMClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthRicMClicmoldLong(uint vectorID, double moldLengthRicMClicmoldLong)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 50, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), val: moldLengthRicMClicmoldLong);
+            RequestBuilder.WriteVectorElement(41, 50, 6, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicMClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthRicMClicmoldLong(IEnumerable<uint> moldLengthRicMClicmoldLong)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 50, channelID: 6, parameterType: FapiParameterType.ProductInput, values: moldLengthRicMClicmoldLong);
+            RequestBuilder.WriteRawVector(41, 50, 6, FapiParameterType.ProductInput, moldLengthRicMClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthRicMClicmoldLong(uint vectorID, uint moldLengthRicMClicmoldLong)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 50, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: moldLengthRicMClicmoldLong);
+            RequestBuilder.WriteRawVectorElement(41, 50, 6, vectorID, 31u, FapiParameterType.ProductInput, moldLengthRicMClicmoldLong);
             return this;
          }
       #endregion
@@ -533,32 +531,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthRicPClicmoldLong()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 51, channelID: 6, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 51, 6, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthRicPClicmoldLong(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 51, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 51, 6, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthRicPClicmoldLong(IEnumerable<double> moldLengthRicPClicmoldLong)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 51, channelID: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), values: moldLengthRicPClicmoldLong);
+            RequestBuilder.WriteVector(41, 51, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicPClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthRicPClicmoldLong(uint vectorID, double moldLengthRicPClicmoldLong)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 51, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), val: moldLengthRicPClicmoldLong);
+            RequestBuilder.WriteVectorElement(41, 51, 6, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicPClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthRicPClicmoldLong(IEnumerable<uint> moldLengthRicPClicmoldLong)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 51, channelID: 6, parameterType: FapiParameterType.ProductInput, values: moldLengthRicPClicmoldLong);
+            RequestBuilder.WriteRawVector(41, 51, 6, FapiParameterType.ProductInput, moldLengthRicPClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthRicPClicmoldLong(uint vectorID, uint moldLengthRicPClicmoldLong)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 51, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: moldLengthRicPClicmoldLong);
+            RequestBuilder.WriteRawVectorElement(41, 51, 6, vectorID, 31u, FapiParameterType.ProductInput, moldLengthRicPClicmoldLong);
             return this;
          }
       #endregion
@@ -570,32 +568,32 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthRicSClicmoldLong()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 49, channelID: 6, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 49, 6, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetMoldLengthRicSClicmoldLong(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 49, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 49, 6, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthRicSClicmoldLong(IEnumerable<double> moldLengthRicSClicmoldLong)
          {
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 49, channelID: 6, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), values: moldLengthRicSClicmoldLong);
+            RequestBuilder.WriteVector(41, 49, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicSClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetMoldLengthRicSClicmoldLong(uint vectorID, double moldLengthRicSClicmoldLong)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 49, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("ufix<6,2>"), val: moldLengthRicSClicmoldLong);
+            RequestBuilder.WriteVectorElement(41, 49, 6, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicSClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthRicSClicmoldLong(IEnumerable<uint> moldLengthRicSClicmoldLong)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 49, channelID: 6, parameterType: FapiParameterType.ProductInput, values: moldLengthRicSClicmoldLong);
+            RequestBuilder.WriteRawVector(41, 49, 6, FapiParameterType.ProductInput, moldLengthRicSClicmoldLong);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawMoldLengthRicSClicmoldLong(uint vectorID, uint moldLengthRicSClicmoldLong)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 49, channelID: 6, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: moldLengthRicSClicmoldLong);
+            RequestBuilder.WriteRawVectorElement(41, 49, 6, vectorID, 31u, FapiParameterType.ProductInput, moldLengthRicSClicmoldLong);
             return this;
          }
       #endregion
@@ -608,24 +606,24 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetVentCorrectionClickSleeveClosed()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 29, channelID: 7, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 29, 7, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetVentCorrectionClickSleeveClosed(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 29, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 29, 7, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetVentCorrectionClickSleeveClosed(IEnumerable<double> ventCorrectionClickSleeveClosed)
          {
             // The double values go through "fix<7,2>". A raw write of the same number is not
             // equivalent.
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 29, channelID: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("fix<7,2>"), values: ventCorrectionClickSleeveClosed);
+            RequestBuilder.WriteVector(41, 29, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveClosed);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetVentCorrectionClickSleeveClosed(uint vectorID, double ventCorrectionClickSleeveClosed)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 29, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("fix<7,2>"), val: ventCorrectionClickSleeveClosed);
+            RequestBuilder.WriteVectorElement(41, 29, 7, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveClosed);
             return this;
          }
          /// <summary>
@@ -634,12 +632,12 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetRawVentCorrectionClickSleeveClosed(IEnumerable<uint> ventCorrectionClickSleeveClosed)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 29, channelID: 7, parameterType: FapiParameterType.ProductInput, values: ventCorrectionClickSleeveClosed);
+            RequestBuilder.WriteRawVector(41, 29, 7, FapiParameterType.ProductInput, ventCorrectionClickSleeveClosed);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawVentCorrectionClickSleeveClosed(uint vectorID, uint ventCorrectionClickSleeveClosed)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 29, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: ventCorrectionClickSleeveClosed);
+            RequestBuilder.WriteRawVectorElement(41, 29, 7, vectorID, 31u, FapiParameterType.ProductInput, ventCorrectionClickSleeveClosed);
             return this;
          }
       #endregion
@@ -650,34 +648,34 @@ namespace FapiAccessLayer.ProductFapiService
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 GetVentCorrectionClickSleeveOpen()
          {
-            RequestBuilder.ReadVector(serviceID: 41, elementID: 30, channelID: 7, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVector(41, 30, 7, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 GetVentCorrectionClickSleeveOpen(uint vectorID)
          {
-            RequestBuilder.ReadVectorElement(serviceID: 41, elementID: 30, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput);
+            RequestBuilder.ReadVectorElement(41, 30, 7, vectorID, 31u, FapiParameterType.ProductInput);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetVentCorrectionClickSleeveOpen(IEnumerable<double> ventCorrectionClickSleeveOpen)
          {
             // This uses the same format and channel as the closed-sleeve element, and differs only
             // in element ID.
-            RequestBuilder.WriteVector(serviceID: 41, elementID: 30, channelID: 7, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("fix<7,2>"), values: ventCorrectionClickSleeveOpen);
+            RequestBuilder.WriteVector(41, 30, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveOpen);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetVentCorrectionClickSleeveOpen(uint vectorID, double ventCorrectionClickSleeveOpen)
          {
-            RequestBuilder.WriteVectorElement(serviceID: 41, elementID: 30, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, format: new FormatParameter("fix<7,2>"), val: ventCorrectionClickSleeveOpen);
+            RequestBuilder.WriteVectorElement(41, 30, 7, vectorID, 31u, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveOpen);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawVentCorrectionClickSleeveOpen(IEnumerable<uint> ventCorrectionClickSleeveOpen)
          {
-            RequestBuilder.WriteRawVector(serviceID: 41, elementID: 30, channelID: 7, parameterType: FapiParameterType.ProductInput, values: ventCorrectionClickSleeveOpen);
+            RequestBuilder.WriteRawVector(41, 30, 7, FapiParameterType.ProductInput, ventCorrectionClickSleeveOpen);
             return this;
          }
          public virtual HearingLossAssessment.Communication_4_0 SetRawVentCorrectionClickSleeveOpen(uint vectorID, uint ventCorrectionClickSleeveOpen)
          {
-            RequestBuilder.WriteRawVectorElement(serviceID: 41, elementID: 30, channelID: 7, vectorID: vectorID, 31u, parameterType: FapiParameterType.ProductInput, val: ventCorrectionClickSleeveOpen);
+            RequestBuilder.WriteRawVectorElement(41, 30, 7, vectorID, 31u, FapiParameterType.ProductInput, ventCorrectionClickSleeveOpen);
             return this;
          }
       #endregion

@@ -1,4 +1,4 @@
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -7,7 +7,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// parameter ID here uses service number 41, which matches the ID in the attribute below. If
     /// the service ID changes, every NumericFapiParameterID in the constructor must change with it.
     /// </summary>
-    public class HearingLossAssessment : ProductFapiConfiguration.HearingLossAssessment
+    public partial class HearingLossAssessment : ProductFapiConfiguration.HearingLossAssessment
     {
         /// <summary>
         /// The name, ID and version here must stay in step with the parameter IDs built in the

@@ -1,10 +1,5 @@
 #pragma warning disable
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializers;
-using FapiAccessLayerFacility = DORVINIX.SAT.FittingApplication.FapiAccessLayer.Abstractions.FapiAccessLayerFacility;
-using FapiSendReceiveStatus = DORVINIX.SAT.FittingApplication.FapiAccessLayer.Abstractions.FapiSendReceiveStatus;
-using static DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.FapiRequestGeneratorUtilities;
 
 namespace FapiAccessLayer.ProductFapiService
 {

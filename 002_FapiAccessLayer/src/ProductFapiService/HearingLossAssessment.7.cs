@@ -2,11 +2,7 @@ namespace FapiAccessLayer.ProductFapiService
 {
     #region Using Directives
 
-    using FapiAccessLayer.FapiFramework;
     using System.Collections.Generic;
-    using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-    using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-    using FapiAccessLayer.Attributes;
 
     #endregion Using Directives
 

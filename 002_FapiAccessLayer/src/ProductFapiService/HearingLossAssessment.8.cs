@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
 
 #pragma warning disable CA1812 // Klasse ist anscheinend nicht intern und wird nie instanziiert. Entfernen Sie den Code, der instanziiert wird, oder ändern Sie ihn in "internal"/"Friend".
@@ -25,7 +24,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // FormatParameter, so the caller must already hold the encoded form. Id 51 differs
                 // from the 49 used by the MoldLengthRicSClicmoldLong methods, so the P and S
                 // variants are separate parameters.
-                RequestBuilder.WriteRawVector(41, 51, 6, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, moldLengthRicPClicmoldLong);
+                RequestBuilder.WriteRawVector(41, 51, 6, FapiParameterType.ProductInput, moldLengthRicPClicmoldLong);
                 // Returning this lets several requests be queued in one chained expression. An
                 // override should return the same instance, or the chain continues on a different
                 // builder.
@@ -42,7 +41,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // vectorID is 0-based and is passed on unchanged. This method does no range check
                 // of its own.
-                RequestBuilder.WriteRawVectorElement(41, 51, 6, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, moldLengthRicPClicmoldLong);
+                RequestBuilder.WriteRawVectorElement(41, 51, 6, vectorID, 31, FapiParameterType.ProductInput, moldLengthRicPClicmoldLong);
                 return this;
             }
 
@@ -54,7 +53,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This read uses the same 41, 49, 6 as the MoldLengthRicSClicmoldLong writes
                 // below, so it addresses the parameter that both the scaled and raw setters write.
-                RequestBuilder.ReadVector(41, 49, 6, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 49, 6, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -67,7 +66,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Only the entry at vectorID is requested, not the whole vector. The trailing 31
                 // is the same as in the whole-vector read.
-                RequestBuilder.ReadVectorElement(41, 49, 6, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 49, 6, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -80,7 +79,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The third argument, 6, equals the first number in "ufix<6,2>". Change both
                 // together, or the size passed and the format will disagree.
-                RequestBuilder.WriteVector(41, 49, 6, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicSClicmoldLong);
+                RequestBuilder.WriteVector(41, 49, 6, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicSClicmoldLong);
                 return this;
             }
 
@@ -95,7 +94,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The element write uses the same format string as the whole-vector write, so
                 // element and vector writes to this parameter share one encoding. Keep the two
                 // strings identical.
-                RequestBuilder.WriteVectorElement(41, 49, 6, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicSClicmoldLong);
+                RequestBuilder.WriteVectorElement(41, 49, 6, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("ufix<6,2>"), moldLengthRicSClicmoldLong);
                 return this;
             }
 
@@ -108,7 +107,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the raw counterpart of SetMoldLengthRicSClicmoldLong with the same 41,
                 // 49, 6. The two differ only in whether a format converts the value.
-                RequestBuilder.WriteRawVector(41, 49, 6, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, moldLengthRicSClicmoldLong);
+                RequestBuilder.WriteRawVector(41, 49, 6, FapiParameterType.ProductInput, moldLengthRicSClicmoldLong);
                 return this;
             }
 
@@ -122,7 +121,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The raw element write passes no format, so the uint is sent without scaling,
                 // unlike the double overload above.
-                RequestBuilder.WriteRawVectorElement(41, 49, 6, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, moldLengthRicSClicmoldLong);
+                RequestBuilder.WriteRawVectorElement(41, 49, 6, vectorID, 31, FapiParameterType.ProductInput, moldLengthRicSClicmoldLong);
                 return this;
             }
 
@@ -135,7 +134,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The vent-type corrections use ids 24 to 31, one per vent type, and all use 7 as
                 // the third argument. The methods are listed in name order, not id order, so check
                 // the id itself when adding or moving one.
-                RequestBuilder.ReadVector(41, 29, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 29, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -147,7 +146,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionClickSleeveClosed(uint vectorID)
             {
                 // The element read for id 29 uses the same trailing 31 as all other element calls.
-                RequestBuilder.ReadVectorElement(41, 29, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 29, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -161,7 +160,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Vent corrections use "fix<7,2>" with 7 as the third argument, while mold lengths
                 // use "ufix<6,2>" with 6. Don't copy a format or size from one family to the
                 // other.
-                RequestBuilder.WriteVector(41, 29, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveClosed);
+                RequestBuilder.WriteVector(41, 29, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveClosed);
                 return this;
             }
 
@@ -175,7 +174,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the scaled element write for id 29. The double is converted with
                 // "fix<7,2>", the same as the whole-vector write above it.
-                RequestBuilder.WriteVectorElement(41, 29, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveClosed);
+                RequestBuilder.WriteVectorElement(41, 29, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveClosed);
                 return this;
             }
 
@@ -188,7 +187,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The raw whole-vector write for id 29 takes uints already in device form. This
                 // method does no null or length check on the sequence.
-                RequestBuilder.WriteRawVector(41, 29, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClickSleeveClosed);
+                RequestBuilder.WriteRawVector(41, 29, 7, FapiParameterType.ProductInput, ventCorrectionClickSleeveClosed);
                 return this;
             }
 
@@ -200,7 +199,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionClickSleeveClosed(uint vectorID, uint ventCorrectionClickSleeveClosed)
             {
-                RequestBuilder.WriteRawVectorElement(41, 29, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClickSleeveClosed);
+                RequestBuilder.WriteRawVectorElement(41, 29, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionClickSleeveClosed);
                 return this;
             }
 
@@ -212,7 +211,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ClickSleeveOpen is id 30, between ClickSleeveClosed (29) and Closed (31), even
                 // though the names sort differently.
-                RequestBuilder.ReadVector(41, 30, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 30, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -223,7 +222,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionClickSleeveOpen(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 30, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 30, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -236,7 +235,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This write targets the same 41, 30, 7 as the reads above, so it updates what
                 // GetVentCorrectionClickSleeveOpen returns.
-                RequestBuilder.WriteVector(41, 30, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveOpen);
+                RequestBuilder.WriteVector(41, 30, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveOpen);
                 return this;
             }
 
@@ -248,7 +247,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionClickSleeveOpen(uint vectorID, double ventCorrectionClickSleeveOpen)
             {
-                RequestBuilder.WriteVectorElement(41, 30, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveOpen);
+                RequestBuilder.WriteVectorElement(41, 30, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveOpen);
                 return this;
             }
 
@@ -260,7 +259,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionClickSleeveOpen(System.Collections.Generic.IEnumerable<uint> ventCorrectionClickSleeveOpen)
             {
                 // The raw write to id 30 takes no FormatParameter. Values must already be encoded.
-                RequestBuilder.WriteRawVector(41, 30, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClickSleeveOpen);
+                RequestBuilder.WriteRawVector(41, 30, 7, FapiParameterType.ProductInput, ventCorrectionClickSleeveOpen);
                 return this;
             }
 
@@ -272,7 +271,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionClickSleeveOpen(uint vectorID, uint ventCorrectionClickSleeveOpen)
             {
-                RequestBuilder.WriteRawVectorElement(41, 30, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClickSleeveOpen);
+                RequestBuilder.WriteRawVectorElement(41, 30, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionClickSleeveOpen);
                 return this;
             }
 
@@ -284,7 +283,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ClickSleeveVented is id 28, the lowest of the ClickSleeve group, although it is
                 // listed after ClickSleeveOpen.
-                RequestBuilder.ReadVector(41, 28, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 28, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -295,7 +294,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionClickSleeveVented(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 28, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 28, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -308,7 +307,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the scaled write to id 28. It uses the same "fix<7,2>" as every vent
                 // correction.
-                RequestBuilder.WriteVector(41, 28, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveVented);
+                RequestBuilder.WriteVector(41, 28, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveVented);
                 return this;
             }
 
@@ -320,7 +319,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionClickSleeveVented(uint vectorID, double ventCorrectionClickSleeveVented)
             {
-                RequestBuilder.WriteVectorElement(41, 28, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveVented);
+                RequestBuilder.WriteVectorElement(41, 28, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClickSleeveVented);
                 return this;
             }
 
@@ -332,7 +331,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionClickSleeveVented(System.Collections.Generic.IEnumerable<uint> ventCorrectionClickSleeveVented)
             {
                 // The raw write to id 28 sends the uints unchanged.
-                RequestBuilder.WriteRawVector(41, 28, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClickSleeveVented);
+                RequestBuilder.WriteRawVector(41, 28, 7, FapiParameterType.ProductInput, ventCorrectionClickSleeveVented);
                 return this;
             }
 
@@ -344,7 +343,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionClickSleeveVented(uint vectorID, uint ventCorrectionClickSleeveVented)
             {
-                RequestBuilder.WriteRawVectorElement(41, 28, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClickSleeveVented);
+                RequestBuilder.WriteRawVectorElement(41, 28, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionClickSleeveVented);
                 return this;
             }
 
@@ -357,7 +356,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The id here is 31, the same number that every read and element call passes as a
                 // later argument. The two are separate arguments, so when editing, keep the
                 // parameter id in second position and the trailing 31 where it is.
-                RequestBuilder.ReadVector(41, 31, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 31, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -370,7 +369,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // For the element read of Closed, the second argument (31) is the parameter id and
                 // the fifth (31) is the constant shared by all element calls.
-                RequestBuilder.ReadVectorElement(41, 31, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 31, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -383,7 +382,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The scaled write to id 31 uses "fix<7,2>". Its id coincides with the trailing
                 // constant, but the two are separate arguments.
-                RequestBuilder.WriteVector(41, 31, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClosed);
+                RequestBuilder.WriteVector(41, 31, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClosed);
                 return this;
             }
 
@@ -397,7 +396,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // In this element write, the 31 in second place is the parameter id and the 31
                 // after vectorID is the shared constant. Swapping them would still compile.
-                RequestBuilder.WriteVectorElement(41, 31, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClosed);
+                RequestBuilder.WriteVectorElement(41, 31, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionClosed);
                 return this;
             }
 
@@ -409,7 +408,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionClosed(System.Collections.Generic.IEnumerable<uint> ventCorrectionClosed)
             {
                 // The raw whole-vector write to id 31 has no format, so the values go as given.
-                RequestBuilder.WriteRawVector(41, 31, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClosed);
+                RequestBuilder.WriteRawVector(41, 31, 7, FapiParameterType.ProductInput, ventCorrectionClosed);
                 return this;
             }
 
@@ -423,7 +422,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // For the raw element write to Closed, the same two-31 layout applies as in the
                 // scaled element write above.
-                RequestBuilder.WriteRawVectorElement(41, 31, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionClosed);
+                RequestBuilder.WriteRawVectorElement(41, 31, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionClosed);
                 return this;
             }
 
@@ -435,7 +434,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // InstantFitClosed is id 26. The InstantFit ids run 24 Open, 25 SemiOpen, 26
                 // Closed, 27 Double, which is not the order of the methods in this file.
-                RequestBuilder.ReadVector(41, 26, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 26, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -446,7 +445,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitClosed(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 26, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 26, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -458,7 +457,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitClosed(System.Collections.Generic.IEnumerable<double> ventCorrectionInstantFitClosed)
             {
                 // This is the scaled write to id 26, with the same format as all vent corrections.
-                RequestBuilder.WriteVector(41, 26, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitClosed);
+                RequestBuilder.WriteVector(41, 26, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitClosed);
                 return this;
             }
 
@@ -470,7 +469,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitClosed(uint vectorID, double ventCorrectionInstantFitClosed)
             {
-                RequestBuilder.WriteVectorElement(41, 26, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitClosed);
+                RequestBuilder.WriteVectorElement(41, 26, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitClosed);
                 return this;
             }
 
@@ -482,7 +481,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitClosed(System.Collections.Generic.IEnumerable<uint> ventCorrectionInstantFitClosed)
             {
                 // The raw write to id 26 takes uints in device form.
-                RequestBuilder.WriteRawVector(41, 26, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitClosed);
+                RequestBuilder.WriteRawVector(41, 26, 7, FapiParameterType.ProductInput, ventCorrectionInstantFitClosed);
                 return this;
             }
 
@@ -494,7 +493,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitClosed(uint vectorID, uint ventCorrectionInstantFitClosed)
             {
-                RequestBuilder.WriteRawVectorElement(41, 26, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitClosed);
+                RequestBuilder.WriteRawVectorElement(41, 26, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionInstantFitClosed);
                 return this;
             }
 
@@ -505,7 +504,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitDouble()
             {
                 // InstantFitDouble is id 27, the highest of the InstantFit ids.
-                RequestBuilder.ReadVector(41, 27, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 27, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -516,7 +515,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitDouble(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 27, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 27, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -528,7 +527,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitDouble(System.Collections.Generic.IEnumerable<double> ventCorrectionInstantFitDouble)
             {
                 // This is the scaled write to id 27.
-                RequestBuilder.WriteVector(41, 27, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitDouble);
+                RequestBuilder.WriteVector(41, 27, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitDouble);
                 return this;
             }
 
@@ -540,7 +539,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitDouble(uint vectorID, double ventCorrectionInstantFitDouble)
             {
-                RequestBuilder.WriteVectorElement(41, 27, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitDouble);
+                RequestBuilder.WriteVectorElement(41, 27, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitDouble);
                 return this;
             }
 
@@ -552,7 +551,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitDouble(System.Collections.Generic.IEnumerable<uint> ventCorrectionInstantFitDouble)
             {
                 // The raw write to id 27 passes no FormatParameter.
-                RequestBuilder.WriteRawVector(41, 27, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitDouble);
+                RequestBuilder.WriteRawVector(41, 27, 7, FapiParameterType.ProductInput, ventCorrectionInstantFitDouble);
                 return this;
             }
 
@@ -564,7 +563,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitDouble(uint vectorID, uint ventCorrectionInstantFitDouble)
             {
-                RequestBuilder.WriteRawVectorElement(41, 27, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitDouble);
+                RequestBuilder.WriteRawVectorElement(41, 27, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionInstantFitDouble);
                 return this;
             }
 
@@ -575,7 +574,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitOpen()
             {
                 // InstantFitOpen is id 24, the lowest vent-type id in this class.
-                RequestBuilder.ReadVector(41, 24, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 24, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -586,7 +585,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitOpen(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 24, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 24, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -598,7 +597,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitOpen(System.Collections.Generic.IEnumerable<double> ventCorrectionInstantFitOpen)
             {
                 // This is the scaled write to id 24.
-                RequestBuilder.WriteVector(41, 24, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitOpen);
+                RequestBuilder.WriteVector(41, 24, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitOpen);
                 return this;
             }
 
@@ -610,7 +609,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitOpen(uint vectorID, double ventCorrectionInstantFitOpen)
             {
-                RequestBuilder.WriteVectorElement(41, 24, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitOpen);
+                RequestBuilder.WriteVectorElement(41, 24, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitOpen);
                 return this;
             }
 
@@ -622,7 +621,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitOpen(System.Collections.Generic.IEnumerable<uint> ventCorrectionInstantFitOpen)
             {
                 // The raw write to id 24 sends the uints unchanged.
-                RequestBuilder.WriteRawVector(41, 24, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitOpen);
+                RequestBuilder.WriteRawVector(41, 24, 7, FapiParameterType.ProductInput, ventCorrectionInstantFitOpen);
                 return this;
             }
 
@@ -634,7 +633,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitOpen(uint vectorID, uint ventCorrectionInstantFitOpen)
             {
-                RequestBuilder.WriteRawVectorElement(41, 24, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitOpen);
+                RequestBuilder.WriteRawVectorElement(41, 24, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionInstantFitOpen);
                 return this;
             }
 
@@ -645,7 +644,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitSemiOpen()
             {
                 // InstantFitSemiOpen is id 25.
-                RequestBuilder.ReadVector(41, 25, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 25, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -656,7 +655,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionInstantFitSemiOpen(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 25, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 25, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -668,7 +667,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitSemiOpen(System.Collections.Generic.IEnumerable<double> ventCorrectionInstantFitSemiOpen)
             {
                 // This is the scaled write to id 25.
-                RequestBuilder.WriteVector(41, 25, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitSemiOpen);
+                RequestBuilder.WriteVector(41, 25, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitSemiOpen);
                 return this;
             }
 
@@ -680,7 +679,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionInstantFitSemiOpen(uint vectorID, double ventCorrectionInstantFitSemiOpen)
             {
-                RequestBuilder.WriteVectorElement(41, 25, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitSemiOpen);
+                RequestBuilder.WriteVectorElement(41, 25, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionInstantFitSemiOpen);
                 return this;
             }
 
@@ -692,7 +691,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitSemiOpen(System.Collections.Generic.IEnumerable<uint> ventCorrectionInstantFitSemiOpen)
             {
                 // The raw write to id 25 passes no format.
-                RequestBuilder.WriteRawVector(41, 25, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitSemiOpen);
+                RequestBuilder.WriteRawVector(41, 25, 7, FapiParameterType.ProductInput, ventCorrectionInstantFitSemiOpen);
                 return this;
             }
 
@@ -704,7 +703,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionInstantFitSemiOpen(uint vectorID, uint ventCorrectionInstantFitSemiOpen)
             {
-                RequestBuilder.WriteRawVectorElement(41, 25, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionInstantFitSemiOpen);
+                RequestBuilder.WriteRawVectorElement(41, 25, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionInstantFitSemiOpen);
                 return this;
             }
 
@@ -716,7 +715,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The Long methods use ids 33, 35, 37, 39, 41, 43 and 45 in name order, stepping
                 // by 2. Don't assume the next length takes the next integer.
-                RequestBuilder.ReadVector(41, 33, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 33, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -727,7 +726,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong0d8mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 33, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 33, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -740,7 +739,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the scaled write to id 33, using the same "fix<7,2>" as the vent-type
                 // corrections.
-                RequestBuilder.WriteVector(41, 33, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong0d8mm);
+                RequestBuilder.WriteVector(41, 33, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong0d8mm);
                 return this;
             }
 
@@ -752,7 +751,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong0d8mm(uint vectorID, double ventCorrectionLong0d8mm)
             {
-                RequestBuilder.WriteVectorElement(41, 33, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong0d8mm);
+                RequestBuilder.WriteVectorElement(41, 33, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong0d8mm);
                 return this;
             }
 
@@ -764,7 +763,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong0d8mm(System.Collections.Generic.IEnumerable<uint> ventCorrectionLong0d8mm)
             {
                 // The raw write to id 33 takes uints already in device form.
-                RequestBuilder.WriteRawVector(41, 33, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong0d8mm);
+                RequestBuilder.WriteRawVector(41, 33, 7, FapiParameterType.ProductInput, ventCorrectionLong0d8mm);
                 return this;
             }
 
@@ -776,7 +775,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong0d8mm(uint vectorID, uint ventCorrectionLong0d8mm)
             {
-                RequestBuilder.WriteRawVectorElement(41, 33, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong0d8mm);
+                RequestBuilder.WriteRawVectorElement(41, 33, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionLong0d8mm);
                 return this;
             }
 
@@ -787,7 +786,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong1d0mm()
             {
                 // Long1d0mm is id 35, two above Long0d8mm.
-                RequestBuilder.ReadVector(41, 35, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 35, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -798,7 +797,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong1d0mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 35, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 35, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -810,7 +809,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong1d0mm(System.Collections.Generic.IEnumerable<double> ventCorrectionLong1d0mm)
             {
                 // This is the scaled write to id 35.
-                RequestBuilder.WriteVector(41, 35, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d0mm);
+                RequestBuilder.WriteVector(41, 35, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d0mm);
                 return this;
             }
 
@@ -822,7 +821,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong1d0mm(uint vectorID, double ventCorrectionLong1d0mm)
             {
-                RequestBuilder.WriteVectorElement(41, 35, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d0mm);
+                RequestBuilder.WriteVectorElement(41, 35, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d0mm);
                 return this;
             }
 
@@ -834,7 +833,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong1d0mm(System.Collections.Generic.IEnumerable<uint> ventCorrectionLong1d0mm)
             {
                 // The raw write to id 35 passes no format.
-                RequestBuilder.WriteRawVector(41, 35, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong1d0mm);
+                RequestBuilder.WriteRawVector(41, 35, 7, FapiParameterType.ProductInput, ventCorrectionLong1d0mm);
                 return this;
             }
 
@@ -846,7 +845,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong1d0mm(uint vectorID, uint ventCorrectionLong1d0mm)
             {
-                RequestBuilder.WriteRawVectorElement(41, 35, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong1d0mm);
+                RequestBuilder.WriteRawVectorElement(41, 35, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionLong1d0mm);
                 return this;
             }
 
@@ -857,7 +856,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong1d3mm()
             {
                 // Long1d3mm is id 37.
-                RequestBuilder.ReadVector(41, 37, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 37, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -868,7 +867,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong1d3mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 37, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 37, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -880,7 +879,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong1d3mm(System.Collections.Generic.IEnumerable<double> ventCorrectionLong1d3mm)
             {
                 // This is the scaled write to id 37.
-                RequestBuilder.WriteVector(41, 37, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d3mm);
+                RequestBuilder.WriteVector(41, 37, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d3mm);
                 return this;
             }
 
@@ -892,7 +891,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong1d3mm(uint vectorID, double ventCorrectionLong1d3mm)
             {
-                RequestBuilder.WriteVectorElement(41, 37, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d3mm);
+                RequestBuilder.WriteVectorElement(41, 37, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d3mm);
                 return this;
             }
 
@@ -904,7 +903,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong1d3mm(System.Collections.Generic.IEnumerable<uint> ventCorrectionLong1d3mm)
             {
                 // The raw write to id 37 sends the values as given.
-                RequestBuilder.WriteRawVector(41, 37, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong1d3mm);
+                RequestBuilder.WriteRawVector(41, 37, 7, FapiParameterType.ProductInput, ventCorrectionLong1d3mm);
                 return this;
             }
 
@@ -916,7 +915,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong1d3mm(uint vectorID, uint ventCorrectionLong1d3mm)
             {
-                RequestBuilder.WriteRawVectorElement(41, 37, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong1d3mm);
+                RequestBuilder.WriteRawVectorElement(41, 37, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionLong1d3mm);
                 return this;
             }
 
@@ -927,7 +926,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong1d6mm()
             {
                 // Long1d6mm is id 39.
-                RequestBuilder.ReadVector(41, 39, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 39, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -938,7 +937,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong1d6mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 39, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 39, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -950,7 +949,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong1d6mm(System.Collections.Generic.IEnumerable<double> ventCorrectionLong1d6mm)
             {
                 // This is the scaled write to id 39.
-                RequestBuilder.WriteVector(41, 39, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d6mm);
+                RequestBuilder.WriteVector(41, 39, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d6mm);
                 return this;
             }
 
@@ -962,7 +961,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong1d6mm(uint vectorID, double ventCorrectionLong1d6mm)
             {
-                RequestBuilder.WriteVectorElement(41, 39, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d6mm);
+                RequestBuilder.WriteVectorElement(41, 39, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong1d6mm);
                 return this;
             }
 
@@ -974,7 +973,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong1d6mm(System.Collections.Generic.IEnumerable<uint> ventCorrectionLong1d6mm)
             {
                 // The raw write to id 39 passes no format.
-                RequestBuilder.WriteRawVector(41, 39, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong1d6mm);
+                RequestBuilder.WriteRawVector(41, 39, 7, FapiParameterType.ProductInput, ventCorrectionLong1d6mm);
                 return this;
             }
 
@@ -986,7 +985,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong1d6mm(uint vectorID, uint ventCorrectionLong1d6mm)
             {
-                RequestBuilder.WriteRawVectorElement(41, 39, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong1d6mm);
+                RequestBuilder.WriteRawVectorElement(41, 39, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionLong1d6mm);
                 return this;
             }
 
@@ -998,7 +997,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Long2d0mm is id 41, the same number as the first argument. The two are separate
                 // arguments, so keep them in place when editing.
-                RequestBuilder.ReadVector(41, 41, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 41, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1009,7 +1008,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong2d0mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 41, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 41, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1022,7 +1021,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the scaled write to id 41. Here the first and second arguments are both
                 // 41 but mean different positions.
-                RequestBuilder.WriteVector(41, 41, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d0mm);
+                RequestBuilder.WriteVector(41, 41, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d0mm);
                 return this;
             }
 
@@ -1034,7 +1033,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong2d0mm(uint vectorID, double ventCorrectionLong2d0mm)
             {
-                RequestBuilder.WriteVectorElement(41, 41, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d0mm);
+                RequestBuilder.WriteVectorElement(41, 41, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d0mm);
                 return this;
             }
 
@@ -1046,7 +1045,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong2d0mm(System.Collections.Generic.IEnumerable<uint> ventCorrectionLong2d0mm)
             {
                 // The raw write to id 41 also has 41 in both the first and second positions.
-                RequestBuilder.WriteRawVector(41, 41, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong2d0mm);
+                RequestBuilder.WriteRawVector(41, 41, 7, FapiParameterType.ProductInput, ventCorrectionLong2d0mm);
                 return this;
             }
 
@@ -1058,7 +1057,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong2d0mm(uint vectorID, uint ventCorrectionLong2d0mm)
             {
-                RequestBuilder.WriteRawVectorElement(41, 41, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong2d0mm);
+                RequestBuilder.WriteRawVectorElement(41, 41, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionLong2d0mm);
                 return this;
             }
 
@@ -1069,7 +1068,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong2d5mm()
             {
                 // Long2d5mm is id 43.
-                RequestBuilder.ReadVector(41, 43, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 43, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1080,7 +1079,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong2d5mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 43, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 43, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1092,7 +1091,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong2d5mm(System.Collections.Generic.IEnumerable<double> ventCorrectionLong2d5mm)
             {
                 // This is the scaled write to id 43.
-                RequestBuilder.WriteVector(41, 43, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d5mm);
+                RequestBuilder.WriteVector(41, 43, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d5mm);
                 return this;
             }
 
@@ -1104,7 +1103,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetVentCorrectionLong2d5mm(uint vectorID, double ventCorrectionLong2d5mm)
             {
-                RequestBuilder.WriteVectorElement(41, 43, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d5mm);
+                RequestBuilder.WriteVectorElement(41, 43, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong2d5mm);
                 return this;
             }
 
@@ -1116,7 +1115,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong2d5mm(System.Collections.Generic.IEnumerable<uint> ventCorrectionLong2d5mm)
             {
                 // The raw write to id 43 passes no format.
-                RequestBuilder.WriteRawVector(41, 43, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong2d5mm);
+                RequestBuilder.WriteRawVector(41, 43, 7, FapiParameterType.ProductInput, ventCorrectionLong2d5mm);
                 return this;
             }
 
@@ -1128,7 +1127,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 SetRawVentCorrectionLong2d5mm(uint vectorID, uint ventCorrectionLong2d5mm)
             {
-                RequestBuilder.WriteRawVectorElement(41, 43, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, ventCorrectionLong2d5mm);
+                RequestBuilder.WriteRawVectorElement(41, 43, 7, vectorID, 31, FapiParameterType.ProductInput, ventCorrectionLong2d5mm);
                 return this;
             }
 
@@ -1139,7 +1138,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong3d0mm()
             {
                 // Long3d0mm is id 45, the highest id among the Long methods.
-                RequestBuilder.ReadVector(41, 45, 7, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVector(41, 45, 7, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1150,7 +1149,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns></returns>
             public virtual HearingLossAssessment.Communication_4_3 GetVentCorrectionLong3d0mm(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(41, 45, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput);
+                RequestBuilder.ReadVectorElement(41, 45, 7, vectorID, 31, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -1163,7 +1162,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the scaled write to id 45, with the same format as the other vent
                 // corrections.
-                RequestBuilder.WriteVector(41, 45, 7, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong3d0mm);
+                RequestBuilder.WriteVector(41, 45, 7, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong3d0mm);
                 return this;
             }
 
@@ -1177,7 +1176,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The scaled element write to id 45 passes vectorID unchecked, like every element
                 // call here.
-                RequestBuilder.WriteVectorElement(41, 45, 7, vectorID, 31, SHS.SAT.Fitting.Da.FapiSerializer.FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong3d0mm);
+                RequestBuilder.WriteVectorElement(41, 45, 7, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<7,2>"), ventCorrectionLong3d0mm);
                 return this;
             }
         }

@@ -1,9 +1,4 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.DataTypes;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.DataTypes.SpecialTypes;
-using SHS.SAT.Fitting.Da.FapiSerializer.FapiISContract;
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class HearingLossAssessment : FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment

@@ -42,7 +42,7 @@ namespace FapiAccessLayer.ProductFapiService {
 				// Command 0 of service 41 takes two one-bit arguments, one per step ID, in the
 				// order issClient then issUseCase. Swapping the arguments or widening them changes
 				// the payload layout the device decodes.
-				RequestBuilder.SendCommand(41, 0, new FapiCommandParameters(new BinaryArgument(issClient.ID, 1), new BinaryArgument(issUseCase.ID, 1)));
+				RequestBuilder.SendCommand(41, 0, new FapiCommandParameters(new BinaryArgument((uint)issClient.ID, 1), new BinaryArgument((uint)issUseCase.ID, 1)));
 				return this;
 			}
 			/// <summary>
@@ -64,7 +64,7 @@ namespace FapiAccessLayer.ProductFapiService {
 				// with no fraction bits, so whole values 0 to 127 fit. For example, a level of
 				// 65.0 is sent as 65. The frequency step ID follows in 5 bits, so argument order
 				// and widths must match command 2.
-				RequestBuilder.SendCommand(41, 2, new FapiCommandParameters(new BinaryArgument(new FormatParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), 7), new BinaryArgument(toneFrequency.ID, 5)));
+				RequestBuilder.SendCommand(41, 2, new FapiCommandParameters(new BinaryArgument(new FormatParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), 7), new BinaryArgument((uint)toneFrequency.ID, 5)));
 				return this;
 			}
 			/// <summary>
@@ -83,7 +83,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			public virtual HearingLossAssessment.Communication_4_4 SendInsituToneTimeOnCommand(CommandInput_ToneDurationForTimeOnStep_4_4 toneDurationForTimeOn) {
 				// The tone on-duration is sent only as a step ID in a 6-bit field, so only IDs 0
 				// to 63 fit in the payload.
-				RequestBuilder.SendCommand(41, 4, new FapiCommandParameters(new BinaryArgument(toneDurationForTimeOn.ID, 6)));
+				RequestBuilder.SendCommand(41, 4, new FapiCommandParameters(new BinaryArgument((uint)toneDurationForTimeOn.ID, 6)));
 				return this;
 			}
 			/// <summary>
@@ -93,7 +93,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			public virtual HearingLossAssessment.Communication_4_4 SendInsituToneTimeOffCommand(CommandInput_ToneDurationForTimeOffStep_4_4 toneDurationForTimeOff) {
 				// The tone off-duration uses the same 6-bit step-ID layout as time on, but it goes
 				// to command 5.
-				RequestBuilder.SendCommand(41, 5, new FapiCommandParameters(new BinaryArgument(toneDurationForTimeOff.ID, 6)));
+				RequestBuilder.SendCommand(41, 5, new FapiCommandParameters(new BinaryArgument((uint)toneDurationForTimeOff.ID, 6)));
 				return this;
 			}
 			/// <summary>
@@ -102,7 +102,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			/// <param name="toneCycles">Input parameter 'toneCycles' of type 'HllToneCycles'.</param>
 			public virtual HearingLossAssessment.Communication_4_4 SendInsituToneNumberOfCyclesCommand(CommandInput_ToneCyclesStep_4_4 toneCycles) {
 				// The cycle count is sent as a 3-bit step ID, so IDs 0 to 7 fit.
-				RequestBuilder.SendCommand(41, 6, new FapiCommandParameters(new BinaryArgument(toneCycles.ID, 3)));
+				RequestBuilder.SendCommand(41, 6, new FapiCommandParameters(new BinaryArgument((uint)toneCycles.ID, 3)));
 				return this;
 			}
 			/// <summary>
@@ -134,7 +134,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			/// <param name="sequenceNumber">Input parameter 'sequenceNumber' of type 'HlaaSequenceNumber'.</param>
 			public virtual HearingLossAssessment.Communication_4_4 SendHlaaPlaySequenceCommand(CommandInput_SequenceNumberStep_4_4 sequenceNumber) {
 				// The sequence number is sent as a 4-bit step ID, so IDs 0 to 15 fit.
-				RequestBuilder.SendCommand(41, 10, new FapiCommandParameters(new BinaryArgument(sequenceNumber.ID, 4)));
+				RequestBuilder.SendCommand(41, 10, new FapiCommandParameters(new BinaryArgument((uint)sequenceNumber.ID, 4)));
 				return this;
 			}
 			/// <summary>
@@ -143,7 +143,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			/// <param name="frequencyIndex">Input parameter 'frequencyIndex' of type 'HlaFrequencyIndex'.</param>
 			public virtual HearingLossAssessment.Communication_4_4 SendHlaaSetFrequencyCommand(CommandInput_FrequencyIndexStep_4_4 frequencyIndex) {
 				// The frequency index is sent as a 2-bit step ID, so only IDs 0 to 3 fit.
-				RequestBuilder.SendCommand(41, 11, new FapiCommandParameters(new BinaryArgument(frequencyIndex.ID, 2)));
+				RequestBuilder.SendCommand(41, 11, new FapiCommandParameters(new BinaryArgument((uint)frequencyIndex.ID, 2)));
 				return this;
 			}
 			/// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FS.Dorvinix.Sat.Fitting.Da.FapiFramework.Contracts;
 using FapiAccessLayer.Abstractions;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -19,7 +18,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The vector ID picks one element. The 31 passed beside it matches the value given
 				// to every whole-vector read.
-				var request = RequestBuilder.ReadVectorElement(41, 12, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 12, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				// Each method returns the same instance, so calls can be chained. No result of the
 				// read comes back through the return value.
@@ -36,7 +35,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// The whole-vector write carries no element count argument, so the enumerable
 				// supplies all the elements written. It must use the same format string as the
 				// single-element write, or the two paths would scale values differently.
-				var request = RequestBuilder.WriteVector(41, 12, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d0mm);
+				RequestBuilder.WriteVector(41, 12, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d0mm);
 				
 				return this;
 			}
@@ -47,7 +46,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 SetVentOutLong1d0mm(uint vectorID, double ventOutLong1d0mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 12, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d0mm);
+				RequestBuilder.WriteVectorElement(41, 12, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d0mm);
 
 				return this;
 			}
@@ -58,14 +57,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 SetRawVentOutLong1d0mm(IEnumerable<uint> ventOutLong1d0mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 12, 8, FapiParameterType.ProductInput, ventOutLong1d0mm);
+				RequestBuilder.WriteRawVector(41, 12, 8, FapiParameterType.ProductInput, ventOutLong1d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong1d0mm(uint vectorID, uint ventOutLong1d0mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 12, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong1d0mm);
+				RequestBuilder.WriteRawVectorElement(41, 12, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong1d0mm);
 
 				return this;
 			}
@@ -79,210 +78,210 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_4_2 GetVentOutLong1d3mm()
 			{
 				// The whole-vector read passes no vector ID, only the shared 8 and 31.
-				var request = RequestBuilder.ReadVector(41, 14, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 14, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong1d3mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 14, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 14, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong1d3mm(IEnumerable<double> ventOutLong1d3mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 14, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d3mm);
+				RequestBuilder.WriteVector(41, 14, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d3mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong1d3mm(uint vectorID, double ventOutLong1d3mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 14, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d3mm);
+				RequestBuilder.WriteVectorElement(41, 14, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d3mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong1d3mm(IEnumerable<uint> ventOutLong1d3mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 14, 8, FapiParameterType.ProductInput, ventOutLong1d3mm);
+				RequestBuilder.WriteRawVector(41, 14, 8, FapiParameterType.ProductInput, ventOutLong1d3mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong1d3mm(uint vectorID, uint ventOutLong1d3mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 14, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong1d3mm);
+				RequestBuilder.WriteRawVectorElement(41, 14, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong1d3mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong1d6mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 16, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 16, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong1d6mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 16, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 16, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong1d6mm(IEnumerable<double> ventOutLong1d6mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 16, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d6mm);
+				RequestBuilder.WriteVector(41, 16, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d6mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong1d6mm(uint vectorID, double ventOutLong1d6mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 16, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d6mm);
+				RequestBuilder.WriteVectorElement(41, 16, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong1d6mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong1d6mm(IEnumerable<uint> ventOutLong1d6mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 16, 8, FapiParameterType.ProductInput, ventOutLong1d6mm);
+				RequestBuilder.WriteRawVector(41, 16, 8, FapiParameterType.ProductInput, ventOutLong1d6mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong1d6mm(uint vectorID, uint ventOutLong1d6mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 16, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong1d6mm);
+				RequestBuilder.WriteRawVectorElement(41, 16, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong1d6mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong2d0mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 18, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 18, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong2d0mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 18, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 18, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong2d0mm(IEnumerable<double> ventOutLong2d0mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 18, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d0mm);
+				RequestBuilder.WriteVector(41, 18, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong2d0mm(uint vectorID, double ventOutLong2d0mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 18, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d0mm);
+				RequestBuilder.WriteVectorElement(41, 18, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong2d0mm(IEnumerable<uint> ventOutLong2d0mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 18, 8, FapiParameterType.ProductInput, ventOutLong2d0mm);
+				RequestBuilder.WriteRawVector(41, 18, 8, FapiParameterType.ProductInput, ventOutLong2d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong2d0mm(uint vectorID, uint ventOutLong2d0mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 18, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong2d0mm);
+				RequestBuilder.WriteRawVectorElement(41, 18, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong2d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong2d5mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 20, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 20, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong2d5mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 20, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 20, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong2d5mm(IEnumerable<double> ventOutLong2d5mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 20, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d5mm);
+				RequestBuilder.WriteVector(41, 20, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d5mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong2d5mm(uint vectorID, double ventOutLong2d5mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 20, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d5mm);
+				RequestBuilder.WriteVectorElement(41, 20, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong2d5mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong2d5mm(IEnumerable<uint> ventOutLong2d5mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 20, 8, FapiParameterType.ProductInput, ventOutLong2d5mm);
+				RequestBuilder.WriteRawVector(41, 20, 8, FapiParameterType.ProductInput, ventOutLong2d5mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong2d5mm(uint vectorID, uint ventOutLong2d5mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 20, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong2d5mm);
+				RequestBuilder.WriteRawVectorElement(41, 20, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong2d5mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong3d0mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 22, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 22, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutLong3d0mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 22, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 22, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong3d0mm(IEnumerable<double> ventOutLong3d0mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 22, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong3d0mm);
+				RequestBuilder.WriteVector(41, 22, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong3d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutLong3d0mm(uint vectorID, double ventOutLong3d0mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 22, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong3d0mm);
+				RequestBuilder.WriteVectorElement(41, 22, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutLong3d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong3d0mm(IEnumerable<uint> ventOutLong3d0mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 22, 8, FapiParameterType.ProductInput, ventOutLong3d0mm);
+				RequestBuilder.WriteRawVector(41, 22, 8, FapiParameterType.ProductInput, ventOutLong3d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutLong3d0mm(uint vectorID, uint ventOutLong3d0mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 22, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong3d0mm);
+				RequestBuilder.WriteRawVectorElement(41, 22, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutLong3d0mm);
 
 				return this;
 			}
@@ -293,42 +292,42 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 GetVentOutOpen()
 			{
-				var request = RequestBuilder.ReadVector(41, 23, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 23, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutOpen(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 23, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 23, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutOpen(IEnumerable<double> ventOutOpen)
 			{
-				var request = RequestBuilder.WriteVector(41, 23, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutOpen);
+				RequestBuilder.WriteVector(41, 23, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutOpen);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutOpen(uint vectorID, double ventOutOpen)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 23, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutOpen);
+				RequestBuilder.WriteVectorElement(41, 23, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutOpen);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutOpen(IEnumerable<uint> ventOutOpen)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 23, 8, FapiParameterType.ProductInput, ventOutOpen);
+				RequestBuilder.WriteRawVector(41, 23, 8, FapiParameterType.ProductInput, ventOutOpen);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutOpen(uint vectorID, uint ventOutOpen)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 23, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutOpen);
+				RequestBuilder.WriteRawVectorElement(41, 23, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutOpen);
 
 				return this;
 			}
@@ -339,42 +338,42 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 GetVentOutShort0d8mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 9, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 9, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort0d8mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 9, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 9, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort0d8mm(IEnumerable<double> ventOutShort0d8mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 9, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort0d8mm);
+				RequestBuilder.WriteVector(41, 9, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort0d8mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort0d8mm(uint vectorID, double ventOutShort0d8mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 9, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort0d8mm);
+				RequestBuilder.WriteVectorElement(41, 9, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort0d8mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort0d8mm(IEnumerable<uint> ventOutShort0d8mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 9, 8, FapiParameterType.ProductInput, ventOutShort0d8mm);
+				RequestBuilder.WriteRawVector(41, 9, 8, FapiParameterType.ProductInput, ventOutShort0d8mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort0d8mm(uint vectorID, uint ventOutShort0d8mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 9, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort0d8mm);
+				RequestBuilder.WriteRawVectorElement(41, 9, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort0d8mm);
 
 				return this;
 			}
@@ -385,210 +384,210 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 GetVentOutShort1d0mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 11, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 11, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort1d0mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 11, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 11, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort1d0mm(IEnumerable<double> ventOutShort1d0mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 11, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d0mm);
+				RequestBuilder.WriteVector(41, 11, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort1d0mm(uint vectorID, double ventOutShort1d0mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 11, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d0mm);
+				RequestBuilder.WriteVectorElement(41, 11, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort1d0mm(IEnumerable<uint> ventOutShort1d0mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 11, 8, FapiParameterType.ProductInput, ventOutShort1d0mm);
+				RequestBuilder.WriteRawVector(41, 11, 8, FapiParameterType.ProductInput, ventOutShort1d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort1d0mm(uint vectorID, uint ventOutShort1d0mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 11, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort1d0mm);
+				RequestBuilder.WriteRawVectorElement(41, 11, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort1d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort1d3mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 13, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 13, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort1d3mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 13, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 13, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort1d3mm(IEnumerable<double> ventOutShort1d3mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 13, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d3mm);
+				RequestBuilder.WriteVector(41, 13, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d3mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort1d3mm(uint vectorID, double ventOutShort1d3mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 13, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d3mm);
+				RequestBuilder.WriteVectorElement(41, 13, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d3mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort1d3mm(IEnumerable<uint> ventOutShort1d3mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 13, 8, FapiParameterType.ProductInput, ventOutShort1d3mm);
+				RequestBuilder.WriteRawVector(41, 13, 8, FapiParameterType.ProductInput, ventOutShort1d3mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort1d3mm(uint vectorID, uint ventOutShort1d3mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 13, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort1d3mm);
+				RequestBuilder.WriteRawVectorElement(41, 13, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort1d3mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort1d6mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 15, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 15, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort1d6mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 15, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 15, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort1d6mm(IEnumerable<double> ventOutShort1d6mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 15, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d6mm);
+				RequestBuilder.WriteVector(41, 15, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d6mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort1d6mm(uint vectorID, double ventOutShort1d6mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 15, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d6mm);
+				RequestBuilder.WriteVectorElement(41, 15, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort1d6mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort1d6mm(IEnumerable<uint> ventOutShort1d6mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 15, 8, FapiParameterType.ProductInput, ventOutShort1d6mm);
+				RequestBuilder.WriteRawVector(41, 15, 8, FapiParameterType.ProductInput, ventOutShort1d6mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort1d6mm(uint vectorID, uint ventOutShort1d6mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 15, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort1d6mm);
+				RequestBuilder.WriteRawVectorElement(41, 15, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort1d6mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort2d0mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 17, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 17, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort2d0mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 17, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 17, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort2d0mm(IEnumerable<double> ventOutShort2d0mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 17, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d0mm);
+				RequestBuilder.WriteVector(41, 17, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort2d0mm(uint vectorID, double ventOutShort2d0mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 17, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d0mm);
+				RequestBuilder.WriteVectorElement(41, 17, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort2d0mm(IEnumerable<uint> ventOutShort2d0mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 17, 8, FapiParameterType.ProductInput, ventOutShort2d0mm);
+				RequestBuilder.WriteRawVector(41, 17, 8, FapiParameterType.ProductInput, ventOutShort2d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort2d0mm(uint vectorID, uint ventOutShort2d0mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 17, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort2d0mm);
+				RequestBuilder.WriteRawVectorElement(41, 17, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort2d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort2d5mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 19, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 19, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort2d5mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 19, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 19, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort2d5mm(IEnumerable<double> ventOutShort2d5mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 19, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d5mm);
+				RequestBuilder.WriteVector(41, 19, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d5mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort2d5mm(uint vectorID, double ventOutShort2d5mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 19, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d5mm);
+				RequestBuilder.WriteVectorElement(41, 19, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort2d5mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort2d5mm(IEnumerable<uint> ventOutShort2d5mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 19, 8, FapiParameterType.ProductInput, ventOutShort2d5mm);
+				RequestBuilder.WriteRawVector(41, 19, 8, FapiParameterType.ProductInput, ventOutShort2d5mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort2d5mm(uint vectorID, uint ventOutShort2d5mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 19, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort2d5mm);
+				RequestBuilder.WriteRawVectorElement(41, 19, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort2d5mm);
 
 				return this;
 			}
@@ -598,42 +597,42 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 GetVentOutShort3d0mm()
 			{
-				var request = RequestBuilder.ReadVector(41, 21, 8, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVector(41, 21, 8, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 GetVentOutShort3d0mm(uint vectorID)
 			{
-				var request = RequestBuilder.ReadVectorElement(41, 21, 8, vectorID, 31, FapiParameterType.ProductInput);
+				RequestBuilder.ReadVectorElement(41, 21, 8, vectorID, 31, FapiParameterType.ProductInput);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort3d0mm(IEnumerable<double> ventOutShort3d0mm)
 			{
-				var request = RequestBuilder.WriteVector(41, 21, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort3d0mm);
+				RequestBuilder.WriteVector(41, 21, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort3d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetVentOutShort3d0mm(uint vectorID, double ventOutShort3d0mm)
 			{
-				var request = RequestBuilder.WriteVectorElement(41, 21, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort3d0mm);
+				RequestBuilder.WriteVectorElement(41, 21, 8, vectorID, 31, FapiParameterType.ProductInput, new FormatParameter("fix<8,2>"), ventOutShort3d0mm);
 
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort3d0mm(IEnumerable<uint> ventOutShort3d0mm)
 			{
-				var request = RequestBuilder.WriteRawVector(41, 21, 8, FapiParameterType.ProductInput, ventOutShort3d0mm);
+				RequestBuilder.WriteRawVector(41, 21, 8, FapiParameterType.ProductInput, ventOutShort3d0mm);
 				
 				return this;
 			}
 
 			public virtual Communication_4_2 SetRawVentOutShort3d0mm(uint vectorID, uint ventOutShort3d0mm)
 			{
-				var request = RequestBuilder.WriteRawVectorElement(41, 21, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort3d0mm);
+				RequestBuilder.WriteRawVectorElement(41, 21, 8, vectorID, 31, FapiParameterType.ProductInput, ventOutShort3d0mm);
 
 				return this;
 			}
@@ -647,7 +646,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The cast to uint takes each step's ID as the raw argument value. The step
 				// objects themselves are not sent.
-				var request = RequestBuilder.SendCommand(41, 0, new FapiCommandParameters(new BinaryArgument((uint)issClient.ID, 1), new BinaryArgument((uint)issUseCase.ID, 1)));
+				RequestBuilder.SendCommand(41, 0, new FapiCommandParameters(new BinaryArgument((uint)issClient.ID, 1), new BinaryArgument((uint)issUseCase.ID, 1)));
 
 				return this;
 			}
@@ -658,7 +657,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 SendInsituServiceOffCommand()
 			{
-				var request = RequestBuilder.SendCommand(41, 1, new FapiCommandParameters());
+				RequestBuilder.SendCommand(41, 1, new FapiCommandParameters());
 
 				return this;
 			}
@@ -674,7 +673,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// 127. The frequency ID gets 5 bits, which holds 0 to 31, so any frequency step ID
 				// above 31 cannot be represented. The level comes before the frequency in the
 				// argument list.
-				var request = RequestBuilder.SendCommand(41, 2, new FapiCommandParameters(new BinaryArgument(new FormatParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), 7), new BinaryArgument((uint)toneFrequency.ID, 5)));
+				RequestBuilder.SendCommand(41, 2, new FapiCommandParameters(new BinaryArgument(new FormatParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), 7), new BinaryArgument((uint)toneFrequency.ID, 5)));
 
 				return this;
 			}
@@ -685,7 +684,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 SendStopInsituToneCommand()
 			{
-				var request = RequestBuilder.SendCommand(41, 3, new FapiCommandParameters());
+				RequestBuilder.SendCommand(41, 3, new FapiCommandParameters());
 
 				return this;
 			}
@@ -697,7 +696,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 SendInsituToneTimeOnCommand(FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment.CommandInput_ToneDurationForTimeOnStep_4_2 toneDurationForTimeOn)
 			{
-				var request = RequestBuilder.SendCommand(41, 4, new FapiCommandParameters(new BinaryArgument((uint)toneDurationForTimeOn.ID, 6)));
+				RequestBuilder.SendCommand(41, 4, new FapiCommandParameters(new BinaryArgument((uint)toneDurationForTimeOn.ID, 6)));
 
 				return this;
 			}
@@ -708,7 +707,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_4_2 SendInsituToneTimeOffCommand(FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment.CommandInput_ToneDurationForTimeOffStep_4_2 toneDurationForTimeOff)
 			{
-				var request = RequestBuilder.SendCommand(41, 5, new FapiCommandParameters(new BinaryArgument((uint)toneDurationForTimeOff.ID, 6)));
+				RequestBuilder.SendCommand(41, 5, new FapiCommandParameters(new BinaryArgument((uint)toneDurationForTimeOff.ID, 6)));
 
 				return this;
 			}
@@ -717,7 +716,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The cycle count is carried as a step ID in a 3-bit field, which holds 0 to 7. It
 				// is an index into the cycle steps, not a literal number of cycles.
-				var request = RequestBuilder.SendCommand(41, 6, new FapiCommandParameters(new BinaryArgument((uint)toneCycles.ID, 3)));
+				RequestBuilder.SendCommand(41, 6, new FapiCommandParameters(new BinaryArgument((uint)toneCycles.ID, 3)));
 
 				return this;
 			}
@@ -730,7 +729,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// Command numbers under group 41 run from 0 to 7 in the order of these methods:
 				// service on, service off, play tone, stop tone, time on, time off, cycles, keep
 				// alive. Changing a number addresses a different command.
-				var request = RequestBuilder.SendCommand(41, 7, new FapiCommandParameters());
+				RequestBuilder.SendCommand(41, 7, new FapiCommandParameters());
 
 				return this;
 			}

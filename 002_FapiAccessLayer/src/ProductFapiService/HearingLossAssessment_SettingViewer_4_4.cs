@@ -1,10 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-    using FapiAccessLayer.Dependency;
-    using FapiAccessLayer.FapiParameter;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using FapiAccessLayer.ProductFapiService.SpecificTypes;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
     public partial class HearingLossAssessment : FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment
     {

@@ -1,5 +1,4 @@
 using System;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,6 +1,5 @@
 using System;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

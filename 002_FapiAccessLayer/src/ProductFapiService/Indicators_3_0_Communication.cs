@@ -1,5 +1,4 @@
 using System;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -34,7 +33,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Size 1 with the shared OnOffLowercaseStep.
             /// </summary>
-            public virtual Communication_3_0 SetHighQualitySound(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep highQualitySound)
+            public virtual Communication_3_0 SetHighQualitySound(global::FapiAccessLayer.OnOffLowercaseStep highQualitySound)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 2, 1, FapiParameterType.ProductInput, highQualitySound);
                 return this;
@@ -91,7 +90,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_0 SetIndicatorLowBattery(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorLowBattery)
+            public virtual Communication_3_0 SetIndicatorLowBattery(global::FapiAccessLayer.OnOffLowercaseStep indicatorLowBattery)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 3, 1, FapiParameterType.ClientInput, indicatorLowBattery);
                 return this;
@@ -103,7 +102,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_0 SetIndicatorProgramChange(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorProgramChange)
+            public virtual Communication_3_0 SetIndicatorProgramChange(global::FapiAccessLayer.OnOffLowercaseStep indicatorProgramChange)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 4, 1, FapiParameterType.ClientInput, indicatorProgramChange);
                 return this;
@@ -115,7 +114,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_0 SetIndicatorRfOnOff(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorRfOnOff)
+            public virtual Communication_3_0 SetIndicatorRfOnOff(global::FapiAccessLayer.OnOffLowercaseStep indicatorRfOnOff)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 8, 1, FapiParameterType.ClientInput, indicatorRfOnOff);
                 return this;
@@ -139,7 +138,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_0 SetIndicatorVolumeChange(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeChange)
+            public virtual Communication_3_0 SetIndicatorVolumeChange(global::FapiAccessLayer.OnOffLowercaseStep indicatorVolumeChange)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 5, 1, FapiParameterType.ClientInput, indicatorVolumeChange);
                 return this;
@@ -151,7 +150,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_0 SetIndicatorVolumeChangeLimit(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeChangeLimit)
+            public virtual Communication_3_0 SetIndicatorVolumeChangeLimit(global::FapiAccessLayer.OnOffLowercaseStep indicatorVolumeChangeLimit)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 6, 1, FapiParameterType.ClientInput, indicatorVolumeChangeLimit);
                 return this;
@@ -163,7 +162,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_0 SetIndicatorVolumeControlPowerOnPosition(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
+            public virtual Communication_3_0 SetIndicatorVolumeControlPowerOnPosition(global::FapiAccessLayer.OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 7, 1, FapiParameterType.ClientInput, indicatorVolumeControlPowerOnPosition);
                 return this;

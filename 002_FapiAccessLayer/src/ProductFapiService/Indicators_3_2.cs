@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

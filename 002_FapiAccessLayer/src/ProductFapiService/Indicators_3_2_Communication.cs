@@ -1,5 +1,4 @@
 using System;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -33,7 +32,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Size 1 with the shared OnOffLowercaseStep.
             /// </summary>
-            public virtual Communication_3_2 SetHighQualitySound(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep highQualitySound)
+            public virtual Communication_3_2 SetHighQualitySound(global::FapiAccessLayer.OnOffLowercaseStep highQualitySound)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 2, 1, FapiParameterType.ProductInput, highQualitySound);
                 return this;
@@ -66,7 +65,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Uses the shared on/off steps like the other switch settings.
             /// </summary>
-            public virtual Communication_3_2 SetIndicatorCallControl(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorCallControl)
+            public virtual Communication_3_2 SetIndicatorCallControl(global::FapiAccessLayer.OnOffLowercaseStep indicatorCallControl)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 13, 1, FapiParameterType.ClientInput, indicatorCallControl);
                 return this;
@@ -105,7 +104,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_2 SetIndicatorLowBattery(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorLowBattery)
+            public virtual Communication_3_2 SetIndicatorLowBattery(global::FapiAccessLayer.OnOffLowercaseStep indicatorLowBattery)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 3, 1, FapiParameterType.ClientInput, indicatorLowBattery);
                 return this;
@@ -117,7 +116,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_2 SetIndicatorProgramChange(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorProgramChange)
+            public virtual Communication_3_2 SetIndicatorProgramChange(global::FapiAccessLayer.OnOffLowercaseStep indicatorProgramChange)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 4, 1, FapiParameterType.ClientInput, indicatorProgramChange);
                 return this;
@@ -129,7 +128,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_2 SetIndicatorRfOnOff(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorRfOnOff)
+            public virtual Communication_3_2 SetIndicatorRfOnOff(global::FapiAccessLayer.OnOffLowercaseStep indicatorRfOnOff)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 8, 1, FapiParameterType.ClientInput, indicatorRfOnOff);
                 return this;
@@ -153,7 +152,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_2 SetIndicatorVolumeChange(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeChange)
+            public virtual Communication_3_2 SetIndicatorVolumeChange(global::FapiAccessLayer.OnOffLowercaseStep indicatorVolumeChange)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 5, 1, FapiParameterType.ClientInput, indicatorVolumeChange);
                 return this;
@@ -165,7 +164,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_2 SetIndicatorVolumeChangeLimit(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeChangeLimit)
+            public virtual Communication_3_2 SetIndicatorVolumeChangeLimit(global::FapiAccessLayer.OnOffLowercaseStep indicatorVolumeChangeLimit)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 6, 1, FapiParameterType.ClientInput, indicatorVolumeChangeLimit);
                 return this;
@@ -177,7 +176,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_3_2 SetIndicatorVolumeControlPowerOnPosition(global::FapiAccessLayer.ProductFapiConfiguration.OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
+            public virtual Communication_3_2 SetIndicatorVolumeControlPowerOnPosition(global::FapiAccessLayer.OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
             {
                 RequestBuilder.WriteScalar(Service.ServiceId, 7, 1, FapiParameterType.ClientInput, indicatorVolumeControlPowerOnPosition);
                 return this;

@@ -41,7 +41,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The step is cast to the serializer's Step type so the builder writes its raw
                 // value; only values from EnabledDisabledStep are meant to pass through.
-                RequestBuilder.WriteScalar(0x13, 0, 1, FapiParameterType.ClientInput, (DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer.Step)intelliZoomEnable);
+                RequestBuilder.WriteScalar(0x13, 0, 1, FapiParameterType.ClientInput, (Step)intelliZoomEnable);
                 return this;
             }
         }

@@ -73,7 +73,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ManualSteerableBeam.Communication_1_0 SetMsbmAllowed(YesNoLowercaseStep msbmAllowed)
             {
-                RequestBuilder.WriteScalar(0x31, 0, 1, FapiParameterType.ProductInput, (DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer.Step)msbmAllowed);
+                RequestBuilder.WriteScalar(0x31, 0, 1, FapiParameterType.ProductInput, (Step)msbmAllowed);
                 return this;
             }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using Step = SHS.SAT.Fitting.Da.FapiFramework.Contracts.Step;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -12,7 +11,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// service ID in this attribute, so a change to the ID has to be made in every call too.
         /// </summary>
         [ImplementsService(Name = "MicMode", ID = 20, Version = "6.0", IsReleased = true)]
-        public class Communication_6_0 : FapiRequestGenerator
+        public partial class Communication_6_0 : FapiRequestGenerator
         {
             #region Command Generation
 

@@ -1,7 +1,7 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer.Abstractions;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+    using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
     public partial class MicMode : FapiAccessLayer.ProductFapiConfiguration.MicMode
     {

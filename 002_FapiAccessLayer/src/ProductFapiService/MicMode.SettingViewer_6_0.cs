@@ -1,9 +1,5 @@
 using System.Linq;
-using FapiAccessLayer.BaseFapiService;
-using FapiAccessLayer.Common.Abstractions;
-using FapiAccessLayer.CommonParameters;
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System; 
-    using DORVINIX.SAT.Fitting.DA.FapiSerializer;
     
  
     /// <summary>Product FAPI Service MicMode (MicrophoneMode) Version 3.0</summary> 

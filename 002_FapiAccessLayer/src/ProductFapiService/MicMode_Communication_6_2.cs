@@ -3,11 +3,7 @@
 using System;
 using System.Collections.Generic;
 
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Ids;
-using FapiAccessLayer.ProductFapiConfiguration.Fitting;
 
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

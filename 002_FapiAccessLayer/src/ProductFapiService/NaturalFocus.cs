@@ -1,7 +1,4 @@
 using System;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-using DORVINIX.SAT.Fitting.DeviceAccess.Attribute;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService {
@@ -44,7 +41,7 @@ namespace FapiAccessLayer.ProductFapiService {
     /// IDs used in the calls below; IsReleased marks this version as usable.
     /// </summary>
     [ImplementsService(Name = "NaturalFocus", ID = 0x2F, Version = "2.0", IsReleased = true)]
-    public class Communication_2_0:DORVINIX.SAT.Fitting.Da.FapiSerializer.FapiRequestGenerator {
+    public class Communication_2_0:FapiRequestGenerator {
       public Communication_2_0(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder) {}
 
       /// <summary>
@@ -106,25 +103,25 @@ namespace FapiAccessLayer.ProductFapiService {
     /// unknownStepCallback.
     /// </summary>
     [ImplementsService(Name = "NaturalFocus", ID = 0x2F, Version = "2.0", IsReleased = true)]
-    public class SettingViewer_2_0:DORVINIX.SAT.Fitting.Da.FapiSerializer.FapiSettingViewer {
+    public class SettingViewer_2_0:FapiSettingViewer {
       public SettingViewer_2_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback) {
         // Program-dependent accessor to match the per-program read in GetNaturalFocusActive; the
         // other three are single-valued.
-        NaturalFocusActive = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusAllowed = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusAvailable = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusAllowed = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusAvailable = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
         // Must use the 2.0 preset step list so that decoded values match what
         // SetNaturalFocusStrengthPreset in Communication_2_0 wrote.
-        NaturalFocusStrengthPreset = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientInput), NaturalFocusStrengthPresetStep_2_0.Steps), unknownStepCallback);
+        NaturalFocusStrengthPreset = new ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientInput), NaturalFocusStrengthPresetStep_2_0.Steps), unknownStepCallback);
       }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> NaturalFocusActive { get; }
+      public virtual ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> NaturalFocusActive { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAllowed { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAllowed { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAvailable { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAvailable { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_0> NaturalFocusStrengthPreset { get; }
+      public virtual ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_0> NaturalFocusStrengthPreset { get; }
     }
 
     /// <summary>
@@ -145,7 +142,7 @@ namespace FapiAccessLayer.ProductFapiService {
     /// be chained into one request.
     /// </summary>
     [ImplementsService(Name = "NaturalFocus", ID = 0x2F, Version = "2.1", IsReleased = true)]
-    public class Communication_2_1:DORVINIX.SAT.Fitting.Da.FapiSerializer.FapiRequestGenerator {
+    public class Communication_2_1:FapiRequestGenerator {
       public Communication_2_1(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder) {}
 
       /// <summary>
@@ -200,32 +197,32 @@ namespace FapiAccessLayer.ProductFapiService {
     }
 
     [ImplementsService(Name = "NaturalFocus", ID = 0x2F, Version = "2.1", IsReleased = true)]
-    public class SettingViewer_2_1:DORVINIX.SAT.Fitting.Da.FapiSerializer.FapiSettingViewer {
+    public class SettingViewer_2_1:FapiSettingViewer {
       /// <summary>
       /// Accessors must mirror the IDs used by Communication_2_1 exactly; a mismatch in number or
       /// type leaves that accessor without a value.
       /// </summary>
       public SettingViewer_2_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback) {
-        MultiSourceCompressionActive = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x3, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        MultiSourceCompressionAvailable = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x2, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusActive = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusAllowed = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusAvailable = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        MultiSourceCompressionActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x3, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        MultiSourceCompressionAvailable = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x2, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusAllowed = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusAvailable = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
         // Decoded with the 2.1 preset step list.
-        NaturalFocusStrengthPreset = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientInput), NaturalFocusStrengthPresetStep_2_1.Steps), unknownStepCallback);
+        NaturalFocusStrengthPreset = new ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientInput), NaturalFocusStrengthPresetStep_2_1.Steps), unknownStepCallback);
       }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionActive { get; }
+      public virtual ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionActive { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionAvailable { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionAvailable { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> NaturalFocusActive { get; }
+      public virtual ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> NaturalFocusActive { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAllowed { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAllowed { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAvailable { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAvailable { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_1> NaturalFocusStrengthPreset { get; }
+      public virtual ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_1> NaturalFocusStrengthPreset { get; }
     }
 
     /// <summary>
@@ -244,7 +241,7 @@ namespace FapiAccessLayer.ProductFapiService {
     }
 
     [ImplementsService(Name = "NaturalFocus", ID = 0x2F, Version = "2.2", IsReleased = true)]
-    public class Communication_2_2:DORVINIX.SAT.Fitting.Da.FapiSerializer.FapiRequestGenerator {
+    public class Communication_2_2:FapiRequestGenerator {
       public Communication_2_2(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder) {}
 
       /// <summary>
@@ -310,7 +307,7 @@ namespace FapiAccessLayer.ProductFapiService {
     }
 
     [ImplementsService(Name = "NaturalFocus", ID = 0x2F, Version = "2.2", IsReleased = true)]
-    public class SettingViewer_2_2:DORVINIX.SAT.Fitting.Da.FapiSerializer.FapiSettingViewer {
+    public class SettingViewer_2_2:FapiSettingViewer {
       /// <summary>
       /// Same rules as the 2.0 and 2.1 viewers; this one adds a program-dependent accessor for
       /// MscStrengthOverwrite.
@@ -318,29 +315,29 @@ namespace FapiAccessLayer.ProductFapiService {
       public SettingViewer_2_2(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback) {
         // Program-dependent, matching the per-program get and set in Communication_2_2; decoded
         // with the 2.2 overwrite step list.
-        MscStrengthOverwrite = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<MscStrengthOverwriteStep_2_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x2, FapiParameterType.ClientInput), MscStrengthOverwriteStep_2_2.Steps), unknownStepCallback);
-        MultiSourceCompressionActive = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x3, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        MultiSourceCompressionAvailable = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x2, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusActive = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusAllowed = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
-        NaturalFocusAvailable = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        MscStrengthOverwrite = new ReadOnlyProgramDependentStepParameterAccessor<MscStrengthOverwriteStep_2_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x2, FapiParameterType.ClientInput), MscStrengthOverwriteStep_2_2.Steps), unknownStepCallback);
+        MultiSourceCompressionActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x3, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        MultiSourceCompressionAvailable = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x2, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusAllowed = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x1, FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
+        NaturalFocusAvailable = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
         // Decoded with the 2.2 preset step list.
-        NaturalFocusStrengthPreset = new DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientInput), NaturalFocusStrengthPresetStep_2_2.Steps), unknownStepCallback);
+        NaturalFocusStrengthPreset = new ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x2F, 0x0, FapiParameterType.ClientInput), NaturalFocusStrengthPresetStep_2_2.Steps), unknownStepCallback);
       }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<MscStrengthOverwriteStep_2_2> MscStrengthOverwrite { get; }
+      public virtual ReadOnlyProgramDependentStepParameterAccessor<MscStrengthOverwriteStep_2_2> MscStrengthOverwrite { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionActive { get; }
+      public virtual ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionActive { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionAvailable { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> MultiSourceCompressionAvailable { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> NaturalFocusActive { get; }
+      public virtual ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep> NaturalFocusActive { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAllowed { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAllowed { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAvailable { get; }
+      public virtual ReadOnlyStepParameterAccessor<YesNoLowercaseStep> NaturalFocusAvailable { get; }
 
-      public virtual DORVINIX.SAT.Fitting.Da.FapiSerializer.ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_2> NaturalFocusStrengthPreset { get; }
+      public virtual ReadOnlyStepParameterAccessor<NaturalFocusStrengthPresetStep_2_2> NaturalFocusStrengthPreset { get; }
     }
   }
 }

@@ -1,7 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
-using SHS.SAT.Fitting.Da.FapiFramework;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

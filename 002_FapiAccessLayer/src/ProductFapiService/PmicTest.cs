@@ -2,10 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     using System;
     using System.Collections.Generic;
-    using SHS.SAT.Fitting.ClientAccess.FapiSerialization.FapiScriptEngine;
-    using SHS.SAT.Fitting.ClientAccess.FapiSerialization.FapiScriptEngine.Generators;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
     using FapiAccessLayer.ProductFapiConfiguration;
     
     /// <summary>
@@ -297,7 +293,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// FapiParameterType and a format. All three must match what Communication_1_1
             /// requests, or the viewer reads a different field or scales it differently.
             /// </summary>
-            public SettingViewer_1_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 #region Parameter initializations
                 // The format width 7 must equal the width passed by GetPmicBatVoltage.
@@ -610,7 +606,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// From 1.2 on, unknownStepCallback also goes to a step accessor (PmicTempLow). The 1.1
             /// viewer has no step accessors, so its callback only reaches the base.
             /// </summary>
-            public SettingViewer_1_2(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_2(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 #region Parameter initializations
                 // ufix<7,0>, matching width 7 in GetPmicBatVoltage.
@@ -1665,7 +1661,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// the one unknownStepCallback passed in. They also share the fapiRequest with every
             /// number accessor.
             /// </summary>
-            public SettingViewer_1_4(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_4(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 #region Parameter initializations
                 // A vector accessor with the element format ufix<7,0>. The element count 25 is not
@@ -2933,7 +2929,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// The 1.6 viewer has four step accessors, one of them a vector. All of them receive
             /// the same unknownStepCallback.
             /// </summary>
-            public SettingViewer_1_6(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_6(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 #region Parameter initializations
                 BatterySerialNumber  = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(217, 0, FapiParameterType.ClientInput), new FormatParameter("ufix<7,0>"))); 

@@ -168,7 +168,7 @@ namespace FapiAccessLayer.ProductFapiService
       /// unknownStepCallback is handed only to the step accessors. It is used when a raw value
       /// matches none of the listed Steps, and the number and command accessors never receive it.
       /// </summary>
-      public SettingViewer_4_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+      public SettingViewer_4_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
       {
         BatteryType = new ReadOnlyStepParameterAccessor<BatteryTypeStep_4_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 0u, FapiParameterType.ProductInput), BatteryTypeStep_4_1.Steps), unknownStepCallback);
         CurrentBatteryStatus = new ReadOnlyStepParameterAccessor<CurrentBatteryStatusStep_4_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 1u, FapiParameterType.ClientOutputStatus), CurrentBatteryStatusStep_4_1.Steps), unknownStepCallback);
@@ -416,7 +416,7 @@ namespace FapiAccessLayer.ProductFapiService
     [ImplementsService(Name = "PowerManagement", ID = 24, Version = "5.0", IsReleased = true)]
     public class SettingViewer_5_0 : FapiSettingViewer
     {
-      public SettingViewer_5_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+      public SettingViewer_5_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
       {
         // The format is ufix<13,10>, which gives 3 integer bits and 10 fractional bits per
         // element. A raw value of 1024 reads as 1.0, and 8191 reads as about 7.999.
@@ -666,7 +666,7 @@ namespace FapiAccessLayer.ProductFapiService
     [ImplementsService(Name = "PowerManagement", ID = 24, Version = "5.1", IsReleased = true)]
     public class SettingViewer_5_1 : FapiSettingViewer
     {
-      public SettingViewer_5_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+      public SettingViewer_5_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
       {
         BatteryOcvProfile = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 7u, FapiParameterType.ClientOutput), new FormatParameter("ufix<13,10>")));
         BatteryType = new ReadOnlyStepParameterAccessor<BatteryTypeStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 0u, FapiParameterType.ProductInput), BatteryTypeStep_5_1.Steps), unknownStepCallback);
@@ -942,7 +942,7 @@ namespace FapiAccessLayer.ProductFapiService
     [ImplementsService(Name = "PowerManagement", ID = 24, Version = "7.0", IsReleased = true)]
     public class SettingViewer_7_0 : FapiSettingViewer
     {
-      public SettingViewer_7_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+      public SettingViewer_7_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
       {
         ChargingResistance = new ReadOnlyStepParameterAccessor<ChargingResistanceStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 3u, FapiParameterType.ProductInput), ChargingResistanceStep_7_0.Steps), unknownStepCallback);
         ChargingType = new ReadOnlyStepParameterAccessor<ChargingTypeStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 2u, FapiParameterType.ProductInput), ChargingTypeStep_7_0.Steps), unknownStepCallback);
@@ -1212,7 +1212,7 @@ namespace FapiAccessLayer.ProductFapiService
     [ImplementsService(Name = "PowerManagement", ID = 24, Version = "7.1", IsReleased = true)]
     public class SettingViewer_7_1 : FapiSettingViewer
     {
-      public SettingViewer_7_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+      public SettingViewer_7_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
       {
         ChargingResistance = new ReadOnlyStepParameterAccessor<ChargingResistanceStep_7_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 3u, FapiParameterType.ProductInput), ChargingResistanceStep_7_1.Steps), unknownStepCallback);
         ChargingType = new ReadOnlyStepParameterAccessor<ChargingTypeStep_7_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(24u, 2u, FapiParameterType.ProductInput), ChargingTypeStep_7_1.Steps), unknownStepCallback);

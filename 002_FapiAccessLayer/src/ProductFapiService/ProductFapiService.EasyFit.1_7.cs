@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using FapiFramework;
 using FapiAccessLayer;
-using FapiAccessLayer.Abstractions.Services;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FapiAccessLayer.Abstraction;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

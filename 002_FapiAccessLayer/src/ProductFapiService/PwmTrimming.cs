@@ -3,8 +3,6 @@ namespace FapiAccessLayer.ProductFapiService
     using System;
     using FapiAccessLayer;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.FapiSerializer;
     /// <summary>
     /// Holds the versioned request generators, parameter tables and setting viewers for service 54.
     /// Every parameter here is addressed by service ID 54 plus an index.
@@ -315,7 +313,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// The base class receives the request and callback in the reverse order from this
             /// constructor's parameters.
             /// </summary>
-            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 BsohCapacityReference = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(54, 0, FapiParameterType.ClientInput), new FormatParameter("ufix<7,0>")));
                 BsohChargeThreshold = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(54, 2, FapiParameterType.ClientInput), new FormatParameter("ufix<12,0>")));
@@ -739,7 +737,7 @@ namespace FapiAccessLayer.ProductFapiService
         [ImplementsService(Name = "PwmTrimming", ID = 54, Version = "1.3", IsReleased = true)]
         public class SettingViewer_1_3 : FapiSettingViewer
         {
-            public SettingViewer_1_3(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_3(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 BsohCapacityReference = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(54, 0, FapiParameterType.ClientInput), new FormatParameter("ufix<7,0>")));
                 BsohChargeThreshold = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(54, 2, FapiParameterType.ClientInput), new FormatParameter("ufix<12,0>")));
@@ -1170,7 +1168,7 @@ PmicFlashStart = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParam
         [ImplementsService(Name = "PwmTrimming", ID = 54, Version = "1.4", IsReleased = true)]
         public class SettingViewer_1_4 : FapiSettingViewer
         {
-            public SettingViewer_1_4(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_1_4(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 BsohCapacityReference = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(54, 0, FapiParameterType.ClientInput), new FormatParameter("ufix<7,0>")));
                 BsohChargeThreshold = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(54, 2, FapiParameterType.ClientInput), new FormatParameter("ufix<12,0>")));

@@ -19,7 +19,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // 95, so no separate format or raw value is passed. Each setter only queues an
                 // operation on RequestBuilder and returns this, so calls can be chained into one
                 // request.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 95, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailOspl);
+                RequestBuilder.WriteScalar(214, 95, 1, FapiParameterType.ClientInput, finalFailOspl);
                 return this;
             }
             
@@ -31,7 +31,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // A getter queues a read and returns this; the value arrives with the request's
                 // response, not from this call. Offset 77 and size 1 must stay equal to those in
                 // SetFinalFailOther, or the read and the write address different fields.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 77, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 77, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -43,7 +43,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This must use the same offset and size as GetFinalFailOther (77, 1), so a
                 // written value can be read back.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 77, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailOther);
+                RequestBuilder.WriteScalar(214, 77, 1, FapiParameterType.ClientInput, finalFailOther);
                 return this;
             }
             
@@ -53,7 +53,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailPb()
             {
                 // This must keep offset 91 and size 1 in step with SetFinalFailPb.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 91, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 91, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -65,7 +65,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The FinalFailPbStep_1_1 argument supplies the encoding for this 1-unit field at
                 // offset 91.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 91, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailPb);
+                RequestBuilder.WriteScalar(214, 91, 1, FapiParameterType.ClientInput, finalFailPb);
                 return this;
             }
             
@@ -75,7 +75,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailRec3()
             {
                 // This must keep offset 86 and size 1 in step with SetFinalFailRec3.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 86, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 86, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -86,7 +86,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailRec3(FinalFailRec3Step_1_1 finalFailRec3)
             {
                 // This must match GetFinalFailRec3: offset 86, size 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 86, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailRec3);
+                RequestBuilder.WriteScalar(214, 86, 1, FapiParameterType.ClientInput, finalFailRec3);
                 return this;
             }
             
@@ -96,7 +96,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailRtg()
             {
                 // This must keep offset 85 and size 1 in step with SetFinalFailRtg.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 85, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 85, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -107,7 +107,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailRtg(FinalFailRtgStep_1_1 finalFailRtg)
             {
                 // This must match GetFinalFailRtg: offset 85, size 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 85, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailRtg);
+                RequestBuilder.WriteScalar(214, 85, 1, FapiParameterType.ClientInput, finalFailRtg);
                 return this;
             }
             
@@ -117,7 +117,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailTcoil()
             {
                 // This must keep offset 92 and size 1 in step with SetFinalFailTcoil.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 92, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 92, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -128,7 +128,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailTcoil(FinalFailTcoilStep_1_1 finalFailTcoil)
             {
                 // This must match GetFinalFailTcoil: offset 92, size 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 92, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailTcoil);
+                RequestBuilder.WriteScalar(214, 92, 1, FapiParameterType.ClientInput, finalFailTcoil);
                 return this;
             }
             
@@ -138,7 +138,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailThd()
             {
                 // This must keep offset 83 and size 1 in step with SetFinalFailThd.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 83, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 83, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -149,7 +149,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailThd(FinalFailThdStep_1_1 finalFailThd)
             {
                 // This must match GetFinalFailThd: offset 83, size 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 83, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailThd);
+                RequestBuilder.WriteScalar(214, 83, 1, FapiParameterType.ClientInput, finalFailThd);
                 return this;
             }
             
@@ -159,7 +159,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailVc()
             {
                 // This must keep offset 93 and size 1 in step with SetFinalFailVc.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 93, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 93, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -170,7 +170,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailVc(FinalFailVcStep_1_1 finalFailVc)
             {
                 // This must match GetFinalFailVc: offset 93, size 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 93, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailVc);
+                RequestBuilder.WriteScalar(214, 93, 1, FapiParameterType.ClientInput, finalFailVc);
                 return this;
             }
             
@@ -180,7 +180,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalFailWl()
             {
                 // This must keep offset 89 and size 1 in step with SetFinalFailWl.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 89, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 89, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -191,7 +191,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailWl(FinalFailWlStep_1_1 finalFailWl)
             {
                 // This must match GetFinalFailWl: offset 89, size 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 89, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalFailWl);
+                RequestBuilder.WriteScalar(214, 89, 1, FapiParameterType.ClientInput, finalFailWl);
                 return this;
             }
             
@@ -203,7 +203,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Offset 120 and size 3 are shared by the read, the scaled write and the raw write
                 // of FinalPartNumLsb. Changing one without the others splits them onto different
                 // fields.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 120, rawSize: 3, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 120, 3, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -216,7 +216,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The format ufix<3,0> has the same width as rawSize and no fraction bits, so
                 // whole values from 0 to 7 fit (2^3 - 1 = 7). The double is passed through the
                 // format rather than written as given.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 120, rawSize: 3, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<3,0>"), rawValue: finalPartNumLsb);
+                RequestBuilder.WriteScalar(214, 120, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<3,0>"), finalPartNumLsb);
                 return this;
             }
             
@@ -228,7 +228,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The raw variant writes the uint with no FormatParameter. The caller must keep
                 // the value within 3 bits, which means 0 to 7.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 120, rawSize: 3, dataType: FapiParameterType.ClientInput, rawValue: finalPartNumLsb);
+                RequestBuilder.WriteRawScalar(214, 120, 3, FapiParameterType.ClientInput, finalPartNumLsb);
                 return this;
             }
             
@@ -239,7 +239,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The size here is 24, not 3 as for the Lsb part at offset 120. The read must keep
                 // this size to match both setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 121, rawSize: 24, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 121, 24, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -250,7 +250,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalPartNumMsb(double finalPartNumMsb)
             {
                 // ufix<24,0> gives a whole-number range from 0 to 16,777,215 (2^24 - 1).
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 121, rawSize: 24, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<24,0>"), rawValue: finalPartNumMsb);
+                RequestBuilder.WriteScalar(214, 121, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), finalPartNumMsb);
                 return this;
             }
             
@@ -262,7 +262,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This writes the raw uint into 24 bits at offset 121, so values above 16,777,215
                 // do not fit.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 121, rawSize: 24, dataType: FapiParameterType.ClientInput, rawValue: finalPartNumMsb);
+                RequestBuilder.WriteRawScalar(214, 121, 24, FapiParameterType.ClientInput, finalPartNumMsb);
                 return this;
             }
             
@@ -272,7 +272,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalPlmVersion()
             {
                 // This must keep offset 154 and size 4 in step with both FinalPlmVersion setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 154, rawSize: 4, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 154, 4, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -283,7 +283,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalPlmVersion(double finalPlmVersion)
             {
                 // ufix<4,0> accepts whole values from 0 to 15.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 154, rawSize: 4, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<4,0>"), rawValue: finalPlmVersion);
+                RequestBuilder.WriteScalar(214, 154, 4, FapiParameterType.ClientInput, new FormatParameter("ufix<4,0>"), finalPlmVersion);
                 return this;
             }
             
@@ -295,7 +295,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This writes the raw uint into 4 bits, so the caller must keep it between 0 and
                 // 15.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 154, rawSize: 4, dataType: FapiParameterType.ClientInput, rawValue: finalPlmVersion);
+                RequestBuilder.WriteRawScalar(214, 154, 4, FapiParameterType.ClientInput, finalPlmVersion);
                 return this;
             }
             
@@ -305,7 +305,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalRetested()
             {
                 // This must keep offset 64 and size 3 in step with both FinalRetested setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 64, rawSize: 3, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 64, 3, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -316,7 +316,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalRetested(double finalRetested)
             {
                 // ufix<3,0> accepts whole values from 0 to 7.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 64, rawSize: 3, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<3,0>"), rawValue: finalRetested);
+                RequestBuilder.WriteScalar(214, 64, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<3,0>"), finalRetested);
                 return this;
             }
             
@@ -327,7 +327,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalRetested(uint finalRetested)
             {
                 // This writes the raw uint into 3 bits, so the value must be between 0 and 7.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 64, rawSize: 3, dataType: FapiParameterType.ClientInput, rawValue: finalRetested);
+                RequestBuilder.WriteRawScalar(214, 64, 3, FapiParameterType.ClientInput, finalRetested);
                 return this;
             }
             
@@ -337,7 +337,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestDay()
             {
                 // This must keep offset 128 and size 5 in step with both FinalTestDay setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 128, rawSize: 5, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 128, 5, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -348,7 +348,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestDay(double finalTestDay)
             {
                 // ufix<5,0> accepts whole values from 0 to 31.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 128, rawSize: 5, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<5,0>"), rawValue: finalTestDay);
+                RequestBuilder.WriteScalar(214, 128, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), finalTestDay);
                 return this;
             }
             
@@ -359,7 +359,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestDay(uint finalTestDay)
             {
                 // This writes the raw uint into 5 bits, so the value must be between 0 and 31.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 128, rawSize: 5, dataType: FapiParameterType.ClientInput, rawValue: finalTestDay);
+                RequestBuilder.WriteRawScalar(214, 128, 5, FapiParameterType.ClientInput, finalTestDay);
                 return this;
             }
             
@@ -370,7 +370,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This must keep offset 63 and size 9 in step with both FinalTestExpansion
                 // setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 63, rawSize: 9, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 63, 9, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -381,7 +381,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestExpansion(double finalTestExpansion)
             {
                 // ufix<9,0> accepts whole values from 0 to 511.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 63, rawSize: 9, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<9,0>"), rawValue: finalTestExpansion);
+                RequestBuilder.WriteScalar(214, 63, 9, FapiParameterType.ClientInput, new FormatParameter("ufix<9,0>"), finalTestExpansion);
                 return this;
             }
             
@@ -392,7 +392,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestExpansion(uint finalTestExpansion)
             {
                 // This writes the raw uint into 9 bits, so the value must be between 0 and 511.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 63, rawSize: 9, dataType: FapiParameterType.ClientInput, rawValue: finalTestExpansion);
+                RequestBuilder.WriteRawScalar(214, 63, 9, FapiParameterType.ClientInput, finalTestExpansion);
                 return this;
             }
             
@@ -402,7 +402,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestHour()
             {
                 // This must keep offset 122 and size 5 in step with both FinalTestHour setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 122, rawSize: 5, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 122, 5, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -413,7 +413,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestHour(double finalTestHour)
             {
                 // ufix<5,0> accepts whole values from 0 to 31.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 122, rawSize: 5, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<5,0>"), rawValue: finalTestHour);
+                RequestBuilder.WriteScalar(214, 122, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), finalTestHour);
                 return this;
             }
             
@@ -424,7 +424,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestHour(uint finalTestHour)
             {
                 // This writes the raw uint into 5 bits, so the value must be between 0 and 31.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 122, rawSize: 5, dataType: FapiParameterType.ClientInput, rawValue: finalTestHour);
+                RequestBuilder.WriteRawScalar(214, 122, 5, FapiParameterType.ClientInput, finalTestHour);
                 return this;
             }
             
@@ -434,7 +434,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestMin()
             {
                 // This must keep offset 123 and size 6 in step with both FinalTestMin setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 123, rawSize: 6, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 123, 6, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -445,7 +445,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestMin(double finalTestMin)
             {
                 // ufix<6,0> accepts whole values from 0 to 63.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 123, rawSize: 6, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<6,0>"), rawValue: finalTestMin);
+                RequestBuilder.WriteScalar(214, 123, 6, FapiParameterType.ClientInput, new FormatParameter("ufix<6,0>"), finalTestMin);
                 return this;
             }
             
@@ -456,7 +456,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestMin(uint finalTestMin)
             {
                 // This writes the raw uint into 6 bits, so the value must be between 0 and 63.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 123, rawSize: 6, dataType: FapiParameterType.ClientInput, rawValue: finalTestMin);
+                RequestBuilder.WriteRawScalar(214, 123, 6, FapiParameterType.ClientInput, finalTestMin);
                 return this;
             }
             
@@ -466,7 +466,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestMonth()
             {
                 // This must keep offset 127 and size 4 in step with both FinalTestMonth setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 127, rawSize: 4, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 127, 4, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -477,7 +477,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestMonth(double finalTestMonth)
             {
                 // ufix<4,0> accepts whole values from 0 to 15.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 127, rawSize: 4, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<4,0>"), rawValue: finalTestMonth);
+                RequestBuilder.WriteScalar(214, 127, 4, FapiParameterType.ClientInput, new FormatParameter("ufix<4,0>"), finalTestMonth);
                 return this;
             }
             
@@ -488,7 +488,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestMonth(uint finalTestMonth)
             {
                 // This writes the raw uint into 4 bits, so the value must be between 0 and 15.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 127, rawSize: 4, dataType: FapiParameterType.ClientInput, rawValue: finalTestMonth);
+                RequestBuilder.WriteRawScalar(214, 127, 4, FapiParameterType.ClientInput, finalTestMonth);
                 return this;
             }
             
@@ -498,7 +498,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestPcName()
             {
                 // This must keep offset 130 and size 24 in step with both FinalTestPcName setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 130, rawSize: 24, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 130, 24, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -509,7 +509,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestPcName(double finalTestPcName)
             {
                 // ufix<24,0> accepts whole values from 0 to 16,777,215.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 130, rawSize: 24, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<24,0>"), rawValue: finalTestPcName);
+                RequestBuilder.WriteScalar(214, 130, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), finalTestPcName);
                 return this;
             }
             
@@ -520,7 +520,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestPcName(uint finalTestPcName)
             {
                 // This writes the raw uint into 24 bits at offset 130.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 130, rawSize: 24, dataType: FapiParameterType.ClientInput, rawValue: finalTestPcName);
+                RequestBuilder.WriteRawScalar(214, 130, 24, FapiParameterType.ClientInput, finalTestPcName);
                 return this;
             }
             
@@ -531,7 +531,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Offset 129 belongs to the Lsb part and 130 to FinalTestPcName; each getter and
                 // setter pair must keep its own offset.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 129, rawSize: 24, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 129, 24, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -542,7 +542,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestPcNameLsb(double finalTestPcNameLsb)
             {
                 // ufix<24,0> accepts whole values from 0 to 16,777,215.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 129, rawSize: 24, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<24,0>"), rawValue: finalTestPcNameLsb);
+                RequestBuilder.WriteScalar(214, 129, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), finalTestPcNameLsb);
                 return this;
             }
             
@@ -553,7 +553,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestPcNameLsb(uint finalTestPcNameLsb)
             {
                 // This writes the raw uint into 24 bits at offset 129.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 129, rawSize: 24, dataType: FapiParameterType.ClientInput, rawValue: finalTestPcNameLsb);
+                RequestBuilder.WriteRawScalar(214, 129, 24, FapiParameterType.ClientInput, finalTestPcNameLsb);
                 return this;
             }
             
@@ -563,7 +563,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestSec()
             {
                 // This must keep offset 124 and size 6 in step with both FinalTestSec setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 124, rawSize: 6, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 124, 6, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -574,7 +574,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestSec(double finalTestSec)
             {
                 // ufix<6,0> accepts whole values from 0 to 63.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 124, rawSize: 6, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<6,0>"), rawValue: finalTestSec);
+                RequestBuilder.WriteScalar(214, 124, 6, FapiParameterType.ClientInput, new FormatParameter("ufix<6,0>"), finalTestSec);
                 return this;
             }
             
@@ -585,7 +585,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestSec(uint finalTestSec)
             {
                 // This writes the raw uint into 6 bits, so the value must be between 0 and 63.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 124, rawSize: 6, dataType: FapiParameterType.ClientInput, rawValue: finalTestSec);
+                RequestBuilder.WriteRawScalar(214, 124, 6, FapiParameterType.ClientInput, finalTestSec);
                 return this;
             }
             
@@ -595,7 +595,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStation()
             {
                 // This must keep offset 125 and size 8 in step with both FinalTestStation setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 125, rawSize: 8, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 125, 8, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -606,7 +606,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestStation(double finalTestStation)
             {
                 // ufix<8,0> accepts whole values from 0 to 255.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 125, rawSize: 8, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<8,0>"), rawValue: finalTestStation);
+                RequestBuilder.WriteScalar(214, 125, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), finalTestStation);
                 return this;
             }
             
@@ -617,7 +617,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestStation(uint finalTestStation)
             {
                 // This writes the raw uint into 8 bits, so the value must be between 0 and 255.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 125, rawSize: 8, dataType: FapiParameterType.ClientInput, rawValue: finalTestStation);
+                RequestBuilder.WriteRawScalar(214, 125, 8, FapiParameterType.ClientInput, finalTestStation);
                 return this;
             }
             
@@ -628,7 +628,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The 1-unit status flags sit at offsets 65 to 76. This one, at 66, must match
                 // SetFinalTestStatusDefTestComplete.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 66, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 66, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -639,7 +639,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalTestStatusDefTestComplete(FinalTestStatusDefTestCompleteStep_1_1 finalTestStatusDefTestComplete)
             {
                 // The Step argument supplies the encoding for the flag at offset 66.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 66, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusDefTestComplete);
+                RequestBuilder.WriteScalar(214, 66, 1, FapiParameterType.ClientInput, finalTestStatusDefTestComplete);
                 return this;
             }
             
@@ -649,7 +649,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusDefTestPass()
             {
                 // This must keep offset 67 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 67, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 67, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -659,7 +659,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusDefTestPass">FinalTestStatusDefTestPass</param>
             public virtual Communication_1_1 SetFinalTestStatusDefTestPass(FinalTestStatusDefTestPassStep_1_1 finalTestStatusDefTestPass)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 67, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusDefTestPass);
+                RequestBuilder.WriteScalar(214, 67, 1, FapiParameterType.ClientInput, finalTestStatusDefTestPass);
                 return this;
             }
             
@@ -669,7 +669,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusFogCalOk()
             {
                 // This must keep offset 73 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 73, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 73, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -679,7 +679,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusFogCalOk">FinalTestStatusFogCalOk</param>
             public virtual Communication_1_1 SetFinalTestStatusFogCalOk(FinalTestStatusFogCalOkStep_1_1 finalTestStatusFogCalOk)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 73, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusFogCalOk);
+                RequestBuilder.WriteScalar(214, 73, 1, FapiParameterType.ClientInput, finalTestStatusFogCalOk);
                 return this;
             }
             
@@ -689,7 +689,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusIcRetrimmed()
             {
                 // This must keep offset 65 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 65, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 65, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -699,7 +699,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusIcRetrimmed">FinalTestStatusIcRetrimmed</param>
             public virtual Communication_1_1 SetFinalTestStatusIcRetrimmed(FinalTestStatusIcRetrimmedStep_1_1 finalTestStatusIcRetrimmed)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 65, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusIcRetrimmed);
+                RequestBuilder.WriteScalar(214, 65, 1, FapiParameterType.ClientInput, finalTestStatusIcRetrimmed);
                 return this;
             }
             
@@ -709,7 +709,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusInpCalOk()
             {
                 // This must keep offset 75 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 75, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 75, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -719,7 +719,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusInpCalOk">FinalTestStatusInpCalOk</param>
             public virtual Communication_1_1 SetFinalTestStatusInpCalOk(FinalTestStatusInpCalOkStep_1_1 finalTestStatusInpCalOk)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 75, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusInpCalOk);
+                RequestBuilder.WriteScalar(214, 75, 1, FapiParameterType.ClientInput, finalTestStatusInpCalOk);
                 return this;
             }
             
@@ -729,7 +729,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusLastTestPass()
             {
                 // This must keep offset 68 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 68, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 68, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -739,7 +739,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusLastTestPass">FinalTestStatusLastTestPass</param>
             public virtual Communication_1_1 SetFinalTestStatusLastTestPass(FinalTestStatusLastTestPassStep_1_1 finalTestStatusLastTestPass)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 68, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusLastTestPass);
+                RequestBuilder.WriteScalar(214, 68, 1, FapiParameterType.ClientInput, finalTestStatusLastTestPass);
                 return this;
             }
             
@@ -749,7 +749,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusMauCalOk()
             {
                 // This must keep offset 72 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 72, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 72, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -759,7 +759,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusMauCalOk">FinalTestStatusMauCalOk</param>
             public virtual Communication_1_1 SetFinalTestStatusMauCalOk(FinalTestStatusMauCalOkStep_1_1 finalTestStatusMauCalOk)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 72, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusMauCalOk);
+                RequestBuilder.WriteScalar(214, 72, 1, FapiParameterType.ClientInput, finalTestStatusMauCalOk);
                 return this;
             }
             
@@ -769,7 +769,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusRetest()
             {
                 // This must keep offset 69 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 69, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 69, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -779,7 +779,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusRetest">FinalTestStatusRetest</param>
             public virtual Communication_1_1 SetFinalTestStatusRetest(FinalTestStatusRetestStep_1_1 finalTestStatusRetest)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 69, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusRetest);
+                RequestBuilder.WriteScalar(214, 69, 1, FapiParameterType.ClientInput, finalTestStatusRetest);
                 return this;
             }
             
@@ -789,7 +789,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusTcoilCalOk()
             {
                 // This must keep offset 76 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 76, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 76, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -799,7 +799,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusTcoilCalOk">FinalTestStatusTcoilCalOk</param>
             public virtual Communication_1_1 SetFinalTestStatusTcoilCalOk(FinalTestStatusTcoilCalOkStep_1_1 finalTestStatusTcoilCalOk)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 76, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusTcoilCalOk);
+                RequestBuilder.WriteScalar(214, 76, 1, FapiParameterType.ClientInput, finalTestStatusTcoilCalOk);
                 return this;
             }
             
@@ -809,7 +809,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusTestNotDefault()
             {
                 // This must keep offset 71 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 71, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 71, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -819,7 +819,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusTestNotDefault">FinalTestStatusTestNotDefault</param>
             public virtual Communication_1_1 SetFinalTestStatusTestNotDefault(FinalTestStatusTestNotDefaultStep_1_1 finalTestStatusTestNotDefault)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 71, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusTestNotDefault);
+                RequestBuilder.WriteScalar(214, 71, 1, FapiParameterType.ClientInput, finalTestStatusTestNotDefault);
                 return this;
             }
             
@@ -829,7 +829,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusTestUnfinished()
             {
                 // This must keep offset 70 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 70, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 70, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -839,7 +839,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusTestUnfinished">FinalTestStatusTestUnfinished</param>
             public virtual Communication_1_1 SetFinalTestStatusTestUnfinished(FinalTestStatusTestUnfinishedStep_1_1 finalTestStatusTestUnfinished)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 70, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusTestUnfinished);
+                RequestBuilder.WriteScalar(214, 70, 1, FapiParameterType.ClientInput, finalTestStatusTestUnfinished);
                 return this;
             }
             
@@ -849,7 +849,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestStatusWlCalOk()
             {
                 // This must keep offset 74 and size 1 in step with its setter.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 74, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 74, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -859,7 +859,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalTestStatusWlCalOk">FinalTestStatusWlCalOk</param>
             public virtual Communication_1_1 SetFinalTestStatusWlCalOk(FinalTestStatusWlCalOkStep_1_1 finalTestStatusWlCalOk)
             {
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 74, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: finalTestStatusWlCalOk);
+                RequestBuilder.WriteScalar(214, 74, 1, FapiParameterType.ClientInput, finalTestStatusWlCalOk);
                 return this;
             }
             
@@ -869,7 +869,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetFinalTestYear()
             {
                 // This must keep offset 126 and size 5 in step with both FinalTestYear setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 126, rawSize: 5, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 126, 5, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -881,7 +881,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ufix<5,0> accepts whole values from 0 to 31, so the field cannot hold a full
                 // four-digit year.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 126, rawSize: 5, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<5,0>"), rawValue: finalTestYear);
+                RequestBuilder.WriteScalar(214, 126, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), finalTestYear);
                 return this;
             }
             
@@ -892,7 +892,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawFinalTestYear(uint finalTestYear)
             {
                 // This writes the raw uint into 5 bits, so the value must be between 0 and 31.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 126, rawSize: 5, dataType: FapiParameterType.ClientInput, rawValue: finalTestYear);
+                RequestBuilder.WriteRawScalar(214, 126, 5, FapiParameterType.ClientInput, finalTestYear);
                 return this;
             }
             
@@ -903,7 +903,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This field is 5 wide, yet it is written through a Step type rather than a ufix
                 // format. Offset 102 must match SetHybCodeVendor.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 102, rawSize: 5, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 102, 5, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -915,7 +915,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The HybCodeVendorStep_1_1 argument supplies the encoding for the 5-unit field at
                 // offset 102.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 102, rawSize: 5, dataType: FapiParameterType.ClientInput, stepDefinition: hybCodeVendor);
+                RequestBuilder.WriteScalar(214, 102, 5, FapiParameterType.ClientInput, hybCodeVendor);
                 return this;
             }
             
@@ -925,7 +925,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetHybCodeVersion()
             {
                 // This must keep offset 103 and size 5 in step with both HybCodeVersion setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 103, rawSize: 5, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 103, 5, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -936,7 +936,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetHybCodeVersion(double hybCodeVersion)
             {
                 // ufix<5,0> accepts whole values from 0 to 31.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 103, rawSize: 5, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<5,0>"), rawValue: hybCodeVersion);
+                RequestBuilder.WriteScalar(214, 103, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), hybCodeVersion);
                 return this;
             }
             
@@ -947,7 +947,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawHybCodeVersion(uint hybCodeVersion)
             {
                 // This writes the raw uint into 5 bits, so the value must be between 0 and 31.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 103, rawSize: 5, dataType: FapiParameterType.ClientInput, rawValue: hybCodeVersion);
+                RequestBuilder.WriteRawScalar(214, 103, 5, FapiParameterType.ClientInput, hybCodeVersion);
                 return this;
             }
             
@@ -957,7 +957,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetHybCodeWeek()
             {
                 // This must keep offset 101 and size 6 in step with both HybCodeWeek setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 101, rawSize: 6, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 101, 6, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -968,7 +968,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetHybCodeWeek(double hybCodeWeek)
             {
                 // ufix<6,0> accepts whole values from 0 to 63.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 101, rawSize: 6, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<6,0>"), rawValue: hybCodeWeek);
+                RequestBuilder.WriteScalar(214, 101, 6, FapiParameterType.ClientInput, new FormatParameter("ufix<6,0>"), hybCodeWeek);
                 return this;
             }
             
@@ -979,7 +979,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawHybCodeWeek(uint hybCodeWeek)
             {
                 // This writes the raw uint into 6 bits, so the value must be between 0 and 63.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 101, rawSize: 6, dataType: FapiParameterType.ClientInput, rawValue: hybCodeWeek);
+                RequestBuilder.WriteRawScalar(214, 101, 6, FapiParameterType.ClientInput, hybCodeWeek);
                 return this;
             }
             
@@ -989,7 +989,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetHybCodeYear()
             {
                 // This must keep offset 100 and size 5 in step with both HybCodeYear setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 100, rawSize: 5, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 100, 5, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1000,7 +1000,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetHybCodeYear(double hybCodeYear)
             {
                 // ufix<5,0> accepts whole values from 0 to 31.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 100, rawSize: 5, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<5,0>"), rawValue: hybCodeYear);
+                RequestBuilder.WriteScalar(214, 100, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), hybCodeYear);
                 return this;
             }
             
@@ -1011,7 +1011,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawHybCodeYear(uint hybCodeYear)
             {
                 // This writes the raw uint into 5 bits, so the value must be between 0 and 31.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 100, rawSize: 5, dataType: FapiParameterType.ClientInput, rawValue: hybCodeYear);
+                RequestBuilder.WriteRawScalar(214, 100, 5, FapiParameterType.ClientInput, hybCodeYear);
                 return this;
             }
             
@@ -1021,7 +1021,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetIcTestExpansion()
             {
                 // This must keep offset 7 and size 18 in step with both IcTestExpansion setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 7, rawSize: 18, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 7, 18, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1032,7 +1032,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetIcTestExpansion(double icTestExpansion)
             {
                 // ufix<18,0> accepts whole values from 0 to 262,143.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 7, rawSize: 18, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<18,0>"), rawValue: icTestExpansion);
+                RequestBuilder.WriteScalar(214, 7, 18, FapiParameterType.ClientInput, new FormatParameter("ufix<18,0>"), icTestExpansion);
                 return this;
             }
             
@@ -1044,7 +1044,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This writes the raw uint into 18 bits, so the value must be between 0 and
                 // 262,143.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 7, rawSize: 18, dataType: FapiParameterType.ClientInput, rawValue: icTestExpansion);
+                RequestBuilder.WriteRawScalar(214, 7, 18, FapiParameterType.ClientInput, icTestExpansion);
                 return this;
             }
             
@@ -1055,7 +1055,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Unlike the FinalFail flags, this 1-unit flag is written through a ufix format
                 // instead of a Step type.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 4, rawSize: 1, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 4, 1, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1066,7 +1066,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetIcTestPass(double icTestPass)
             {
                 // ufix<1,0> accepts only 0 or 1.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 4, rawSize: 1, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<1,0>"), rawValue: icTestPass);
+                RequestBuilder.WriteScalar(214, 4, 1, FapiParameterType.ClientInput, new FormatParameter("ufix<1,0>"), icTestPass);
                 return this;
             }
             
@@ -1077,7 +1077,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawIcTestPass(uint icTestPass)
             {
                 // This writes the raw uint into 1 bit, so only 0 or 1 fits.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 4, rawSize: 1, dataType: FapiParameterType.ClientInput, rawValue: icTestPass);
+                RequestBuilder.WriteRawScalar(214, 4, 1, FapiParameterType.ClientInput, icTestPass);
                 return this;
             }
             
@@ -1087,7 +1087,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetLotNum()
             {
                 // LotNum sits at offset 0 and is 24 wide. It must match both LotNum setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 0, rawSize: 24, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 0, 24, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1098,7 +1098,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetLotNum(double lotNum)
             {
                 // ufix<24,0> accepts whole values from 0 to 16,777,215.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 0, rawSize: 24, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<24,0>"), rawValue: lotNum);
+                RequestBuilder.WriteScalar(214, 0, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), lotNum);
                 return this;
             }
             
@@ -1109,7 +1109,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawLotNum(uint lotNum)
             {
                 // This writes the raw uint into 24 bits, so the value must not exceed 16,777,215.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 0, rawSize: 24, dataType: FapiParameterType.ClientInput, rawValue: lotNum);
+                RequestBuilder.WriteRawScalar(214, 0, 24, FapiParameterType.ClientInput, lotNum);
                 return this;
             }
             
@@ -1119,7 +1119,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetLotNumExpansion()
             {
                 // This must keep offset 2 and size 17 in step with both LotNumExpansion setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 2, rawSize: 17, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 2, 17, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1130,7 +1130,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetLotNumExpansion(double lotNumExpansion)
             {
                 // ufix<17,0> accepts whole values from 0 to 131,071.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 2, rawSize: 17, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<17,0>"), rawValue: lotNumExpansion);
+                RequestBuilder.WriteScalar(214, 2, 17, FapiParameterType.ClientInput, new FormatParameter("ufix<17,0>"), lotNumExpansion);
                 return this;
             }
             
@@ -1142,7 +1142,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This writes the raw uint into 17 bits, so the value must be between 0 and
                 // 131,071.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 2, rawSize: 17, dataType: FapiParameterType.ClientInput, rawValue: lotNumExpansion);
+                RequestBuilder.WriteRawScalar(214, 2, 17, FapiParameterType.ClientInput, lotNumExpansion);
                 return this;
             }
             
@@ -1152,7 +1152,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetOptimeLastPass()
             {
                 // This must keep offset 155 and size 24 in step with both OptimeLastPass setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 155, rawSize: 24, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 155, 24, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1163,7 +1163,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetOptimeLastPass(double optimeLastPass)
             {
                 // ufix<24,0> accepts whole values from 0 to 16,777,215.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 155, rawSize: 24, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<24,0>"), rawValue: optimeLastPass);
+                RequestBuilder.WriteScalar(214, 155, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), optimeLastPass);
                 return this;
             }
             
@@ -1174,7 +1174,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawOptimeLastPass(uint optimeLastPass)
             {
                 // This writes the raw uint into 24 bits at offset 155.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 155, rawSize: 24, dataType: FapiParameterType.ClientInput, rawValue: optimeLastPass);
+                RequestBuilder.WriteRawScalar(214, 155, 24, FapiParameterType.ClientInput, optimeLastPass);
                 return this;
             }
             
@@ -1185,7 +1185,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This must keep offset 156 and size 24 in step with both OptimeSinceFresh
                 // setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 156, rawSize: 24, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 156, 24, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1196,7 +1196,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetOptimeSinceFresh(double optimeSinceFresh)
             {
                 // ufix<24,0> accepts whole values from 0 to 16,777,215.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 156, rawSize: 24, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<24,0>"), rawValue: optimeSinceFresh);
+                RequestBuilder.WriteScalar(214, 156, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), optimeSinceFresh);
                 return this;
             }
             
@@ -1207,7 +1207,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawOptimeSinceFresh(uint optimeSinceFresh)
             {
                 // This writes the raw uint into 24 bits at offset 156.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 156, rawSize: 24, dataType: FapiParameterType.ClientInput, rawValue: optimeSinceFresh);
+                RequestBuilder.WriteRawScalar(214, 156, 24, FapiParameterType.ClientInput, optimeSinceFresh);
                 return this;
             }
             
@@ -1217,7 +1217,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetPcbMonth()
             {
                 // This must keep offset 97 and size 4 in step with both PcbMonth setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 97, rawSize: 4, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 97, 4, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1228,7 +1228,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetPcbMonth(double pcbMonth)
             {
                 // ufix<4,0> accepts whole values from 0 to 15.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 97, rawSize: 4, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<4,0>"), rawValue: pcbMonth);
+                RequestBuilder.WriteScalar(214, 97, 4, FapiParameterType.ClientInput, new FormatParameter("ufix<4,0>"), pcbMonth);
                 return this;
             }
             
@@ -1239,7 +1239,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawPcbMonth(uint pcbMonth)
             {
                 // This writes the raw uint into 4 bits, so the value must be between 0 and 15.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 97, rawSize: 4, dataType: FapiParameterType.ClientInput, rawValue: pcbMonth);
+                RequestBuilder.WriteRawScalar(214, 97, 4, FapiParameterType.ClientInput, pcbMonth);
                 return this;
             }
             
@@ -1249,7 +1249,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 GetPcbVendor()
             {
                 // This must keep offset 96 and size 8 in step with both PcbVendor setters.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 96, rawSize: 8, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 96, 8, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1260,7 +1260,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetPcbVendor(double pcbVendor)
             {
                 // ufix<8,0> accepts whole values from 0 to 255.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 96, rawSize: 8, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<8,0>"), rawValue: pcbVendor);
+                RequestBuilder.WriteScalar(214, 96, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), pcbVendor);
                 return this;
             }
             
@@ -1271,7 +1271,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetRawPcbVendor(uint pcbVendor)
             {
                 // This writes the raw uint into 8 bits, so the value must be between 0 and 255.
-                RequestBuilder.WriteRawScalar(serviceId: 214, serviceOffset: 96, rawSize: 8, dataType: FapiParameterType.ClientInput, rawValue: pcbVendor);
+                RequestBuilder.WriteRawScalar(214, 96, 8, FapiParameterType.ClientInput, pcbVendor);
                 return this;
             }
             
@@ -1282,7 +1282,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This field has a getter and a scaled setter but no raw setter. Offset 161 and
                 // size 2 must match SetPcbVendorExpansion.
-                RequestBuilder.ReadScalar(serviceId: 214, serviceOffset: 161, rawSize: 2, dataType: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 161, 2, FapiParameterType.ClientInput);
                 return this;
             }
             
@@ -1293,7 +1293,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetPcbVendorExpansion(double pcbVendorExpansion)
             {
                 // ufix<2,0> accepts whole values from 0 to 3.
-                RequestBuilder.WriteScalar(serviceId: 214, serviceOffset: 161, rawSize: 2, dataType: FapiParameterType.ClientInput, stepDefinition: new FormatParameter("ufix<2,0>"), rawValue: pcbVendorExpansion);
+                RequestBuilder.WriteScalar(214, 161, 2, FapiParameterType.ClientInput, new FormatParameter("ufix<2,0>"), pcbVendorExpansion);
                 return this;
             }
         }

@@ -1,6 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.FapiApi;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.FapiRelated;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.MemoryRelated;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -58,7 +58,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailAudio(AmplFailAudioStep_2_0 amplFailAudio)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 57, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailAudio)));
+				RequestBuilder.WriteScalar(214, 57, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailAudio)));
 				// The enum is cast to the shared Step type before the write, so every *Step_2_0
 				// enum travels through the same WriteScalar overload. The parameter ID and width
 				// must stay the same as in GetAmplFailAudio (57, 1 bit), or the read and the write
@@ -88,7 +88,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailCalib(AmplFailCalibStep_2_0 amplFailCalib)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 50, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailCalib)));
+				RequestBuilder.WriteScalar(214, 50, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailCalib)));
 				// Uses the same ID and width as GetAmplFailCalib (50, 1 bit). A step value above 1
 				// does not fit the field.
 				return this;
@@ -115,7 +115,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailCurrent(AmplFailCurrentStep_2_0 amplFailCurrent)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 53, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailCurrent)));
+				RequestBuilder.WriteScalar(214, 53, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailCurrent)));
 				// Uses the same ID and width as GetAmplFailCurrent (53, 1 bit).
 				return this;
 			}
@@ -141,7 +141,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailGmr(AmplFailGmrStep_2_0 amplFailGmr)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 51, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailGmr)));
+				RequestBuilder.WriteScalar(214, 51, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailGmr)));
 				// Uses the same ID and width as GetAmplFailGmr (51, 1 bit).
 				return this;
 			}
@@ -167,7 +167,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailMic(AmplFailMicStep_2_0 amplFailMic)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 49, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailMic)));
+				RequestBuilder.WriteScalar(214, 49, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailMic)));
 				// Uses the same ID and width as GetAmplFailMic (49, 1 bit).
 				return this;
 			}
@@ -193,7 +193,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailMic3(AmplFailMic3Step_2_0 amplFailMic3)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 56, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailMic3)));
+				RequestBuilder.WriteScalar(214, 56, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailMic3)));
 				// Uses the same ID and width as GetAmplFailMic3 (56, 1 bit).
 				return this;
 			}
@@ -219,7 +219,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailMicdir(AmplFailMicdirStep_2_0 amplFailMicdir)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 59, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailMicdir)));
+				RequestBuilder.WriteScalar(214, 59, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailMicdir)));
 				// Uses the same ID and width as GetAmplFailMicdir (59, 1 bit).
 				return this;
 			}
@@ -245,7 +245,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailNoise(AmplFailNoiseStep_2_0 amplFailNoise)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 48, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailNoise)));
+				RequestBuilder.WriteScalar(214, 48, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailNoise)));
 				// Uses the same ID and width as GetAmplFailNoise (48, 1 bit).
 				return this;
 			}
@@ -272,7 +272,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailOther(AmplFailOtherStep_2_0 amplFailOther)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 46, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailOther)));
+				RequestBuilder.WriteScalar(214, 46, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailOther)));
 				// Uses the same ID and width as GetAmplFailOther (46, 1 bit).
 				return this;
 			}
@@ -298,7 +298,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailPb(AmplFailPbStep_2_0 amplFailPb)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 60, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailPb)));
+				RequestBuilder.WriteScalar(214, 60, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailPb)));
 				// Uses the same ID and width as GetAmplFailPb (60, 1 bit).
 				return this;
 			}
@@ -324,7 +324,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailRec3(AmplFailRec3Step_2_0 amplFailRec3)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 55, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailRec3)));
+				RequestBuilder.WriteScalar(214, 55, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailRec3)));
 				// Uses the same ID and width as GetAmplFailRec3 (55, 1 bit).
 				return this;
 			}
@@ -350,7 +350,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailTc(AmplFailTcStep_2_0 amplFailTc)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 47, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailTc)));
+				RequestBuilder.WriteScalar(214, 47, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailTc)));
 				// Uses the same ID and width as GetAmplFailTc (47, 1 bit).
 				return this;
 			}
@@ -376,7 +376,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailTcoil(AmplFailTcoilStep_2_0 amplFailTcoil)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 61, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailTcoil)));
+				RequestBuilder.WriteScalar(214, 61, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailTcoil)));
 				// Uses the same ID and width as GetAmplFailTcoil (61, 1 bit).
 				return this;
 			}
@@ -402,7 +402,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailThd(AmplFailThdStep_2_0 amplFailThd)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 52, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailThd)));
+				RequestBuilder.WriteScalar(214, 52, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailThd)));
 				// Uses the same ID and width as GetAmplFailThd (52, 1 bit).
 				return this;
 			}
@@ -429,7 +429,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailVc(AmplFailVcStep_2_0 amplFailVc)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 62, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailVc)));
+				RequestBuilder.WriteScalar(214, 62, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailVc)));
 				// Uses the same ID and width as GetAmplFailVc (62, 1 bit).
 				return this;
 			}
@@ -455,7 +455,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailVmic(AmplFailVmicStep_2_0 amplFailVmic)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 54, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailVmic)));
+				RequestBuilder.WriteScalar(214, 54, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailVmic)));
 				// Uses the same ID and width as GetAmplFailVmic (54, 1 bit).
 				return this;
 			}
@@ -481,7 +481,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplFailWl(AmplFailWlStep_2_0 amplFailWl)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 58, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplFailWl)));
+				RequestBuilder.WriteScalar(214, 58, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplFailWl)));
 				// Uses the same ID and width as GetAmplFailWl (58, 1 bit).
 				return this;
 			}
@@ -508,7 +508,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplRetested(AmplRetestedStep_2_0 amplRetested)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 39, 3, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplRetested)));
+				RequestBuilder.WriteScalar(214, 39, 3, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplRetested)));
 				// The width must stay 3 to match GetAmplRetested. An enum value above 7 would not
 				// fit the field.
 				return this;
@@ -581,7 +581,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestMode(AmplTestModeStep_2_0 amplTestMode)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 38, 3, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestMode)));
+				RequestBuilder.WriteScalar(214, 38, 3, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestMode)));
 				// Uses the same ID and width as GetAmplTestMode (38, 3 bits).
 				return this;
 			}
@@ -608,7 +608,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestStatusDefTestComplete(AmplTestStatusDefTestCompleteStep_2_0 amplTestStatusDefTestComplete)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 41, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestStatusDefTestComplete)));
+				RequestBuilder.WriteScalar(214, 41, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestStatusDefTestComplete)));
 				// Uses the same ID and width as GetAmplTestStatusDefTestComplete (41, 1 bit).
 				return this;
 			}
@@ -634,7 +634,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestStatusDefTestPass(AmplTestStatusDefTestPassStep_2_0 amplTestStatusDefTestPass)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 42, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestStatusDefTestPass)));
+				RequestBuilder.WriteScalar(214, 42, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestStatusDefTestPass)));
 				// Uses the same ID and width as GetAmplTestStatusDefTestPass (42, 1 bit).
 				return this;
 			}
@@ -660,7 +660,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestStatusIcRetrimmed(AmplTestStatusIcRetrimmedStep_2_0 amplTestStatusIcRetrimmed)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 40, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestStatusIcRetrimmed)));
+				RequestBuilder.WriteScalar(214, 40, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestStatusIcRetrimmed)));
 				// Uses the same ID and width as GetAmplTestStatusIcRetrimmed (40, 1 bit).
 				return this;
 			}
@@ -686,7 +686,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestStatusLastTestPass(AmplTestStatusLastTestPassStep_2_0 amplTestStatusLastTestPass)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 43, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestStatusLastTestPass)));
+				RequestBuilder.WriteScalar(214, 43, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestStatusLastTestPass)));
 				// Uses the same ID and width as GetAmplTestStatusLastTestPass (43, 1 bit).
 				return this;
 			}
@@ -712,7 +712,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestStatusRetest(AmplTestStatusRetestStep_2_0 amplTestStatusRetest)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 44, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestStatusRetest)));
+				RequestBuilder.WriteScalar(214, 44, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestStatusRetest)));
 				// Uses the same ID and width as GetAmplTestStatusRetest (44, 1 bit).
 				return this;
 			}
@@ -738,7 +738,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetAmplTestStatusTestUnfinished(AmplTestStatusTestUnfinishedStep_2_0 amplTestStatusTestUnfinished)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 45, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(amplTestStatusTestUnfinished)));
+				RequestBuilder.WriteScalar(214, 45, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(amplTestStatusTestUnfinished)));
 				// Uses the same ID and width as GetAmplTestStatusTestUnfinished (45, 1 bit).
 				return this;
 			}
@@ -965,7 +965,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusDefTestComplete(CoreTestStatusDefTestCompleteStep_2_0 coreTestStatusDefTestComplete)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 19, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusDefTestComplete)));
+				RequestBuilder.WriteScalar(214, 19, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusDefTestComplete)));
 				// Uses the same ID and width as GetCoreTestStatusDefTestComplete (19, 1 bit).
 				return this;
 			}
@@ -991,7 +991,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusDefTestPass(CoreTestStatusDefTestPassStep_2_0 coreTestStatusDefTestPass)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 146, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusDefTestPass)));
+				RequestBuilder.WriteScalar(214, 146, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusDefTestPass)));
 				// Uses the same ID and width as GetCoreTestStatusDefTestPass (146, 1 bit).
 				return this;
 			}
@@ -1017,7 +1017,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusIcRetrimmed(CoreTestStatusIcRetrimmedStep_2_0 coreTestStatusIcRetrimmed)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 147, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusIcRetrimmed)));
+				RequestBuilder.WriteScalar(214, 147, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusIcRetrimmed)));
 				// Uses the same ID and width as GetCoreTestStatusIcRetrimmed (147, 1 bit).
 				return this;
 			}
@@ -1043,7 +1043,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusLastTestPass(CoreTestStatusLastTestPassStep_2_0 coreTestStatusLastTestPass)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 20, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusLastTestPass)));
+				RequestBuilder.WriteScalar(214, 20, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusLastTestPass)));
 				// Uses the same ID and width as GetCoreTestStatusLastTestPass (20, 1 bit).
 				return this;
 			}
@@ -1069,7 +1069,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusMauCalOk(CoreTestStatusMauCalOkStep_2_0 coreTestStatusMauCalOk)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 148, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusMauCalOk)));
+				RequestBuilder.WriteScalar(214, 148, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusMauCalOk)));
 				// Uses the same ID and width as GetCoreTestStatusMauCalOk (148, 1 bit).
 				return this;
 			}
@@ -1095,7 +1095,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusRetest(CoreTestStatusRetestStep_2_0 coreTestStatusRetest)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 149, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusRetest)));
+				RequestBuilder.WriteScalar(214, 149, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusRetest)));
 				// Uses the same ID and width as GetCoreTestStatusRetest (149, 1 bit).
 				return this;
 			}
@@ -1121,7 +1121,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusTestNotDefault(CoreTestStatusTestNotDefaultStep_2_0 coreTestStatusTestNotDefault)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 150, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusTestNotDefault)));
+				RequestBuilder.WriteScalar(214, 150, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusTestNotDefault)));
 				// Uses the same ID and width as GetCoreTestStatusTestNotDefault (150, 1 bit).
 				return this;
 			}
@@ -1147,7 +1147,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetCoreTestStatusTestUnfinished(CoreTestStatusTestUnfinishedStep_2_0 coreTestStatusTestUnfinished)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 151, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(coreTestStatusTestUnfinished)));
+				RequestBuilder.WriteScalar(214, 151, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(coreTestStatusTestUnfinished)));
 				// Uses the same ID and width as GetCoreTestStatusTestUnfinished (151, 1 bit).
 				return this;
 			}
@@ -1293,7 +1293,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailAudio(FinalFailAudioStep_2_0 finalFailAudio)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 88, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailAudio)));
+				RequestBuilder.WriteScalar(214, 88, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailAudio)));
 				// Uses the same ID and width as GetFinalFailAudio (88, 1 bit).
 				return this;
 			}
@@ -1319,7 +1319,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailBattery(FinalFailBatteryStep_2_0 finalFailBattery)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 94, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailBattery)));
+				RequestBuilder.WriteScalar(214, 94, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailBattery)));
 				// Uses the same ID and width as GetFinalFailBattery (94, 1 bit).
 				return this;
 			}
@@ -1345,7 +1345,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailCalib(FinalFailCalibStep_2_0 finalFailCalib)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 81, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailCalib)));
+				RequestBuilder.WriteScalar(214, 81, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailCalib)));
 				// Uses the same ID and width as GetFinalFailCalib (81, 1 bit).
 				return this;
 			}
@@ -1371,7 +1371,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailCurrent(FinalFailCurrentStep_2_0 finalFailCurrent)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 84, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailCurrent)));
+				RequestBuilder.WriteScalar(214, 84, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailCurrent)));
 				// Uses the same ID and width as GetFinalFailCurrent (84, 1 bit).
 				return this;
 			}
@@ -1397,7 +1397,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailFog(FinalFailFogStep_2_0 finalFailFog)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 78, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailFog)));
+				RequestBuilder.WriteScalar(214, 78, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailFog)));
 				// Uses the same ID and width as GetFinalFailFog (78, 1 bit).
 				return this;
 			}
@@ -1423,7 +1423,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailMasl(FinalFailMaslStep_2_0 finalFailMasl)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 82, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailMasl)));
+				RequestBuilder.WriteScalar(214, 82, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailMasl)));
 				// Uses the same ID and width as GetFinalFailMasl (82, 1 bit).
 				return this;
 			}
@@ -1449,7 +1449,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailMic(FinalFailMicStep_2_0 finalFailMic)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 80, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailMic)));
+				RequestBuilder.WriteScalar(214, 80, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailMic)));
 				// Uses the same ID and width as GetFinalFailMic (80, 1 bit).
 				return this;
 			}
@@ -1475,7 +1475,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailMic3(FinalFailMic3Step_2_0 finalFailMic3)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 87, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailMic3)));
+				RequestBuilder.WriteScalar(214, 87, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailMic3)));
 				// Uses the same ID and width as GetFinalFailMic3 (87, 1 bit).
 				return this;
 			}
@@ -1501,7 +1501,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailMicdir(FinalFailMicdirStep_2_0 finalFailMicdir)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 90, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailMicdir)));
+				RequestBuilder.WriteScalar(214, 90, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailMicdir)));
 				// Uses the same ID and width as GetFinalFailMicdir (90, 1 bit).
 				return this;
 			}
@@ -1527,7 +1527,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_2_0 SetFinalFailNoise(FinalFailNoiseStep_2_0 finalFailNoise)
 			{
 				// calling base method WriteScalar with passed parameters
-				RequestBuilder.WriteScalar(214, 79, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.ProductFapiConfiguration.QaParameters.Step)(finalFailNoise)));
+				RequestBuilder.WriteScalar(214, 79, 1, FapiParameterType.ClientInput, ((FapiAccessLayer.Step)(finalFailNoise)));
 				// Uses the same ID and width as GetFinalFailNoise (79, 1 bit).
 				return this;
 			}

@@ -1,7 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiRoot;
-using FapiAccessLayer.ServiceAdditional;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -20,7 +17,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The step type carries its own encoding, so no FormatParameter is passed for this
                 // write.
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      56, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailMic3);
+                RequestBuilder.WriteScalar(214, 56, 1, FapiParameterType.ClientInput, amplFailMic3);
                 return this;
             }
 
@@ -30,133 +27,133 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetAmplFailMicdir()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      59, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 59, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailMicdir(QaParameters.AmplFailMicdirStep_1_0 amplFailMicdir)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      59, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailMicdir);
+                RequestBuilder.WriteScalar(214, 59, 1, FapiParameterType.ClientInput, amplFailMicdir);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailNoise()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      48, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 48, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailNoise(QaParameters.AmplFailNoiseStep_1_0 amplFailNoise)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      48, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailNoise);
+                RequestBuilder.WriteScalar(214, 48, 1, FapiParameterType.ClientInput, amplFailNoise);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailOther()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      46, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 46, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailOther(QaParameters.AmplFailOtherStep_1_0 amplFailOther)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      46, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailOther);
+                RequestBuilder.WriteScalar(214, 46, 1, FapiParameterType.ClientInput, amplFailOther);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailPb()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      60, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 60, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailPb(QaParameters.AmplFailPbStep_1_0 amplFailPb)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      60, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailPb);
+                RequestBuilder.WriteScalar(214, 60, 1, FapiParameterType.ClientInput, amplFailPb);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailRec3()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      55, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 55, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailRec3(QaParameters.AmplFailRec3Step_1_0 amplFailRec3)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      55, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailRec3);
+                RequestBuilder.WriteScalar(214, 55, 1, FapiParameterType.ClientInput, amplFailRec3);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailTc()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      47, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 47, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailTc(QaParameters.AmplFailTcStep_1_0 amplFailTc)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      47, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailTc);
+                RequestBuilder.WriteScalar(214, 47, 1, FapiParameterType.ClientInput, amplFailTc);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailTcoil()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      61, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 61, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailTcoil(QaParameters.AmplFailTcoilStep_1_0 amplFailTcoil)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      61, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailTcoil);
+                RequestBuilder.WriteScalar(214, 61, 1, FapiParameterType.ClientInput, amplFailTcoil);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailThd()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      52, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 52, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailThd(QaParameters.AmplFailThdStep_1_0 amplFailThd)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      52, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailThd);
+                RequestBuilder.WriteScalar(214, 52, 1, FapiParameterType.ClientInput, amplFailThd);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailVc()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      62, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 62, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailVc(QaParameters.AmplFailVcStep_1_0 amplFailVc)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      62, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailVc);
+                RequestBuilder.WriteScalar(214, 62, 1, FapiParameterType.ClientInput, amplFailVc);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailVmic()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      54, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 54, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailVmic(QaParameters.AmplFailVmicStep_1_0 amplFailVmic)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      54, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailVmic);
+                RequestBuilder.WriteScalar(214, 54, 1, FapiParameterType.ClientInput, amplFailVmic);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplFailWl()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      58, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 58, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplFailWl(QaParameters.AmplFailWlStep_1_0 amplFailWl)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      58, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplFailWl);
+                RequestBuilder.WriteScalar(214, 58, 1, FapiParameterType.ClientInput, amplFailWl);
                 return this;
             }
 
@@ -166,7 +163,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetAmplRetested()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      39, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 39, 3, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -176,7 +173,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetAmplRetested(QaParameters.AmplRetestedStep_1_0 amplRetested)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      39, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput, parameterValue: amplRetested);
+                RequestBuilder.WriteScalar(214, 39, 3, FapiParameterType.ClientInput, amplRetested);
                 return this;
             }
 
@@ -185,13 +182,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetAmplTestMode()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      38, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 38, 3, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestMode(QaParameters.AmplTestModeStep_1_0 amplTestMode)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      38, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestMode);
+                RequestBuilder.WriteScalar(214, 38, 3, FapiParameterType.ClientInput, amplTestMode);
                 return this;
             }
 
@@ -201,73 +198,73 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetAmplTestStatusDefTestComplete()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      41, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 41, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestStatusDefTestComplete(QaParameters.AmplTestStatusDefTestCompleteStep_1_0 amplTestStatusDefTestComplete)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      41, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestStatusDefTestComplete);
+                RequestBuilder.WriteScalar(214, 41, 1, FapiParameterType.ClientInput, amplTestStatusDefTestComplete);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplTestStatusDefTestPass()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      42, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 42, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestStatusDefTestPass(QaParameters.AmplTestStatusDefTestPassStep_1_0 amplTestStatusDefTestPass)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      42, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestStatusDefTestPass);
+                RequestBuilder.WriteScalar(214, 42, 1, FapiParameterType.ClientInput, amplTestStatusDefTestPass);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplTestStatusIcRetrimmed()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      40, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 40, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestStatusIcRetrimmed(QaParameters.AmplTestStatusIcRetrimmedStep_1_0 amplTestStatusIcRetrimmed)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      40, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestStatusIcRetrimmed);
+                RequestBuilder.WriteScalar(214, 40, 1, FapiParameterType.ClientInput, amplTestStatusIcRetrimmed);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplTestStatusLastTestPass()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      43, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 43, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestStatusLastTestPass(QaParameters.AmplTestStatusLastTestPassStep_1_0 amplTestStatusLastTestPass)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      43, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestStatusLastTestPass);
+                RequestBuilder.WriteScalar(214, 43, 1, FapiParameterType.ClientInput, amplTestStatusLastTestPass);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplTestStatusRetest()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      44, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 44, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestStatusRetest(QaParameters.AmplTestStatusRetestStep_1_0 amplTestStatusRetest)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      44, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestStatusRetest);
+                RequestBuilder.WriteScalar(214, 44, 1, FapiParameterType.ClientInput, amplTestStatusRetest);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetAmplTestStatusTestUnfinished()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      45, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 45, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetAmplTestStatusTestUnfinished(QaParameters.AmplTestStatusTestUnfinishedStep_1_0 amplTestStatusTestUnfinished)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      45, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: amplTestStatusTestUnfinished);
+                RequestBuilder.WriteScalar(214, 45, 1, FapiParameterType.ClientInput, amplTestStatusTestUnfinished);
                 return this;
             }
 
@@ -276,7 +273,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetChipsetUpgradable()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      5, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 5, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -288,7 +285,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The format string is what converts the double into device bits. The raw variant
                 // below skips it, so both must agree on width if either changes.
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      5, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<1,0>"), parameterValue: chipsetUpgradable);
+                RequestBuilder.WriteScalar(214, 5, 1, FapiParameterType.ClientInput, new FormatParameter("ufix<1,0>"), chipsetUpgradable);
                 return this;
             }
 
@@ -298,7 +295,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawChipsetUpgradable(uint chipsetUpgradable)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      5, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: chipsetUpgradable);
+                RequestBuilder.WriteRawScalar(214, 5, 1, FapiParameterType.ClientInput, chipsetUpgradable);
                 return this;
             }
 
@@ -308,25 +305,25 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetCoreTestStatusDefTestComplete()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      19, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 19, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetCoreTestStatusDefTestComplete(QaParameters.CoreTestStatusDefTestCompleteStep_1_0 coreTestStatusDefTestComplete)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      19, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: coreTestStatusDefTestComplete);
+                RequestBuilder.WriteScalar(214, 19, 1, FapiParameterType.ClientInput, coreTestStatusDefTestComplete);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetCoreTestStatusLastTestPass()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      20, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 20, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetCoreTestStatusLastTestPass(QaParameters.CoreTestStatusLastTestPassStep_1_0 coreTestStatusLastTestPass)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      20, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: coreTestStatusLastTestPass);
+                RequestBuilder.WriteScalar(214, 20, 1, FapiParameterType.ClientInput, coreTestStatusLastTestPass);
                 return this;
             }
 
@@ -335,7 +332,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFailIcStatus()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      6, serviceVersion:     4, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 6, 4, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -347,7 +344,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The serviceVersion of 4 passed here equals the bit width in the format string.
                 // Many features in this class keep that same pairing.
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      6, serviceVersion:     4, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<4,0>"), parameterValue: failIcStatus);
+                RequestBuilder.WriteScalar(214, 6, 4, FapiParameterType.ClientInput, new FormatParameter("ufix<4,0>"), failIcStatus);
                 return this;
             }
 
@@ -357,7 +354,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFailIcStatus(uint failIcStatus)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      6, serviceVersion:     4, parameterType:       FapiParameterType.ClientInput, parameterValue: failIcStatus);
+                RequestBuilder.WriteRawScalar(214, 6, 4, FapiParameterType.ClientInput, failIcStatus);
                 return this;
             }
 
@@ -367,229 +364,229 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalFailAudio()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      88, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 88, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailAudio(QaParameters.FinalFailAudioStep_1_0 finalFailAudio)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      88, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailAudio);
+                RequestBuilder.WriteScalar(214, 88, 1, FapiParameterType.ClientInput, finalFailAudio);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailBattery()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      94, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 94, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailBattery(QaParameters.FinalFailBatteryStep_1_0 finalFailBattery)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      94, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailBattery);
+                RequestBuilder.WriteScalar(214, 94, 1, FapiParameterType.ClientInput, finalFailBattery);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailCalib()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      81, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 81, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailCalib(QaParameters.FinalFailCalibStep_1_0 finalFailCalib)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      81, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailCalib);
+                RequestBuilder.WriteScalar(214, 81, 1, FapiParameterType.ClientInput, finalFailCalib);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailCurrent()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      84, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 84, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailCurrent(QaParameters.FinalFailCurrentStep_1_0 finalFailCurrent)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      84, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailCurrent);
+                RequestBuilder.WriteScalar(214, 84, 1, FapiParameterType.ClientInput, finalFailCurrent);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailFog()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      78, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 78, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailFog(QaParameters.FinalFailFogStep_1_0 finalFailFog)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      78, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailFog);
+                RequestBuilder.WriteScalar(214, 78, 1, FapiParameterType.ClientInput, finalFailFog);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailMasl()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      82, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 82, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailMasl(QaParameters.FinalFailMaslStep_1_0 finalFailMasl)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      82, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailMasl);
+                RequestBuilder.WriteScalar(214, 82, 1, FapiParameterType.ClientInput, finalFailMasl);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailMic()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      80, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 80, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailMic(QaParameters.FinalFailMicStep_1_0 finalFailMic)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      80, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailMic);
+                RequestBuilder.WriteScalar(214, 80, 1, FapiParameterType.ClientInput, finalFailMic);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailMic3()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      87, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 87, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailMic3(QaParameters.FinalFailMic3Step_1_0 finalFailMic3)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      87, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailMic3);
+                RequestBuilder.WriteScalar(214, 87, 1, FapiParameterType.ClientInput, finalFailMic3);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailMicdir()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      90, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 90, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailMicdir(QaParameters.FinalFailMicdirStep_1_0 finalFailMicdir)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      90, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailMicdir);
+                RequestBuilder.WriteScalar(214, 90, 1, FapiParameterType.ClientInput, finalFailMicdir);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailNoise()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      79, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 79, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailNoise(QaParameters.FinalFailNoiseStep_1_0 finalFailNoise)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      79, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailNoise);
+                RequestBuilder.WriteScalar(214, 79, 1, FapiParameterType.ClientInput, finalFailNoise);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailOspl()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      95, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 95, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailOspl(QaParameters.FinalFailOsplStep_1_0 finalFailOspl)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      95, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailOspl);
+                RequestBuilder.WriteScalar(214, 95, 1, FapiParameterType.ClientInput, finalFailOspl);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailOther()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      77, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 77, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailOther(QaParameters.FinalFailOtherStep_1_0 finalFailOther)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      77, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailOther);
+                RequestBuilder.WriteScalar(214, 77, 1, FapiParameterType.ClientInput, finalFailOther);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailPb()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      91, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 91, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailPb(QaParameters.FinalFailPbStep_1_0 finalFailPb)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      91, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailPb);
+                RequestBuilder.WriteScalar(214, 91, 1, FapiParameterType.ClientInput, finalFailPb);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailRec3()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      86, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 86, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailRec3(QaParameters.FinalFailRec3Step_1_0 finalFailRec3)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      86, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailRec3);
+                RequestBuilder.WriteScalar(214, 86, 1, FapiParameterType.ClientInput, finalFailRec3);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailRtg()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      85, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 85, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailRtg(QaParameters.FinalFailRtgStep_1_0 finalFailRtg)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      85, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailRtg);
+                RequestBuilder.WriteScalar(214, 85, 1, FapiParameterType.ClientInput, finalFailRtg);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailTcoil()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      92, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 92, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailTcoil(QaParameters.FinalFailTcoilStep_1_0 finalFailTcoil)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      92, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailTcoil);
+                RequestBuilder.WriteScalar(214, 92, 1, FapiParameterType.ClientInput, finalFailTcoil);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailThd()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      83, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 83, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailThd(QaParameters.FinalFailThdStep_1_0 finalFailThd)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      83, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailThd);
+                RequestBuilder.WriteScalar(214, 83, 1, FapiParameterType.ClientInput, finalFailThd);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailVc()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      93, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 93, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailVc(QaParameters.FinalFailVcStep_1_0 finalFailVc)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      93, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailVc);
+                RequestBuilder.WriteScalar(214, 93, 1, FapiParameterType.ClientInput, finalFailVc);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalFailWl()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      89, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 89, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 SetFinalFailWl(QaParameters.FinalFailWlStep_1_0 finalFailWl)
             {
-                RequestBuilder.WriteScalar(serviceId:       214, featureId:      89, serviceVersion:     1, parameterType:       FapiParameterType.ClientInput, parameterValue: finalFailWl);
+                RequestBuilder.WriteScalar(214, 89, 1, FapiParameterType.ClientInput, finalFailWl);
                 return this;
             }
 
@@ -599,7 +596,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalPartNumLsb()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      120, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 120, 3, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -612,7 +609,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Here the serviceVersion of 3 matches the 3-bit width of the format. If either
                 // one changes, the Get method, the raw setter and this call must all be updated
                 // together.
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      120, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<3,0>"), parameterValue: finalPartNumLsb);
+                RequestBuilder.WriteScalar(214, 120, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<3,0>"), finalPartNumLsb);
                 return this;
             }
 
@@ -621,7 +618,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalPartNumLsb(uint finalPartNumLsb)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      120, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput, parameterValue: finalPartNumLsb);
+                RequestBuilder.WriteRawScalar(214, 120, 3, FapiParameterType.ClientInput, finalPartNumLsb);
                 return this;
             }
 
@@ -630,7 +627,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalPartNumMsb()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      121, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 121, 24, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -641,7 +638,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual QaParameters.Communication_1_0 SetFinalPartNumMsb(double finalPartNumMsb)
             {
                 // serviceVersion 24 mirrors the 24-bit width of the format string.
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      121, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<24,0>"), parameterValue: finalPartNumMsb);
+                RequestBuilder.WriteScalar(214, 121, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), finalPartNumMsb);
                 return this;
             }
 
@@ -650,7 +647,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalPartNumMsb(uint finalPartNumMsb)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      121, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput, parameterValue: finalPartNumMsb);
+                RequestBuilder.WriteRawScalar(214, 121, 24, FapiParameterType.ClientInput, finalPartNumMsb);
                 return this;
             }
 
@@ -659,7 +656,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalRetested()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      64, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 64, 3, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -668,7 +665,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalRetested(double finalRetested)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      64, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<3,0>"), parameterValue: finalRetested);
+                RequestBuilder.WriteScalar(214, 64, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<3,0>"), finalRetested);
                 return this;
             }
 
@@ -677,7 +674,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalRetested(uint finalRetested)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      64, serviceVersion:     3, parameterType:       FapiParameterType.ClientInput, parameterValue: finalRetested);
+                RequestBuilder.WriteRawScalar(214, 64, 3, FapiParameterType.ClientInput, finalRetested);
                 return this;
             }
 
@@ -687,7 +684,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalTestDay()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      128, serviceVersion:     5, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 128, 5, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -696,7 +693,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestDay(double finalTestDay)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      128, serviceVersion:     5, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<5,0>"), parameterValue: finalTestDay);
+                RequestBuilder.WriteScalar(214, 128, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), finalTestDay);
                 return this;
             }
 
@@ -705,7 +702,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestDay(uint finalTestDay)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      128, serviceVersion:     5, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestDay);
+                RequestBuilder.WriteRawScalar(214, 128, 5, FapiParameterType.ClientInput, finalTestDay);
                 return this;
             }
 
@@ -714,7 +711,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalTestExpansion()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      63, serviceVersion:     9, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 63, 9, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -723,7 +720,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestExpansion(double finalTestExpansion)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      63, serviceVersion:     9, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<9,0>"), parameterValue: finalTestExpansion);
+                RequestBuilder.WriteScalar(214, 63, 9, FapiParameterType.ClientInput, new FormatParameter("ufix<9,0>"), finalTestExpansion);
                 return this;
             }
 
@@ -732,13 +729,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestExpansion(uint finalTestExpansion)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      63, serviceVersion:     9, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestExpansion);
+                RequestBuilder.WriteRawScalar(214, 63, 9, FapiParameterType.ClientInput, finalTestExpansion);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalTestHour()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      122, serviceVersion:     5, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 122, 5, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -747,7 +744,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestHour(double finalTestHour)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      122, serviceVersion:     5, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<5,0>"), parameterValue: finalTestHour);
+                RequestBuilder.WriteScalar(214, 122, 5, FapiParameterType.ClientInput, new FormatParameter("ufix<5,0>"), finalTestHour);
                 return this;
             }
 
@@ -756,13 +753,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestHour(uint finalTestHour)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      122, serviceVersion:     5, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestHour);
+                RequestBuilder.WriteRawScalar(214, 122, 5, FapiParameterType.ClientInput, finalTestHour);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalTestMin()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      123, serviceVersion:     6, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 123, 6, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -771,7 +768,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestMin(double finalTestMin)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      123, serviceVersion:     6, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<6,0>"), parameterValue: finalTestMin);
+                RequestBuilder.WriteScalar(214, 123, 6, FapiParameterType.ClientInput, new FormatParameter("ufix<6,0>"), finalTestMin);
                 return this;
             }
 
@@ -780,13 +777,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestMin(uint finalTestMin)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      123, serviceVersion:     6, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestMin);
+                RequestBuilder.WriteRawScalar(214, 123, 6, FapiParameterType.ClientInput, finalTestMin);
                 return this;
             }
 
             public virtual QaParameters.Communication_1_0 GetFinalTestMonth()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      127, serviceVersion:     4, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 127, 4, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -795,7 +792,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestMonth(double finalTestMonth)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      127, serviceVersion:     4, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<4,0>"), parameterValue: finalTestMonth);
+                RequestBuilder.WriteScalar(214, 127, 4, FapiParameterType.ClientInput, new FormatParameter("ufix<4,0>"), finalTestMonth);
                 return this;
             }
 
@@ -804,7 +801,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestMonth(uint finalTestMonth)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      127, serviceVersion:     4, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestMonth);
+                RequestBuilder.WriteRawScalar(214, 127, 4, FapiParameterType.ClientInput, finalTestMonth);
                 return this;
             }
 
@@ -813,7 +810,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalTestPcName()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      130, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 130, 24, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -823,7 +820,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestPcName(double finalTestPcName)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      130, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<24,0>"), parameterValue: finalTestPcName);
+                RequestBuilder.WriteScalar(214, 130, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), finalTestPcName);
                 return this;
             }
 
@@ -832,7 +829,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestPcName(uint finalTestPcName)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      130, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestPcName);
+                RequestBuilder.WriteRawScalar(214, 130, 24, FapiParameterType.ClientInput, finalTestPcName);
                 return this;
             }
 
@@ -841,7 +838,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 GetFinalTestPcNameLsb()
             {
-                RequestBuilder.ReadScalar(serviceId:        214, featureId:      129, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(214, 129, 24, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -851,7 +848,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetFinalTestPcNameLsb(double finalTestPcNameLsb)
             {
-                RequestBuilder.WriteScalar(serviceId:        214, featureId:      129, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput, parameterFormat: new FormatParameter("ufix<24,0>"), parameterValue: finalTestPcNameLsb);
+                RequestBuilder.WriteScalar(214, 129, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), finalTestPcNameLsb);
                 return this;
             }
 
@@ -860,7 +857,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetRawFinalTestPcNameLsb(uint finalTestPcNameLsb)
             {
-                RequestBuilder.WriteRawScalar(serviceId:        214, featureId:      129, serviceVersion:     24, parameterType:       FapiParameterType.ClientInput, parameterValue: finalTestPcNameLsb);
+                RequestBuilder.WriteRawScalar(214, 129, 24, FapiParameterType.ClientInput, finalTestPcNameLsb);
                 return this;
             }
         }

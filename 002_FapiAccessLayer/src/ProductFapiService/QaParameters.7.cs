@@ -1,5 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -11,9 +10,7 @@ namespace FapiAccessLayer.ProductFapiService
     public partial class QaParameters : FapiAccessLayer.ProductFapiConfiguration.QaParameters
     { 
 
-        [ImplementsService(Name = "QaParameters", ID = 214, Version = "1.0", IsReleased = false)]
-        [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public class SettingViewer_1_0 : FapiSettingViewer
+        public partial class SettingViewer_1_0 : FapiSettingViewer
         {
             public virtual ReadOnlyStepParameterAccessor<QaParameters.AmplFailAudioStep_1_0> AmplFailAudio { get; }
     

@@ -1,9 +1,6 @@
 using System;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.Service;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.Service;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts.ServiceSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,7 +1,5 @@
 using FapiAccessLayer;
 using System;
-using FapiSerializer;
-using Fapi_Wrapper;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,4 +1,3 @@
-using FapiAccessLayer.ProductFramework;
 
 using static FapiAccessLayer.ProductFapiConfiguration.QaParameters;
 

@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.Fapi.Framework.Contracts;
 using FapiAccessLayer.Abstractions;
 using static FapiAccessLayer.ProductFapiConfiguration.QaParameters;
 

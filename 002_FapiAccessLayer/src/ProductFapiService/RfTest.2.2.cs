@@ -1,5 +1,5 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 using Tuple = System.Tuple;
 

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,9 +1,6 @@
 using System;
 
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiSerializer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -599,7 +596,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// number and parameter type; the numbers, types and formats must stay the same as the
 			/// ones Communication_6_3 writes, or values read back are decoded wrongly.
 			/// </summary>
-			public SettingViewer_6_3(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+			public SettingViewer_6_3(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
 				: base(fapiRequest, unknownStepCallback)
 			{
 																GpioSmIn = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 5, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<32,0>")));

@@ -2,7 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     using FapiAccessLayer;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -595,7 +594,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// The viewer only wraps the given request in read-only accessors. Step accessors
             /// report values outside their Steps table through unknownStepCallback.
             /// </summary>
-            public SettingViewer_8_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_8_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                  // Every accessor here must use the same parameter ID, type and format as the
                  // matching Communication_8_0 method. A mismatch would show a different parameter

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using JetBrains.Annotations;
-using FapiAccessLayer.Contracts;
 using FapiSerializer = DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
 using FapiFramework = DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;

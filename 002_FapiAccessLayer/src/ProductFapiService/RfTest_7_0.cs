@@ -10,8 +10,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     public partial class RfTest
     {
-        [ImplementsService(Name = "RfTest", ID = 211, Version = "7.0", IsReleased = false)]
-        [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public partial class Communication_7_0 : FapiRequestGenerator
         {
             /// <summary>
@@ -481,17 +479,17 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Parameter RafAdvChannelDis of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepVectorParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvChannelDisStep_7_0> RafAdvChannelDis { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepVectorParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvChannelDisStep_7_0> RafAdvChannelDis { get; private set; }
 
             /// <summary>
             /// Parameter RafAdvIntChangeDis of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvIntChangeDisStep_7_0> RafAdvIntChangeDis { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvIntChangeDisStep_7_0> RafAdvIntChangeDis { get; private set; }
 
             /// <summary>
             /// Parameter RafBootState of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafBootStateStep_7_0> RafBootState { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafBootStateStep_7_0> RafBootState { get; private set; }
 
             /// <summary>
             /// Parameter RafBtIrKeyTrim of RfTest.
@@ -501,7 +499,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Parameter RafMfiEnable of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafMfiEnableStep_7_0> RafMfiEnable { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafMfiEnableStep_7_0> RafMfiEnable { get; private set; }
 
             /// <summary>
             /// Parameter RafPwrLimit4TcoilMode of RfTest.
@@ -526,12 +524,12 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Parameter RafTestState of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafTestStateStep_7_0> RafTestState { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafTestStateStep_7_0> RafTestState { get; private set; }
 
             /// <summary>
             /// Parameter RalfOperationMode of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RalfOperationModeStep_7_0> RalfOperationMode { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RalfOperationModeStep_7_0> RalfOperationMode { get; private set; }
 
             /// <summary>
             /// Parameter RfAnalogTrimBiasVrefVal of RfTest.
@@ -576,7 +574,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Parameter RfTxPowerLevelReduction of RfTest.
             /// </summary>
-            public virtual global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RfTxPowerLevelReductionStep_7_0> RfTxPowerLevelReduction { get; private set; }
+            public virtual global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RfTxPowerLevelReductionStep_7_0> RfTxPowerLevelReduction { get; private set; }
 
             /// <summary>
             /// Parameter RfXtalTrimData of RfTest.
@@ -628,20 +626,20 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor TriggerRfProdTest { get; private set; }
     
-            public SettingViewer_7_0(global::FapiAccessLayer.ProductFapiConfiguration.IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_7_0(global::FapiAccessLayer.IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 this.GpioSmIn = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 5, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<32,0>")));
-                this.RafAdvChannelDis = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepVectorParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvChannelDisStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 10, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvChannelDisStep_7_0.Steps), unknownStepCallback);
-                this.RafAdvIntChangeDis = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvIntChangeDisStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 11, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvIntChangeDisStep_7_0.Steps), unknownStepCallback);
-                this.RafBootState = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafBootStateStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 2, FapiParameterType.ClientOutputStatus), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafBootStateStep_7_0.Steps), unknownStepCallback);
+                this.RafAdvChannelDis = new global::FapiAccessLayer.ReadOnlyStepVectorParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvChannelDisStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 10, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvChannelDisStep_7_0.Steps), unknownStepCallback);
+                this.RafAdvIntChangeDis = new global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvIntChangeDisStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 11, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafAdvIntChangeDisStep_7_0.Steps), unknownStepCallback);
+                this.RafBootState = new global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafBootStateStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 2, FapiParameterType.ClientOutputStatus), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafBootStateStep_7_0.Steps), unknownStepCallback);
                 this.RafBtIrKeyTrim = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 4, FapiParameterType.ClientInput), new FormatParameter("ufix<8,0>")));
-                this.RafMfiEnable = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafMfiEnableStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 1, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafMfiEnableStep_7_0.Steps), unknownStepCallback);
+                this.RafMfiEnable = new global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafMfiEnableStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 1, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafMfiEnableStep_7_0.Steps), unknownStepCallback);
                 this.RafPwrLimit4TcoilMode = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 14, FapiParameterType.ClientInput), new FormatParameter("ufix<4,0>")));
                 this.RafSmiTrim = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 13, FapiParameterType.ClientInput), new FormatParameter("ufix<8,0>")));
                 this.RafTestIn = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 0, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
                 this.RafTestOut = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 0, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<32,0>")));
-                this.RafTestState = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafTestStateStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 1, FapiParameterType.ClientOutputStatus), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafTestStateStep_7_0.Steps), unknownStepCallback);
-                this.RalfOperationMode = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RalfOperationModeStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 3, FapiParameterType.ClientOutputStatus), FapiAccessLayer.ProductFapiConfiguration.RfTest.RalfOperationModeStep_7_0.Steps), unknownStepCallback);
+                this.RafTestState = new global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RafTestStateStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 1, FapiParameterType.ClientOutputStatus), FapiAccessLayer.ProductFapiConfiguration.RfTest.RafTestStateStep_7_0.Steps), unknownStepCallback);
+                this.RalfOperationMode = new global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RalfOperationModeStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 3, FapiParameterType.ClientOutputStatus), FapiAccessLayer.ProductFapiConfiguration.RfTest.RalfOperationModeStep_7_0.Steps), unknownStepCallback);
                 this.RfAnalogTrimBiasVrefVal = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 7, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
                 this.RfAnalogTrimReg = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 9, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
                 this.RfMacAddressHigh = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 3, FapiParameterType.ClientInput), new FormatParameter("ufix<24,0>")));
@@ -650,7 +648,7 @@ namespace FapiAccessLayer.ProductFapiService
                 this.RfRfregTrimReg = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 8, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
                 this.RfSensorTemperature = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 12, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
                 this.RfTrimTempData = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 5, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
-                this.RfTxPowerLevelReduction = new global::FapiAccessLayer.ProductFapiService.RfTest.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RfTxPowerLevelReductionStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 17, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RfTxPowerLevelReductionStep_7_0.Steps), unknownStepCallback);
+                this.RfTxPowerLevelReduction = new global::FapiAccessLayer.ReadOnlyStepParameterAccessor<global::FapiAccessLayer.ProductFapiConfiguration.RfTest.RfTxPowerLevelReductionStep_7_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 17, FapiParameterType.ClientInput), FapiAccessLayer.ProductFapiConfiguration.RfTest.RfTxPowerLevelReductionStep_7_0.Steps), unknownStepCallback);
                 this.RfXtalTrimData = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 6, FapiParameterType.ClientInput), new FormatParameter("ufix<32,0>")));
                 this.RfXtalTrimMax = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 15, FapiParameterType.ClientInput), new FormatParameter("ufix<8,0>")));
                 this.RfXtalTrimMin = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(211, 16, FapiParameterType.ClientInput), new FormatParameter("ufix<8,0>")));

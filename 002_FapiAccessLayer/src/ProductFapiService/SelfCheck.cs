@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.ProductCommandBuilders;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.ProductRequestViewers;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.StepCallback;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 

@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Internal;
-    using SHS.SAT.Fitting.Da.FapiSerializer.Internal;
     using FapiAccessLayer.ProductFapiConfiguration;
 
     public partial class Detection : ProductFapiConfiguration.Detection
@@ -15,34 +13,19 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBranch
             {
-                get
-                {
-                    // This accessor is bound to the Parameters_2_0 table, unlike the getters
-                    // below, which use Parameters_1_0; the numeric ID and type it resolves to come
-                    // from that table.
-                    return new ReadOnlyNumberParameterAccessor(Parameters_2_0.FirmwareVersionBranch, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBuild
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.FirmwareVersionBuild, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor FirmwareVersionMajor
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.FirmwareVersionMajor, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor FirmwareVersionMinor
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.FirmwareVersionMinor, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             /// <summary>
             /// Vector accessors wrap parameters that hold several numbers rather than one scalar;
@@ -50,31 +33,19 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor FittingVersion
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(Parameters_1_0.FittingVersion, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor GattConfigVersion
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.GattConfigVersion, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor HardwareSystemId
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.HardwareSystemId, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberVectorParameterAccessor HiDbVersion
             {
-                get
-                {
-                    return new ReadOnlyNumberVectorParameterAccessor(Parameters_1_0.HiDbVersion, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             /// <summary>
             /// Step accessors expose the value as a member of the given step type instead of a raw
@@ -82,38 +53,23 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyStepParameterAccessor<HiShellTypeStep_1_0> HiShellType
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<HiShellTypeStep_1_0>(Parameters_1_0.HiShellType, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor IdentifiedCompanyCode
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.IdentifiedCompanyCode, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor IdentifiedHiTypeHigh
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.IdentifiedHiTypeHigh, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor IdentifiedHiTypeLow
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.IdentifiedHiTypeLow, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<IdentifiedSystemSideStep_1_0> IdentifiedSystemSide
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<IdentifiedSystemSideStep_1_0>(Parameters_1_0.IdentifiedSystemSide, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             /// <summary>
             /// YesNoStep is shared by several flags below, so a change to that type affects all of
@@ -121,73 +77,43 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsSuperPowerHi
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<YesNoStep>(Parameters_1_0.IsSuperPowerHi, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadCfgSectionOk
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<YesNoStep>(Parameters_1_0.LoadCfgSectionOk, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadHpSectionOk
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<YesNoStep>(Parameters_1_0.LoadHpSectionOk, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> LoadTrimSectionOk
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<YesNoStep>(Parameters_1_0.LoadTrimSectionOk, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<NumberOfActiveProgramsStep_1_0> NumberOfActivePrograms
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<NumberOfActiveProgramsStep_1_0>(Parameters_1_0.NumberOfActivePrograms, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor ProgrammingTimestamp
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.ProgrammingTimestamp, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<ReceiverTypePresetStep_1_0> ReceiverTypePreset
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<ReceiverTypePresetStep_1_0>(Parameters_1_0.ReceiverTypePreset, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionBuild
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.RfFirmwareVersionBuild, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionMajor
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.RfFirmwareVersionMajor, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor RfFirmwareVersionMinor
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.RfFirmwareVersionMinor, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             /// <summary>
             /// The serial number is split into a High and a Low parameter; callers that need the
@@ -195,45 +121,27 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberParameterAccessor SerialNumberHigh
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.SerialNumberHigh, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor SerialNumberLow
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.SerialNumberLow, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<ShellTypeStep_1_0> ShellType
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<ShellTypeStep_1_0>(Parameters_1_0.ShellType, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor SystemOperationTime
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.SystemOperationTime, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyStepParameterAccessor<SystemSideStep_1_0> SystemSide
             {
-                get
-                {
-                    return new ReadOnlyStepParameterAccessor<SystemSideStep_1_0>(Parameters_1_0.SystemSide, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberParameterAccessor WirelessAddress
             {
-                get
-                {
-                    return new ReadOnlyNumberParameterAccessor(Parameters_1_0.WirelessAddress, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             /// <summary>
             /// The command accessors below are read-only views of command parameters in
@@ -241,59 +149,35 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor DeleteFwFile
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.DeleteFwFile, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor ErrorLogReset
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.ErrorLogReset, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor FapiRulesetApplyAll
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.FapiRulesetApplyAll, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor GetActiveFwMode
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.GetActiveFwMode, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor PerformReceiverDetection
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.PerformReceiverDetection, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor ResetSystemOperationTime
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.ResetSystemOperationTime, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor SetActiveFw
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.SetActiveFw, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
             public virtual ReadOnlyNumberCommandParameterAccessor SystemReset
             {
-                get
-                {
-                    return new ReadOnlyNumberCommandParameterAccessor(Parameters_1_0.SystemReset, this.CurrentSettings, this.SelfDetermineAccessTypeUsingCache);
-                }
+                get;
             }
         }
         /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.Exceptions;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.Extensions;
-using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FittingDevelop;
 
 namespace FapiAccessLayer.ProductFapiService
 {

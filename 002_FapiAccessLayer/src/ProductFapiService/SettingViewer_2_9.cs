@@ -9,7 +9,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// Read-only view of service 38 at version 2.9. Every accessor below uses service number
         /// 38, so a parameter is told apart only by its index together with its FapiParameterType.
         /// </summary>
-        [ImplementsService(Name = "Wireless", ID = 38u, Version = "2.9", IsReleased = false)]
+        [ImplementsService(Name = "Wireless", ID = 38, Version = "2.9", IsReleased = false)]
         [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public class SettingViewer_2_9 : FapiSettingViewer
         {
@@ -18,7 +18,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// this constructor's order. The same request backs every accessor, so all of them read
             /// from one request.
             /// </summary>
-            public SettingViewer_2_9(FapiSettingViewer.IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_2_9(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 // Format "ufix<24,23>" is unsigned with 23 fraction bits, which keeps the value
                 // below 2. In Parameters_5_1 this same ID (38, 14, ProductInput) is named

@@ -1,7 +1,6 @@
 using FapiAccessLayer.ProductFapiConfiguration;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,13 +1,11 @@
 using System;
-using SHS.SAT.Fitting.DeviceAccess.FapiSerializer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using static FapiAccessLayer.ProductFapiConfiguration.HearingLossAssessment;
 
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class HearingLossAssessment 
     {
-        [ImplementsService(Name = "HearingLossAssessment", ID = 41, Version = "4.3", IsReleased = true)]
         public partial class SettingViewer_4_3 : FapiSettingViewer
         {
             /// <summary>

@@ -1,7 +1,5 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.AccessLayer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Serializer;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 namespace FapiAccessLayer.ProductFapiService
 {
   public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless

@@ -1,14 +1,8 @@
 #pragma warning disable 3021
 
 
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using FapiAccessLayer.ProductFapiConfiguration.Fitting;
 
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Ids;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer.Json;
 
 namespace FapiAccessLayer.ProductFapiService
 {

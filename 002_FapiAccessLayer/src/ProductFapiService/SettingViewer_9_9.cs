@@ -1,9 +1,8 @@
 using static FapiAccessLayer.ProductFapiConfiguration.Datalogging;
-using FapiAccessLayer.CustomizedParameterAccess;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FormulaParameter = DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.ParameterAccess.FormulaParameter;
-using NumericFapiParameterID = FapiAccessLayer.Common.NumericFapiParameterID;
-using FapiParameterType = DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiParameterType;
+using FormulaParameter = FapiAccessLayer.FormulaParameter;
+using NumericFapiParameterID = FapiAccessLayer.NumericFapiParameterID;
+using FapiParameterType = FapiAccessLayer.FapiParameterType;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,7 +1,5 @@
 using System;
-using FapiAccessLayer.Devices;
-using FapiSerializer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -16,11 +16,11 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetRawBiquadTcoilB1(uint biquadTcoilB1)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 29,
-                    functionId: 28,
-                    parameterSize: 12,
-                    type: FapiParameterType.ProductInput,
-                    value: biquadTcoilB1);
+                RequestBuilder.WriteRawScalar(29,
+                    28,
+                    12,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilB1);
                 return this;
             }
 
@@ -30,10 +30,10 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetBiquadTcoilB2()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 27,
-                    parameterSize: 12,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    27,
+                    12,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -42,12 +42,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // The width in the format string (12) equals parameterSize; change the two
                 // together. This overload converts the double through the format, while
                 // SetRawBiquadTcoilB2 writes the same parameter with no conversion.
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 27,
-                    parameterSize: 12,
-                    type: FapiParameterType.ProductInput,
-                    format: new FormatParameter("fix<12,10>"),
-                    value: biquadTcoilB2);
+                RequestBuilder.WriteScalar(29,
+                    27,
+                    12,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("fix<12,10>"),
+                    biquadTcoilB2);
                 return this;
             }
 
@@ -56,20 +56,20 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetRawBiquadTcoilB2(uint biquadTcoilB2)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 29,
-                    functionId: 27,
-                    parameterSize: 12,
-                    type: FapiParameterType.ProductInput,
-                    value: biquadTcoilB2);
+                RequestBuilder.WriteRawScalar(29,
+                    27,
+                    12,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilB2);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetBiquadTcoilGlobalEnable()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 17,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    17,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -79,20 +79,20 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetBiquadTcoilGlobalEnable(YesNoLowercaseStep biquadTcoilGlobalEnable)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 17,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)biquadTcoilGlobalEnable);
+                RequestBuilder.WriteScalar(29,
+                    17,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)biquadTcoilGlobalEnable);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetBiquadTcoilScalingIn()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 30,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    30,
+                    4,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -100,52 +100,52 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ufix is the unsigned form, and its width of 4 matches parameterSize 4. That
                 // gives 16 raw patterns, 0 to 15, for SetRawBiquadTcoilScalingIn.
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 30,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput,
-                    format: new FormatParameter("ufix<4,0>"),
-                    value: biquadTcoilScalingIn);
+                RequestBuilder.WriteScalar(29,
+                    30,
+                    4,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("ufix<4,0>"),
+                    biquadTcoilScalingIn);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetRawBiquadTcoilScalingIn(uint biquadTcoilScalingIn)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 29,
-                    functionId: 30,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput,
-                    value: biquadTcoilScalingIn);
+                RequestBuilder.WriteRawScalar(29,
+                    30,
+                    4,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilScalingIn);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetBiquadTcoilScalingOut()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 31,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    31,
+                    4,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetBiquadTcoilScalingOut(double biquadTcoilScalingOut)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 31,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput,
-                    format: new FormatParameter("ufix<4,0>"),
-                    value: biquadTcoilScalingOut);
+                RequestBuilder.WriteScalar(29,
+                    31,
+                    4,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("ufix<4,0>"),
+                    biquadTcoilScalingOut);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetRawBiquadTcoilScalingOut(uint biquadTcoilScalingOut)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 29,
-                    functionId: 31,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput,
-                    value: biquadTcoilScalingOut);
+                RequestBuilder.WriteRawScalar(29,
+                    31,
+                    4,
+                    FapiParameterType.ProductInput,
+                    biquadTcoilScalingOut);
                 return this;
             }
 
@@ -156,46 +156,46 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicA1()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 6,
-                    parameterSize: 12,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    6,
+                    12,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicA2()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 5,
-                    parameterSize: 12,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    5,
+                    12,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicB0()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 9,
-                    parameterSize: 12,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    9,
+                    12,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicB1()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 8,
-                    parameterSize: 12,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    8,
+                    12,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicB2()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 7,
-                    parameterSize: 12,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    7,
+                    12,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -205,28 +205,28 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicScalingIn()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 10,
-                    parameterSize: 4,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    10,
+                    4,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetConfiguredBiquadMicScalingOut()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 11,
-                    parameterSize: 4,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    11,
+                    4,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetDaiConnected()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 3,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    3,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -237,11 +237,11 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetDaiConnected(YesNoStep daiConnected)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 3,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)daiConnected);
+                RequestBuilder.WriteScalar(29,
+                    3,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)daiConnected);
                 return this;
             }
 
@@ -252,11 +252,11 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetGainConfigurationTcoil(int program)
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 10,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientInput,
-                    program: program);
+                RequestBuilder.ReadScalar(29,
+                    10,
+                    8,
+                    FapiParameterType.ClientInput,
+                    program);
                 return this;
             }
 
@@ -264,13 +264,13 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // fix<8,0> is the signed form with a width of 8, matching parameterSize 8. The
                 // same format and size are used for MicCalOffset.
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 10,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientInput,
-                    format: new FormatParameter("fix<8,0>"),
-                    program: program,
-                    value: gainConfigurationTcoil);
+                RequestBuilder.WriteScalar(29,
+                    10,
+                    8,
+                    FapiParameterType.ClientInput,
+                    new FormatParameter("fix<8,0>"),
+                    program,
+                    gainConfigurationTcoil);
                 return this;
             }
 
@@ -280,12 +280,12 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetRawGainConfigurationTcoil(uint gainConfigurationTcoil, int program)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 29,
-                    functionId: 10,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientInput,
-                    program: program,
-                    value: gainConfigurationTcoil);
+                RequestBuilder.WriteRawScalar(29,
+                    10,
+                    8,
+                    FapiParameterType.ClientInput,
+                    program,
+                    gainConfigurationTcoil);
                 return this;
             }
 
@@ -295,40 +295,40 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetIsReceiverMuted()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 1,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(29,
+                    1,
+                    1,
+                    FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetMicCalOffset()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 15,
-                    parameterSize: 8,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    15,
+                    8,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetMicCalOffset(double micCalOffset)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 15,
-                    parameterSize: 8,
-                    type: FapiParameterType.ProductInput,
-                    format: new FormatParameter("fix<8,0>"),
-                    value: micCalOffset);
+                RequestBuilder.WriteScalar(29,
+                    15,
+                    8,
+                    FapiParameterType.ProductInput,
+                    new FormatParameter("fix<8,0>"),
+                    micCalOffset);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetRawMicCalOffset(uint micCalOffset)
             {
-                RequestBuilder.WriteRawScalar(serviceId: 29,
-                    functionId: 15,
-                    parameterSize: 8,
-                    type: FapiParameterType.ProductInput,
-                    value: micCalOffset);
+                RequestBuilder.WriteRawScalar(29,
+                    15,
+                    8,
+                    FapiParameterType.ProductInput,
+                    micCalOffset);
                 return this;
             }
 
@@ -336,20 +336,20 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Size 2 allows four step patterns, which is more than the yes/no parameters of
                 // size 1 can hold.
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 1,
-                    parameterSize: 2,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    1,
+                    2,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetMicConnection(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.MicConnectionStep_4_2 micConnection)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 1,
-                    parameterSize: 2,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)micConnection);
+                RequestBuilder.WriteScalar(29,
+                    1,
+                    2,
+                    FapiParameterType.ProductInput,
+                    (Step)micConnection);
                 return this;
             }
 
@@ -359,32 +359,32 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetMicFelixGainPreAmpOut()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 11,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    11,
+                    4,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetMicFelixGainPreAmpOut(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.MicFelixGainPreAmpOutStep_4_2 micFelixGainPreAmpOut)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 11,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)micFelixGainPreAmpOut);
+                RequestBuilder.WriteScalar(29,
+                    11,
+                    4,
+                    FapiParameterType.ProductInput,
+                    (Step)micFelixGainPreAmpOut);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetMicGainBandsControl(int program)
             {
                 // Reads the whole 16-element vector for one program in a single request.
-                RequestBuilder.ReadVector(serviceId: 29,
-                    functionId: 12,
-                    parameterSize: 8,
-                    vectorElements: 16,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadVector(29,
+                    12,
+                    8,
+                    16,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
@@ -394,13 +394,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetMicGainBandsControl(uint vectorID, int program)
             {
-                RequestBuilder.ReadVectorElement(serviceId: 29,
-                    functionId: 12,
-                    parameterSize: 8,
-                    vectorId: vectorID,
-                    vectorElements: 16,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadVectorElement(29,
+                    12,
+                    8,
+                    vectorID,
+                    16,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
@@ -410,30 +410,30 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetMicPathSingleMic(int program)
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 0,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadScalar(29,
+                    0,
+                    1,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetMicPrimary()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 0,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    0,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetMicPrimary(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.MicPrimaryStep_4_2 micPrimary)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 0,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)micPrimary);
+                RequestBuilder.WriteScalar(29,
+                    0,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)micPrimary);
                 return this;
             }
 
@@ -443,39 +443,39 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetNumberOfTcoilNotches()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 6,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    6,
+                    4,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetNumberOfTcoilNotches(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.NumberOfTcoilNotchesStep_4_2 numberOfTcoilNotches)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 6,
-                    parameterSize: 4,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)numberOfTcoilNotches);
+                RequestBuilder.WriteScalar(29,
+                    6,
+                    4,
+                    FapiParameterType.ProductInput,
+                    (Step)numberOfTcoilNotches);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetPhaseInversionAtOutput()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 33,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    33,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetPhaseInversionAtOutput(YesNoLowercaseStep phaseInversionAtOutput)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 33,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)phaseInversionAtOutput);
+                RequestBuilder.WriteScalar(29,
+                    33,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)phaseInversionAtOutput);
                 return this;
             }
 
@@ -485,21 +485,21 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetRearMicAdcDecActivated(int program)
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 14,
-                    parameterSize: 2,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadScalar(29,
+                    14,
+                    2,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetRearMicForFilterBankEnabled(int program)
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 16,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadScalar(29,
+                    16,
+                    1,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
@@ -509,39 +509,39 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetRearSignalComposition(int program)
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 18,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadScalar(29,
+                    18,
+                    8,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetRearSignalEnabled(int program)
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 17,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientOutput,
-                    program: program);
+                RequestBuilder.ReadScalar(29,
+                    17,
+                    1,
+                    FapiParameterType.ClientOutput,
+                    program);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetSignalRoutingGainConfigurationAstr()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 23,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    23,
+                    8,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetSignalRoutingGainConfigurationDai()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 22,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    22,
+                    8,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -551,10 +551,10 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetSignalRoutingGainConfigurationTcoil()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 21,
-                    parameterSize: 8,
-                    type: FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(29,
+                    21,
+                    8,
+                    FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -564,58 +564,58 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetSoftStartEnable()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 7,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(29,
+                    7,
+                    1,
+                    FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetSoftStartEnable(YesNoLowercaseStep softStartEnable)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 7,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientInput,
-                    step: (Step)softStartEnable);
+                RequestBuilder.WriteScalar(29,
+                    7,
+                    1,
+                    FapiParameterType.ClientInput,
+                    (Step)softStartEnable);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetSwitchOffTcoilNotches()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 5,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(29,
+                    5,
+                    1,
+                    FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetSwitchOffTcoilNotches(YesNoLowercaseStep switchOffTcoilNotches)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 5,
-                    parameterSize: 1,
-                    type: FapiParameterType.ClientInput,
-                    step: (Step)switchOffTcoilNotches);
+                RequestBuilder.WriteScalar(29,
+                    5,
+                    1,
+                    FapiParameterType.ClientInput,
+                    (Step)switchOffTcoilNotches);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetTCoilConnected()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 2,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    2,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetTCoilConnected(YesNoStep tcoilConnected)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 2,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)tcoilConnected);
+                RequestBuilder.WriteScalar(29,
+                    2,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)tcoilConnected);
                 return this;
             }
 
@@ -625,29 +625,29 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetTcoilFelixCurrBooster()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 34,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    34,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetTcoilFelixCurrBooster(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.TcoilFelixCurrBoosterStep_4_2 tcoilFelixCurrBooster)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 34,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)tcoilFelixCurrBooster);
+                RequestBuilder.WriteScalar(29,
+                    34,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)tcoilFelixCurrBooster);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetTcoilFelixGainBooster()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 13,
-                    parameterSize: 2,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    13,
+                    2,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -656,20 +656,20 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetTcoilFelixGainBooster(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.TcoilFelixGainBoosterStep_4_2 tcoilFelixGainBooster)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 13,
-                    parameterSize: 2,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)tcoilFelixGainBooster);
+                RequestBuilder.WriteScalar(29,
+                    13,
+                    2,
+                    FapiParameterType.ProductInput,
+                    (Step)tcoilFelixGainBooster);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetTCoilFelixGainPreAmpIn()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 14,
-                    parameterSize: 3,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    14,
+                    3,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -678,30 +678,30 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SetTCoilFelixGainPreAmpIn(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.TCoilFelixGainPreAmpInStep_4_2 tcoilFelixGainPreAmpIn)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 14,
-                    parameterSize: 3,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)tcoilFelixGainPreAmpIn);
+                RequestBuilder.WriteScalar(29,
+                    14,
+                    3,
+                    FapiParameterType.ProductInput,
+                    (Step)tcoilFelixGainPreAmpIn);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 GetTCoilType()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 4,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    4,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetTCoilType(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.TCoilTypeStep_4_2 tcoilType)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 4,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)tcoilType);
+                RequestBuilder.WriteScalar(29,
+                    4,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)tcoilType);
                 return this;
             }
 
@@ -710,20 +710,20 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 GetVmicVcoilVoltage()
             {
-                RequestBuilder.ReadScalar(serviceId: 29,
-                    functionId: 32,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(29,
+                    32,
+                    1,
+                    FapiParameterType.ProductInput);
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SetVmicVcoilVoltage(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.VmicVcoilVoltageStep_4_2 vmicVcoilVoltage)
             {
-                RequestBuilder.WriteScalar(serviceId: 29,
-                    functionId: 32,
-                    parameterSize: 1,
-                    type: FapiParameterType.ProductInput,
-                    step: (Step)vmicVcoilVoltage);
+                RequestBuilder.WriteScalar(29,
+                    32,
+                    1,
+                    FapiParameterType.ProductInput,
+                    (Step)vmicVcoilVoltage);
                 return this;
             }
 
@@ -734,16 +734,16 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SendMuteReceiverCommand()
             {
-                RequestBuilder.SendCommand(serviceId: 29,
-                    functionId: 0,
+                RequestBuilder.SendCommand(29,
+                    0,
                     new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SendUnmuteReceiverCommand()
             {
-                RequestBuilder.SendCommand(serviceId: 29,
-                    functionId: 1,
+                RequestBuilder.SendCommand(29,
+                    1,
                     new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }
@@ -753,16 +753,16 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_4_2 SendMuteMicrophoneCommand()
             {
-                RequestBuilder.SendCommand(serviceId: 29,
-                    functionId: 2,
+                RequestBuilder.SendCommand(29,
+                    2,
                     new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }
 
             public virtual SignalRouting.Communication_4_2 SendUnmuteMicrophoneCommand()
             {
-                RequestBuilder.SendCommand(serviceId: 29,
-                    functionId: 3,
+                RequestBuilder.SendCommand(29,
+                    3,
                     new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }

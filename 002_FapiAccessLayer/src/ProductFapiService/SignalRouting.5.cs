@@ -1,8 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiSerializer.Communication;
-using SHS.SAT.Fitting.Da.FapiSerializer.Fapi;
-using SHS.SAT.Fitting.Da.FapiSerializer.Parameter;
-using SHS.SAT.Fitting.Da.FapiSerializer.Parameter.Format;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService 

@@ -1,9 +1,5 @@
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Serializer.Contracts;
 using System;
 using System.Linq;
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -3,7 +3,6 @@ namespace FapiAccessLayer.ProductFapiService
     using System;
 
     using FapiAccessLayer.ProductFapiConfiguration;
-    using FapiSerializer;
 
     public partial class SignalRouting : FapiAccessLayer.ProductFapiConfiguration.SignalRouting
     {
@@ -592,10 +591,6 @@ namespace FapiAccessLayer.ProductFapiService
             }
         }
 
-        [ImplementsService(Name="SignalRouting", 
-            ID=29,
-            Version="8.1", 
-            IsReleased=true)]
         public partial class Communication_8_1 : FapiRequestGenerator
         {
             /// <summary>

@@ -5,13 +5,13 @@ namespace FapiAccessLayer.ProductFapiService
     /// <summary>
     /// Represents an extendible implementation of the SignalRouting FAPI Service.
     /// </summary>
-    public class SignalRouting : FapiAccessLayer.ProductFapiConfiguration.SignalRouting
+    public partial class SignalRouting : FapiAccessLayer.ProductFapiConfiguration.SignalRouting
     {
         /// <summary>
         /// Represents an extendible implementation of the SignalRouting FAPI Service, Version 8.1.
         /// </summary>
         [ImplementsService(Name="SignalRouting", ID=29, Version="8.1", IsReleased=true)]
-        public class Communication_8_1 : FapiRequestGenerator
+        public partial class Communication_8_1 : FapiRequestGenerator
         {
             /// <summary>
             /// Builds a request for reading the parameter: BiquadTcoilGlobalEnable (ID: 17, Version: 1).
@@ -1676,7 +1676,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // SbssSourceSelectedStep_8_1 that SetSbssSourceSelected takes, although both
                 // document the same values, 0 Audio to 3 NoAudio. A value of one step type is
                 // therefore not the argument type of the other method.
-                this.RequestBuilder.SendCommand(29, 4, new FapiCommandParameters(new BinaryArgument(sbssSource.ID, 2)));
+                this.RequestBuilder.SendCommand(29, 4, new FapiCommandParameters(new BinaryArgument((uint)sbssSource.ID, 2)));
                 return this;
             }
         }

@@ -1,10 +1,7 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System;
-    using FapiAccessLayer.Common;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.FapiFramework.Serialization;
     
     public partial class SignalRouting : ProductFapiConfiguration.SignalRouting
     {
@@ -196,22 +193,22 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public static System.Tuple<NumericFapiCommandID, FapiCommandParameters> MuteReceiverCommand()
             {
-                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(serviceID: 29, commandNumber: 0), new FapiCommandParameters());
+                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(29, 0), new FapiCommandParameters());
             }
             
             public static System.Tuple<NumericFapiCommandID, FapiCommandParameters> UnmuteReceiverCommand()
             {
-                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(serviceID: 29, commandNumber: 1), new FapiCommandParameters());
+                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(29, 1), new FapiCommandParameters());
             }
             
             public static System.Tuple<NumericFapiCommandID, FapiCommandParameters> MuteMicrophoneCommand()
             {
-                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(serviceID: 29, commandNumber: 2), new FapiCommandParameters());
+                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(29, 2), new FapiCommandParameters());
             }
             
             public static System.Tuple<NumericFapiCommandID, FapiCommandParameters> UnmuteMicrophoneCommand()
             {
-                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(serviceID: 29, commandNumber: 3), new FapiCommandParameters());
+                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(29, 3), new FapiCommandParameters());
             }
             
             /// <summary>
@@ -222,7 +219,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The width 2u must stay in step with the range of CommandInput_SbssSourceStep_8_0
                 // IDs.
-                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(serviceID: 29, commandNumber: 4), new FapiCommandParameters(new BinaryArgument((uint)sbssSource.ID, 2u)));
+                return new System.Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(29, 4), new FapiCommandParameters(new BinaryArgument((uint)sbssSource.ID, 2u)));
             }
         }
 
@@ -245,7 +242,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetActiveAuxTCoilFelixGainPreAmpOut()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 4, bitLength: 4, ioType: FapiParameterType.ClientOutput);
+                this.RequestBuilder.ReadScalar(29, 4, 4, FapiParameterType.ClientOutput);
                 return this;
             }
             
@@ -255,7 +252,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetAuxTCoilFelixGainPreAmpOut()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 12, bitLength: 4, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 12, 4, FapiParameterType.ProductInput);
                 return this;
             }
             
@@ -265,7 +262,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 SetAuxTCoilFelixGainPreAmpOut(FapiAccessLayer.ProductFapiConfiguration.SignalRouting.AuxTCoilFelixGainPreAmpOutStep_8_0 auxTCoilFelixGainPreAmpOut)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 12, bitLength: 4, ioType: FapiParameterType.ProductInput, value: auxTCoilFelixGainPreAmpOut);
+                this.RequestBuilder.WriteScalar(29, 12, 4, FapiParameterType.ProductInput, auxTCoilFelixGainPreAmpOut);
                 return this;
             }
             
@@ -275,13 +272,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadEnabledForFrontMic(int program)
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 19, bitLength: 1, ioType: FapiParameterType.ClientOutput, program: program);
+                this.RequestBuilder.ReadScalar(29, 19, 1, FapiParameterType.ClientOutput, program);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadEnabledForRearMic(int program)
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 20, bitLength: 1, ioType: FapiParameterType.ClientOutput, program: program);
+                this.RequestBuilder.ReadScalar(29, 20, 1, FapiParameterType.ClientOutput, program);
                 return this;
             }
             
@@ -292,7 +289,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadMicA1()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 19, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 19, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
@@ -306,7 +303,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The bitLength passed here must equal the total width in the format string (12).
                 // If one changes without the other, the converted value and the field width
                 // disagree.
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 19, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadMicA1);
+                this.RequestBuilder.WriteScalar(29, 19, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicA1);
                 return this;
             }
             
@@ -316,79 +313,79 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicA1(uint biquadMicA1)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 19, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadMicA1);
+                this.RequestBuilder.WriteRawScalar(29, 19, 12, FapiParameterType.ProductInput, biquadMicA1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadMicA2()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 18, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 18, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadMicA2(double biquadMicA2)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 18, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadMicA2);
+                this.RequestBuilder.WriteScalar(29, 18, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicA2);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicA2(uint biquadMicA2)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 18, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadMicA2);
+                this.RequestBuilder.WriteRawScalar(29, 18, 12, FapiParameterType.ProductInput, biquadMicA2);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadMicB0()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 22, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 22, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadMicB0(double biquadMicB0)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 22, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadMicB0);
+                this.RequestBuilder.WriteScalar(29, 22, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicB0);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicB0(uint biquadMicB0)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 22, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadMicB0);
+                this.RequestBuilder.WriteRawScalar(29, 22, 12, FapiParameterType.ProductInput, biquadMicB0);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadMicB1()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 21, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 21, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadMicB1(double biquadMicB1)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 21, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadMicB1);
+                this.RequestBuilder.WriteScalar(29, 21, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicB1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicB1(uint biquadMicB1)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 21, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadMicB1);
+                this.RequestBuilder.WriteRawScalar(29, 21, 12, FapiParameterType.ProductInput, biquadMicB1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadMicB2()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 20, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 20, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadMicB2(double biquadMicB2)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 20, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadMicB2);
+                this.RequestBuilder.WriteScalar(29, 20, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadMicB2);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicB2(uint biquadMicB2)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 20, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadMicB2);
+                this.RequestBuilder.WriteRawScalar(29, 20, 12, FapiParameterType.ProductInput, biquadMicB2);
                 return this;
             }
             
@@ -398,7 +395,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadMicGlobalEnable()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 16, bitLength: 1, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 16, 1, FapiParameterType.ProductInput);
                 return this;
             }
             
@@ -407,13 +404,13 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 SetBiquadMicGlobalEnable(YesNoLowercaseStep biquadMicGlobalEnable)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 16, bitLength: 1, ioType: FapiParameterType.ProductInput, value: biquadMicGlobalEnable);
+                this.RequestBuilder.WriteScalar(29, 16, 1, FapiParameterType.ProductInput, biquadMicGlobalEnable);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadMicScalingIn()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 23, bitLength: 4, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 23, 4, FapiParameterType.ProductInput);
                 return this;
             }
             
@@ -423,7 +420,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 SetBiquadMicScalingIn(double biquadMicScalingIn)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 23, bitLength: 4, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "ufix<4,0>"), value: biquadMicScalingIn);
+                this.RequestBuilder.WriteScalar(29, 23, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), biquadMicScalingIn);
                 return this;
             }
             
@@ -433,25 +430,25 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicScalingIn(uint biquadMicScalingIn)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 23, bitLength: 4, ioType: FapiParameterType.ProductInput, value: biquadMicScalingIn);
+                this.RequestBuilder.WriteRawScalar(29, 23, 4, FapiParameterType.ProductInput, biquadMicScalingIn);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadMicScalingOut()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 24, bitLength: 4, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 24, 4, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadMicScalingOut(double biquadMicScalingOut)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 24, bitLength: 4, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "ufix<4,0>"), value: biquadMicScalingOut);
+                this.RequestBuilder.WriteScalar(29, 24, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), biquadMicScalingOut);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadMicScalingOut(uint biquadMicScalingOut)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 24, bitLength: 4, ioType: FapiParameterType.ProductInput, value: biquadMicScalingOut);
+                this.RequestBuilder.WriteRawScalar(29, 24, 4, FapiParameterType.ProductInput, biquadMicScalingOut);
                 return this;
             }
             
@@ -462,7 +459,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadSetConfiguration()
             {
-                this.RequestBuilder.ReadVector(serviceID: 29, parameterID: 15, offsetInBitLength: 2, elementBitLength: 8, ioType: FapiParameterType.ClientOutput);
+                this.RequestBuilder.ReadVector(29, 15, 2, 8, FapiParameterType.ClientOutput);
                 return this;
             }
             
@@ -472,7 +469,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadSetConfiguration(uint vectorID)
             {
-                this.RequestBuilder.ReadVectorElement(serviceID: 29, parameterID: 15, offsetInBitLength: 2, vectorID: vectorID, elementBitLength: 8, ioType: FapiParameterType.ClientOutput);
+                this.RequestBuilder.ReadVectorElement(29, 15, 2, vectorID, 8, FapiParameterType.ClientOutput);
                 return this;
             }
             
@@ -482,37 +479,37 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadTcoilA1()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 26, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 26, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadTcoilA1(double biquadTcoilA1)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 26, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadTcoilA1);
+                this.RequestBuilder.WriteScalar(29, 26, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilA1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadTcoilA1(uint biquadTcoilA1)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 26, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadTcoilA1);
+                this.RequestBuilder.WriteRawScalar(29, 26, 12, FapiParameterType.ProductInput, biquadTcoilA1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadTcoilA2()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 25, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 25, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadTcoilA2(double biquadTcoilA2)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 25, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadTcoilA2);
+                this.RequestBuilder.WriteScalar(29, 25, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilA2);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadTcoilA2(uint biquadTcoilA2)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 25, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadTcoilA2);
+                this.RequestBuilder.WriteRawScalar(29, 25, 12, FapiParameterType.ProductInput, biquadTcoilA2);
                 return this;
             }
             
@@ -522,61 +519,61 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SignalRouting.Communication_8_0 GetBiquadTcoilB0()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 29, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 29, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadTcoilB0(double biquadTcoilB0)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 29, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadTcoilB0);
+                this.RequestBuilder.WriteScalar(29, 29, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilB0);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadTcoilB0(uint biquadTcoilB0)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 29, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadTcoilB0);
+                this.RequestBuilder.WriteRawScalar(29, 29, 12, FapiParameterType.ProductInput, biquadTcoilB0);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadTcoilB1()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 28, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 28, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadTcoilB1(double biquadTcoilB1)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 28, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadTcoilB1);
+                this.RequestBuilder.WriteScalar(29, 28, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilB1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadTcoilB1(uint biquadTcoilB1)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 28, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadTcoilB1);
+                this.RequestBuilder.WriteRawScalar(29, 28, 12, FapiParameterType.ProductInput, biquadTcoilB1);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadTcoilB2()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 27, bitLength: 12, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 27, 12, FapiParameterType.ProductInput);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetBiquadTcoilB2(double biquadTcoilB2)
             {
-                this.RequestBuilder.WriteScalar(serviceID: 29, parameterID: 27, bitLength: 12, ioType: FapiParameterType.ProductInput, format: new FormatParameter(value: "fix<12,10>"), value: biquadTcoilB2);
+                this.RequestBuilder.WriteScalar(29, 27, 12, FapiParameterType.ProductInput, new FormatParameter("fix<12,10>"), biquadTcoilB2);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 SetRawBiquadTcoilB2(uint biquadTcoilB2)
             {
-                this.RequestBuilder.WriteRawScalar(serviceID: 29, parameterID: 27, bitLength: 12, ioType: FapiParameterType.ProductInput, value: biquadTcoilB2);
+                this.RequestBuilder.WriteRawScalar(29, 27, 12, FapiParameterType.ProductInput, biquadTcoilB2);
                 return this;
             }
             
             public virtual SignalRouting.Communication_8_0 GetBiquadTcoilGlobalEnable()
             {
-                this.RequestBuilder.ReadScalar(serviceID: 29, parameterID: 17, bitLength: 1, ioType: FapiParameterType.ProductInput);
+                this.RequestBuilder.ReadScalar(29, 17, 1, FapiParameterType.ProductInput);
                 return this;
             }
         }

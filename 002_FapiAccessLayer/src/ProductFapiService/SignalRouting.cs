@@ -1,9 +1,5 @@
 using System;
 
-using FapiFramework.Contracts;
-using FapiFramework.Contracts.Attributes;
-using FapiFramework.Contracts.Enumerations;
-using FapiFramework.Serializer;
 
 using FapiAccessLayer.ProductFapiConfiguration;
 
@@ -13,7 +9,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// Exposes the device requests of signal-routing service 29 as chainable calls. The base class
     /// is named in full because the short name SignalRouting here resolves to this class itself.
     /// </summary>
-    public class SignalRouting : FapiAccessLayer.ProductFapiConfiguration.SignalRouting
+    public partial class SignalRouting : FapiAccessLayer.ProductFapiConfiguration.SignalRouting
     {
         /// <summary>
         /// ID 29 here must equal the first argument of every builder call below. The parameter and
@@ -22,6 +18,7 @@ namespace FapiAccessLayer.ProductFapiService
         [ImplementsService(Name = "SignalRouting", ID = 29, Version = "4.1", IsReleased = true)]
         public class Communication_4_1 : FapiRequestGenerator
         {
+            public Communication_4_1(IFapiRequestBuilder fapiRequestBuilder) : base(fapiRequestBuilder) { }
             /// <summary>
             /// In each call the first number is the service ID and the second the parameter ID. The
             /// third matches the total width in the format string (12 for fix&lt;12,10&gt;), so

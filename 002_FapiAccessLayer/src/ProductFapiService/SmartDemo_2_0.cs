@@ -24,7 +24,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         public static readonly FapiServiceVersion Service = new FapiServiceVersion(
             name: "SmartDemo",
-            id:   39,
+            serviceId:   39,
             version: new Version("2.0"));
 
         public static class Parameters_2_0
@@ -34,20 +34,20 @@ namespace FapiAccessLayer.ProductFapiService
             /// 1 and ReminderTimerLimit is 0 here.
             /// </summary>
             public static readonly FapiParameter ReminderTimerEnable = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 39,
                     parameterId: 1,
-                    type: FapiParameterType.ClientInput),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientInput),
+                namedID: new NamedFapiParameterID(
                     serviceName: "SmartDemo",
                     parameterName: "ReminderTimerEnable"));
 
             public static readonly FapiParameter ReminderTimerLimit = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 39,
                     parameterId: 0,
-                    type: FapiParameterType.ClientInput),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientInput),
+                namedID: new NamedFapiParameterID(
                     serviceName: "SmartDemo",
                     parameterName: "ReminderTimerLimit"));
         }
@@ -67,7 +67,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual SmartDemo.Communication_2_0 GetReminderTimerEnable()
             {
                 // Reads one element, matching the vectorSize of 1 used by the setter.
-                RequestBuilder.ReadScalar(serviceId:39, vectorSize:1, parameterId: 1, type: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(serviceID:39, bitSize:1, parameterID: 1, parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -78,7 +78,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual SmartDemo.Communication_2_0 SetReminderTimerEnable(EnabledDisabledStep reminderTimerEnable)
             {
-                RequestBuilder.WriteScalar(serviceId:39, parameterId: 1, vectorSize:1, type: FapiParameterType.ClientInput, val: reminderTimerEnable);
+                RequestBuilder.WriteScalar(serviceID:39, parameterID: 1, bitSize:1, parameterType: FapiParameterType.ClientInput, step: reminderTimerEnable);
                 return this;
             }
 
@@ -90,7 +90,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // vectorSize 24 matches the ufix<24,0> width used when the limit is written, so
                 // read and write cover the same bits.
-                RequestBuilder.ReadScalar(serviceId:39, vectorSize:24, parameterId: 0, type: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(serviceID:39, bitSize:24, parameterID: 0, parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -105,7 +105,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // and the viewer multiplies by 15 on read. Example: 150 is stored as raw 10 and
                 // reads back as 150. Values that are not multiples of 15, or that fall outside the
                 // 24-bit range, depend on how the builder rounds or clamps them.
-                RequestBuilder.WriteScalar(serviceId:39, parameterId: 0, vectorSize:24, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<24,0>"), formula: new FormulaParameter("<value> / 15"), val: reminderTimerLimit);
+                RequestBuilder.WriteScalar(serviceID:39, parameterID: 0, bitSize:24, parameterType: FapiParameterType.ClientInput, format: new FormatParameter("ufix<24,0>"), formula: new FormulaParameter("<value> / 15"), value: reminderTimerLimit);
                 return this;
             }
 
@@ -118,7 +118,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Skips the formula, so the raw value is the stored count: raw 10 reads back as
                 // 150 through the viewer.
-                RequestBuilder.WriteRawScalar(serviceId:39, parameterId: 0, vectorSize:24, type: FapiParameterType.ClientInput, rawVal: reminderTimerLimit);
+                RequestBuilder.WriteRawScalar(serviceID:39, parameterID: 0, bitSize:24, parameterType: FapiParameterType.ClientInput, value: reminderTimerLimit);
                 return this;
             }
         }
@@ -142,10 +142,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Steps supplies the allowed values, and a device value outside them is reported
                 // through unknownStepCallback.
-                ReminderTimerEnable = new ReadOnlyStepParameterAccessor<EnabledDisabledStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 39, parameterId: 1, type: FapiParameterType.ClientInput), EnabledDisabledStep.Steps), unknownStepCallback);
+                ReminderTimerEnable = new ReadOnlyStepParameterAccessor<EnabledDisabledStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 39, parameterId: 1, parameterType: FapiParameterType.ClientInput), EnabledDisabledStep.Steps), unknownStepCallback);
                 // The viewer formula multiplies by 15, undoing the division done by
                 // SetReminderTimerLimit.
-                ReminderTimerLimit = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 39, parameterId: 0, type: FapiParameterType.ClientInput), new FormatParameter("ufix<24,0>"), new FormulaParameter("<value> * 15")));
+                ReminderTimerLimit = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 39, parameterId: 0, parameterType: FapiParameterType.ClientInput), new FormatParameter("ufix<24,0>"), new FormulaParameter("<value> * 15")));
             }
         }
 

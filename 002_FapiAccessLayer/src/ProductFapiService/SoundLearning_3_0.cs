@@ -20,7 +20,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         public static readonly FapiServiceVersion Service = new FapiServiceVersion(
             name: "SoundLearning",
-            id:   31,
+            serviceId:   31,
             version: new Version("3.0"));
 
         public static class Parameters_3_0
@@ -30,29 +30,29 @@ namespace FapiAccessLayer.ProductFapiService
             /// the type (ClientInput versus ClientOutputStatus) tells them apart.
             /// </summary>
             public static readonly FapiParameter DataDrivenFineTuningEnable = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 31,
                     parameterId: 0,
-                    type: FapiParameterType.ClientInput),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientInput),
+                namedID: new NamedFapiParameterID(
                     serviceName: "SoundLearning",
                     parameterName: "DataDrivenFineTuningEnable"));
 
             public static readonly FapiParameter SoundLearningCr = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 31,
                     parameterId: 1,
-                    type: FapiParameterType.ClientOutputStatus),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientOutputStatus),
+                namedID: new NamedFapiParameterID(
                     serviceName: "SoundLearning",
                     parameterName: "SoundLearningCr"));
 
             public static readonly FapiParameter SoundLearningGain = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 31,
                     parameterId: 0,
-                    type: FapiParameterType.ClientOutputStatus),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientOutputStatus),
+                namedID: new NamedFapiParameterID(
                     serviceName: "SoundLearning",
                     parameterName: "SoundLearningGain"));
         }
@@ -67,10 +67,10 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 return Tuple.Create(
                     new NumericFapiCommandID(
-                        serviceId: 31,
-                        commandId: 0),
+                        serviceID: 31,
+                        commandID: 0),
                     new FapiCommandParameters(
-                        args: Array.Empty<BinaryArgument>()));
+                        arguments: Array.Empty<BinaryArgument>()));
             }
         }
 
@@ -88,7 +88,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual SoundLearning.Communication_3_0 GetDataDrivenFineTuningEnable()
             {
-                RequestBuilder.ReadScalar(serviceId:31, vectorSize:1, parameterId: 0, type: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(serviceID:31, bitSize:1, parameterID: 0, parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -99,7 +99,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual SoundLearning.Communication_3_0 SetDataDrivenFineTuningEnable(OnOffStep dataDrivenFineTuningEnable)
             {
-                RequestBuilder.WriteScalar(serviceId:31, parameterId: 0, vectorSize:1, type: FapiParameterType.ClientInput, val: dataDrivenFineTuningEnable);
+                RequestBuilder.WriteScalar(serviceID:31, parameterID: 0, bitSize:1, parameterType: FapiParameterType.ClientInput, step: dataDrivenFineTuningEnable);
                 return this;
             }
 
@@ -112,7 +112,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads the whole vector: 12-bit elements with at most 44 entries. Both values
                 // must stay the same as in GetSoundLearningCr(uint) and in the viewer's fix<12,11>
                 // format.
-                RequestBuilder.ReadVector(serviceId:31, vectorSize:12, maxVectorSize:44, parameterId: 1, type: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(serviceID:31, bitSize:12, numberOfVectorElements:44, parameterID: 1, parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -123,7 +123,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Reads one element, using the same size limits as the full read. Whether a
                 // vectorID of 44 or more is rejected is left to the request builder.
-                RequestBuilder.ReadVectorElement(serviceId:31, vectorSize:12, vectorID: vectorID, maxVectorSize:44, parameterId: 1, type: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(serviceID:31, bitSize:12, vectorID: vectorID, numberOfVectorElements:44, parameterID: 1, parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -135,7 +135,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Uses the same 12-bit, 44-entry layout as the Cr read, but a different parameter
                 // id.
-                RequestBuilder.ReadVector(serviceId:31, vectorSize:12, maxVectorSize:44, parameterId: 0, type: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(serviceID:31, bitSize:12, numberOfVectorElements:44, parameterID: 0, parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -144,7 +144,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual SoundLearning.Communication_3_0 GetSoundLearningGain(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(serviceId:31, vectorSize:12, vectorID: vectorID, maxVectorSize:44, parameterId: 0, type: FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(serviceID:31, bitSize:12, vectorID: vectorID, numberOfVectorElements:44, parameterID: 0, parameterType: FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -156,8 +156,8 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual SoundLearning.Communication_3_0 SendSoundLearningResetCommand()
             {
                 // The command takes no arguments, so the parameter list is empty rather than null.
-                RequestBuilder.SendCommand(serviceId:31, commandId: 0, arguments: new FapiCommandParameters(
-                    args: Array.Empty<BinaryArgument>()));
+                RequestBuilder.SendCommand(serviceID:31, commandID: 0, commandParameters: new FapiCommandParameters(
+                    arguments: Array.Empty<BinaryArgument>()));
                 return this;
             }
         }
@@ -192,14 +192,14 @@ namespace FapiAccessLayer.ProductFapiService
 
             public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
-                DataDrivenFineTuningEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 0, type: FapiParameterType.ClientInput), OnOffStep.Steps), unknownStepCallback);
+                DataDrivenFineTuningEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 0, parameterType: FapiParameterType.ClientInput), OnOffStep.Steps), unknownStepCallback);
                 // fix<12,11> is used with no formula, so the raw fixed-point value is the result.
-                SoundLearningCr = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 1, type: FapiParameterType.ClientOutputStatus), new FormatParameter("fix<12,11>")));
+                SoundLearningCr = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 1, parameterType: FapiParameterType.ClientOutputStatus), new FormatParameter("fix<12,11>")));
                 // fix<12,9> is scaled by 6. Example: a decoded 1.5 is shown as 9 dB.
-                SoundLearningGain = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 0, type: FapiParameterType.ClientOutputStatus), new FormatParameter("fix<12,9>"), new FormulaParameter("<value> * 6")));
+                SoundLearningGain = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 0, parameterType: FapiParameterType.ClientOutputStatus), new FormatParameter("fix<12,9>"), new FormulaParameter("<value> * 6")));
                 // The command shares id 0 with other parameters but is told apart by the Command
                 // type.
-                SoundLearningReset =  new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 0, type: FapiParameterType.Command)));
+                SoundLearningReset =  new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 31, parameterId: 0, parameterType: FapiParameterType.Command)));
             }
         }
 

@@ -19,7 +19,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         public static readonly FapiServiceVersion Service = new FapiServiceVersion(
             name: "TemporaryHiSettings",
-            id:   57,
+            serviceId:   57,
             version: new Version("1.0"));
 
         public static class Parameters_1_0
@@ -29,29 +29,29 @@ namespace FapiAccessLayer.ProductFapiService
             /// the type keeps each pair apart.
             /// </summary>
             public static readonly FapiParameter ThisAllowed = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 57,
                     parameterId: 1,
-                    type: FapiParameterType.ProductInput),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ProductInput),
+                namedID: new NamedFapiParameterID(
                     serviceName: "TemporaryHiSettings",
                     parameterName: "ThisAllowed"));
 
             public static readonly FapiParameter ThisAvailable = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 57,
                     parameterId: 0,
-                    type: FapiParameterType.ClientOutput),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientOutput),
+                namedID: new NamedFapiParameterID(
                     serviceName: "TemporaryHiSettings",
                     parameterName: "ThisAvailable"));
 
             public static readonly FapiParameter ThisModeState = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 57,
                     parameterId: 1,
-                    type: FapiParameterType.ClientOutputStatus),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientOutputStatus),
+                namedID: new NamedFapiParameterID(
                     serviceName: "TemporaryHiSettings",
                     parameterName: "ThisModeState"));
         }
@@ -66,8 +66,8 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 return Tuple.Create(
                     new NumericFapiCommandID(
-                        serviceId: 57,
-                        commandId: 0),
+                        serviceID: 57,
+                        commandID: 0),
                     new FapiCommandParameters(
                         new BinaryArgument((uint)thisMode.ID, 3)));
             }
@@ -86,7 +86,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ThisAllowed is a ProductInput and is not program dependent, unlike the two
                 // outputs below.
-                RequestBuilder.ReadScalar(serviceId:57, vectorSize:1, parameterId: 1, type: FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(serviceID:57, bitSize:1, parameterID: 1, parameterType: FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -97,7 +97,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual TemporaryHiSettings.Communication_1_0 SetThisAllowed(YesNoLowercaseStep thisAllowed)
             {
-                RequestBuilder.WriteScalar(serviceId:57, parameterId: 1, vectorSize:1, type: FapiParameterType.ProductInput, val: thisAllowed);
+                RequestBuilder.WriteScalar(serviceID:57, parameterID: 1, bitSize:1, parameterType: FapiParameterType.ProductInput, step: thisAllowed);
                 return this;
             }
 
@@ -106,7 +106,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Program dependent: the program index selects which program's availability is
                 // read.
-                RequestBuilder.ReadScalar(serviceId:57, parameterId: 0, vectorSize:1, type: FapiParameterType.ClientOutput, program);
+                RequestBuilder.ReadScalar(serviceID:57, parameterID: 0, bitSize:1, parameterType: FapiParameterType.ClientOutput, program);
                 return this;
             }
 
@@ -114,7 +114,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual TemporaryHiSettings.Communication_1_0 GetThisModeState(int program)
             {
                 // vectorSize 3 matches the 3-bit mode argument sent by SendSetThisModeCommand.
-                RequestBuilder.ReadScalar(serviceId:57, parameterId: 1, vectorSize:3, type: FapiParameterType.ClientOutputStatus, program);
+                RequestBuilder.ReadScalar(serviceID:57, parameterID: 1, bitSize:3, parameterType: FapiParameterType.ClientOutputStatus, program);
                 return this;
             }
 
@@ -133,7 +133,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Must stay the same as Commands_1_0.SetThisModeCommand: command 0 with the mode
                 // ID in 3 bits.
-                RequestBuilder.SendCommand(serviceId:57, commandId: 0, arguments: new FapiCommandParameters(
+                RequestBuilder.SendCommand(serviceID:57, commandID: 0, commandParameters: new FapiCommandParameters(
                     new BinaryArgument((uint)thisMode.ID, 3)));
                 return this;
             }
@@ -166,14 +166,14 @@ namespace FapiAccessLayer.ProductFapiService
 
             public SettingViewer_1_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
-                ThisAllowed = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 1, type: FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
+                ThisAllowed = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 1, parameterType: FapiParameterType.ProductInput), YesNoLowercaseStep.Steps), unknownStepCallback);
                 // Program dependent accessors match the per-program reads in the communication
                 // class.
-                ThisAvailable = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 0, type: FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
-                ThisModeState = new ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfiguration.TemporaryHiSettings.ThisModeStateStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 1, type: FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.TemporaryHiSettings.ThisModeStateStep_1_0.Steps), unknownStepCallback);
+                ThisAvailable = new ReadOnlyProgramDependentStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 0, parameterType: FapiParameterType.ClientOutput), YesNoLowercaseStep.Steps), unknownStepCallback);
+                ThisModeState = new ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfiguration.TemporaryHiSettings.ThisModeStateStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 1, parameterType: FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.TemporaryHiSettings.ThisModeStateStep_1_0.Steps), unknownStepCallback);
                 // This accessor is for the command and uses the Command type, so id 0 does not
                 // clash with ThisAvailable.
-                SetThisMode =  new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 0, type: FapiParameterType.Command)));
+                SetThisMode =  new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 57, parameterId: 0, parameterType: FapiParameterType.Command)));
             }
         }
 

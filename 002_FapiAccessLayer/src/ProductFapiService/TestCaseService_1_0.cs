@@ -19,17 +19,17 @@ namespace FapiAccessLayer.ProductFapiService
         /// </summary>
         public static readonly FapiServiceVersion Service = new FapiServiceVersion(
             name: "TestCaseService",
-            id:   222,
+            serviceId:   222,
             version: new Version("1.0"));
 
         public static class Parameters_1_0
         {
             public static readonly FapiParameter ClientTestCase = new FapiParameter(
-                fapiParameterId: new NumericFapiParameterID(
+                numericID: new NumericFapiParameterID(
                     serviceId: 222,
                     parameterId: 0,
-                    type: FapiParameterType.ClientInput),
-                namedFapiParameterID: new NamedFapiParameterID(
+                    parameterType: FapiParameterType.ClientInput),
+                namedID: new NamedFapiParameterID(
                     serviceName: "TestCaseService",
                     parameterName: "ClientTestCase"));
         }
@@ -46,7 +46,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual TestCaseService.Communication_1_0 GetClientTestCase()
             {
                 // vectorSize 3 must match the setter, so test case step IDs fit in 3 bits.
-                RequestBuilder.ReadScalar(serviceId:222, vectorSize:3, parameterId: 0, type: FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(serviceID:222, bitSize:3, parameterID: 0, parameterType: FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -54,7 +54,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual TestCaseService.Communication_1_0 SetClientTestCase(ProductFapiConfiguration.TestCaseService.ClientTestCaseStep_1_0 clientTestCase)
             {
                 // Writes the step's value in the same 3-bit layout that GetClientTestCase reads.
-                RequestBuilder.WriteScalar(serviceId:222, parameterId: 0, vectorSize:3, type: FapiParameterType.ClientInput, val: clientTestCase);
+                RequestBuilder.WriteScalar(serviceID:222, parameterID: 0, bitSize:3, parameterType: FapiParameterType.ClientInput, step: clientTestCase);
                 return this;
             }
         }
@@ -73,7 +73,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A device value outside ClientTestCaseStep_1_0.Steps is reported through
                 // unknownStepCallback.
-                ClientTestCase = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.TestCaseService.ClientTestCaseStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 222, parameterId: 0, type: FapiParameterType.ClientInput), ProductFapiConfiguration.TestCaseService.ClientTestCaseStep_1_0.Steps), unknownStepCallback);
+                ClientTestCase = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.TestCaseService.ClientTestCaseStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(serviceId: 222, parameterId: 0, parameterType: FapiParameterType.ClientInput), ProductFapiConfiguration.TestCaseService.ClientTestCaseStep_1_0.Steps), unknownStepCallback);
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.SettingViewer;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using ProductFapiConfigStep = FapiAccessLayer.ProductFapiConfiguration.TwinPhone;
 
@@ -36,9 +35,9 @@ namespace FapiAccessLayer.ProductFapiService
             /// The parameter is identified both by number (service 34, parameter 1) and by name;
             /// the two must refer to the same setting.
             /// </summary>
-            public static readonly FapiParameter TwinPhoneRemoteMicLevel = new FapiParameter(new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 1, parameterType: FapiParameterType.ClientInput), new NamedFapiParameterID("TwinPhone", "TwinPhoneRemoteMicLevel"));
+            public static readonly FapiParameter TwinPhoneRemoteMicLevel = new FapiParameter(new NumericFapiParameterID(34, 1, FapiParameterType.ClientInput), new NamedFapiParameterID("TwinPhone", "TwinPhoneRemoteMicLevel"));
 
-            public static readonly FapiParameter TwinPhoneSender = new FapiParameter(new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 0, parameterType: FapiParameterType.ClientInput), new NamedFapiParameterID("TwinPhone", "TwinPhoneSender"));
+            public static readonly FapiParameter TwinPhoneSender = new FapiParameter(new NumericFapiParameterID(34, 0, FapiParameterType.ClientInput), new NamedFapiParameterID("TwinPhone", "TwinPhoneSender"));
 
         }
 
@@ -67,25 +66,25 @@ namespace FapiAccessLayer.ProductFapiService
                 // The mic level is per program and takes 3 bytes, while the sender flag is
                 // device-wide and takes 1 byte; the read and the write for a parameter must use
                 // the same block size.
-                this.RequestBuilder.ReadScalar(fapiServiceID: 34, fapiParameterID: 1, blockSizeInBytes: 3, parameterType: FapiParameterType.ClientInput, program: program);
+                this.RequestBuilder.ReadScalar(34, 1, 3, FapiParameterType.ClientInput, program);
                 return this;
             }
 
             public virtual Communication_1_0 SetTwinPhoneRemoteMicLevel(TwinPhoneRemoteMicLevelStep_1_0 twinPhoneRemoteMicLevel, int program)
             {
-                this.RequestBuilder.WriteScalar(fapiServiceID: 34, fapiParameterID: 1, blockSizeInBytes: 3, parameterType: FapiParameterType.ClientInput, program: program, step: twinPhoneRemoteMicLevel);
+                this.RequestBuilder.WriteScalar(34, 1, 3, FapiParameterType.ClientInput, program, twinPhoneRemoteMicLevel);
                 return this;
             }
 
             public virtual Communication_1_0 GetTwinPhoneSender()
             {
-                this.RequestBuilder.ReadScalar(fapiServiceID: 34, fapiParameterID: 0, blockSizeInBytes: 1, parameterType: FapiParameterType.ClientInput);
+                this.RequestBuilder.ReadScalar(34, 0, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Communication_1_0 SetTwinPhoneSender(YesNoLowercaseStep twinPhoneSender)
             {
-                this.RequestBuilder.WriteScalar(fapiServiceID: 34, fapiParameterID: 0, blockSizeInBytes: 1, parameterType: FapiParameterType.ClientInput, step: twinPhoneSender);
+                this.RequestBuilder.WriteScalar(34, 0, 1, FapiParameterType.ClientInput, twinPhoneSender);
                 return this;
             }
         }
@@ -98,10 +97,10 @@ namespace FapiAccessLayer.ProductFapiService
             	// Both viewer accessors must use the same service ID 34 and parameter IDs (1 for
             	// mic level, 0 for sender) as the request builders, or they will read a different
             	// parameter from the device reply.
-            	TwinPhoneRemoteMicLevel = new ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 1, parameterType: FapiParameterType.ClientInput), (Steps)ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0.Steps), unknownStepCallback);
+            	TwinPhoneRemoteMicLevel = new ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(34, 1, FapiParameterType.ClientInput), (Steps)ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0.Steps), unknownStepCallback);
             	 // The sender setting has no program argument, so it is read through a plain step
             	 // accessor rather than a program-dependent one.
-            	 TwinPhoneSender = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(fapiServiceID: 34, fapiParameterID: 0, parameterType: FapiParameterType.ClientInput), (Steps)YesNoLowercaseStep.Steps), unknownStepCallback);
+            	 TwinPhoneSender = new ReadOnlyStepParameterAccessor<YesNoLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(34, 0, FapiParameterType.ClientInput), (Steps)YesNoLowercaseStep.Steps), unknownStepCallback);
             }
 
             public virtual ReadOnlyProgramDependentStepParameterAccessor<ProductFapiConfigStep.TwinPhoneRemoteMicLevelStep_1_0> TwinPhoneRemoteMicLevel { get; }

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiConfiguration.Abstract;
 
 #pragma warning disable 1591, 0693, 0108
 
@@ -2755,7 +2753,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// The constructor takes the callback first and the request second, but passes them to
             /// the base in the reverse order. Every accessor below reads from the same fapiRequest.
             /// </summary>
-            public SettingViewer_2_5(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_2_5(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 // In 2.5 this is "ufix<4,0>". From 3.1 the same ID is decoded as "fix<4,0>".
                 ConfiguredScResetPosition = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(35, 5, FapiParameterType.ClientOutput), new FormatParameter("ufix<4,0>")));
@@ -2866,7 +2864,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Compared with 2.5, only the CurrentScPosition format and the step tables differ.
             /// </summary>
-            public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 // 3.0 still decodes the SC reset position as "ufix<4,0>". The change to "fix<4,0>"
                 // for this parameter comes in 3.1.
@@ -2970,7 +2968,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// Compared with 3.0, ConfiguredScResetPosition also switches to "fix&lt;4,0&gt;". The
             /// step tables are the 3.1 versions.
             /// </summary>
-            public SettingViewer_3_1(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_3_1(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 // From 3.1 on, ConfiguredScResetPosition is decoded as "fix<4,0>". The 2.5 and 3.0
                 // viewers use "ufix<4,0>" for the same ID (35, 5, ClientOutput). The two formats
@@ -3073,7 +3071,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// Compared with 3.1, this adds the CROS reset and current positions and the
             /// SetCrosVolumePosition command.
             /// </summary>
-            public SettingViewer_3_2(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_3_2(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 // New in 3.2. CROS VC values use "ufix<4,0>", unlike the SC reset position just
                 // below.
@@ -3189,7 +3187,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// Compared with 3.2, this adds LastHASettings. Formats and IDs are otherwise
             /// unchanged.
             /// </summary>
-            public SettingViewer_3_3(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_3_3(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 ConfiguredCrosVcResetPosition = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(35, 9, FapiParameterType.ClientOutput), new FormatParameter("ufix<4,0>")));
                 // This format is the same as in 3.1 and 3.2: "fix<4,0>" for the SC reset position

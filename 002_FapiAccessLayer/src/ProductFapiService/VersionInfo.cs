@@ -28,34 +28,34 @@ namespace FapiAccessLayer.ProductFapiService
 			/// Under 3.0, nid 11 is ActiveFirmwareMode. When an ID changes, change this table,
 			/// Communication_2_3 and SettingViewer_2_3 together.
 			/// </summary>
-			public static readonly FapiParameter ActiveFirmwareMode = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 20u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "ActiveFirmwareMode"));
-			public static readonly FapiParameter DianaChipRevision = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 7u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "DianaChipRevision"));
-			public static readonly FapiParameter DianaChipSubversion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 18u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "DianaChipSubversion"));
-			public static readonly FapiParameter FapiRulesetBuildNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 16u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetBuildNumber"));
-			public static readonly FapiParameter FapiRulesetMajorNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 14u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetMajorNumber"));
-			public static readonly FapiParameter FapiRulesetMinorNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 15u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetMinorNumber"));
-			public static readonly FapiParameter FapiRulesetRevisionNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 17u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetRevisionNumber"));
-			public static readonly FapiParameter FapiRulesetType = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 19u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetType"));
-			public static readonly FapiParameter FelixChipRevision = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 6u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FelixChipRevision"));
-			public static readonly FapiParameter FirmwareApiVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 4u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMajor"));
-			public static readonly FapiParameter FirmwareApiVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 5u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMinor"));
-			public static readonly FapiParameter FirmwareBootloaderVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 12u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMajor"));
-			public static readonly FapiParameter FirmwareBootloaderVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 13u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMinor"));
-			public static readonly FapiParameter FirmwareVersionBranch = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 2u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionBranch"));
-			public static readonly FapiParameter FirmwareVersionBuild = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 3u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionBuild"));
-			public static readonly FapiParameter FirmwareVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionMajor"));
-			public static readonly FapiParameter FirmwareVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionMinor"));
+			public static readonly FapiParameter ActiveFirmwareMode = new FapiParameter(new NumericFapiParameterID(2u, 20u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "ActiveFirmwareMode"));
+			public static readonly FapiParameter DianaChipRevision = new FapiParameter(new NumericFapiParameterID(2u, 7u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "DianaChipRevision"));
+			public static readonly FapiParameter DianaChipSubversion = new FapiParameter(new NumericFapiParameterID(2u, 18u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "DianaChipSubversion"));
+			public static readonly FapiParameter FapiRulesetBuildNumber = new FapiParameter(new NumericFapiParameterID(2u, 16u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetBuildNumber"));
+			public static readonly FapiParameter FapiRulesetMajorNumber = new FapiParameter(new NumericFapiParameterID(2u, 14u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetMajorNumber"));
+			public static readonly FapiParameter FapiRulesetMinorNumber = new FapiParameter(new NumericFapiParameterID(2u, 15u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetMinorNumber"));
+			public static readonly FapiParameter FapiRulesetRevisionNumber = new FapiParameter(new NumericFapiParameterID(2u, 17u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetRevisionNumber"));
+			public static readonly FapiParameter FapiRulesetType = new FapiParameter(new NumericFapiParameterID(2u, 19u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FapiRulesetType"));
+			public static readonly FapiParameter FelixChipRevision = new FapiParameter(new NumericFapiParameterID(2u, 6u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FelixChipRevision"));
+			public static readonly FapiParameter FirmwareApiVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 4u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMajor"));
+			public static readonly FapiParameter FirmwareApiVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 5u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMinor"));
+			public static readonly FapiParameter FirmwareBootloaderVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 12u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMajor"));
+			public static readonly FapiParameter FirmwareBootloaderVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 13u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMinor"));
+			public static readonly FapiParameter FirmwareVersionBranch = new FapiParameter(new NumericFapiParameterID(2u, 2u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionBranch"));
+			public static readonly FapiParameter FirmwareVersionBuild = new FapiParameter(new NumericFapiParameterID(2u, 3u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionBuild"));
+			public static readonly FapiParameter FirmwareVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionMajor"));
+			public static readonly FapiParameter FirmwareVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionMinor"));
 			/// <summary>
 			/// FittingVersion shares nid 0 with FirmwareVersionMajor, and HiDbVersion shares nid 1
 			/// with FirmwareVersionMinor. Only the parameter type tells them apart. An ID is the
 			/// triple of service, nid and type, so changing the type points at another parameter.
 			/// </summary>
-			public static readonly FapiParameter FittingVersion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientInput), symbolicID: new NamedFapiParameterID("VersionInfo", "FittingVersion"));
-			public static readonly FapiParameter GattConfigVersion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 11u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "GattConfigVersion"));
-			public static readonly FapiParameter HiDbVersion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientInput), symbolicID: new NamedFapiParameterID("VersionInfo", "HiDbVersion"));
-			public static readonly FapiParameter RfFirmwareVersionBuild = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 10u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionBuild"));
-			public static readonly FapiParameter RfFirmwareVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 8u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMajor"));
-			public static readonly FapiParameter RfFirmwareVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 9u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMinor"));
+			public static readonly FapiParameter FittingVersion = new FapiParameter(new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientInput), new NamedFapiParameterID("VersionInfo", "FittingVersion"));
+			public static readonly FapiParameter GattConfigVersion = new FapiParameter(new NumericFapiParameterID(2u, 11u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "GattConfigVersion"));
+			public static readonly FapiParameter HiDbVersion = new FapiParameter(new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientInput), new NamedFapiParameterID("VersionInfo", "HiDbVersion"));
+			public static readonly FapiParameter RfFirmwareVersionBuild = new FapiParameter(new NumericFapiParameterID(2u, 10u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionBuild"));
+			public static readonly FapiParameter RfFirmwareVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 8u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMajor"));
+			public static readonly FapiParameter RfFirmwareVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 9u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMinor"));
 		}
 		/// <summary>
 		/// ID = 2 must agree with the serviceID 2u passed in every request below. This marks the
@@ -77,20 +77,20 @@ namespace FapiAccessLayer.ProductFapiService
 				// A width of 3 leaves room for at most 8 codes. The matching viewer property
 				// decodes them through ActiveFirmwareModeStep_2_3.Steps, not through a number
 				// format.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 20u, width: 3u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 20u, 3u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetDianaChipRevision()
 			{
 				// Five bits give values from 0 to 31. The viewer decodes them as ufix<5,0>.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 7u, width: 5u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 7u, 5u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetDianaChipSubversion()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 18u, width: 5u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 18u, 5u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
@@ -99,25 +99,25 @@ namespace FapiAccessLayer.ProductFapiService
 				// The ruleset numbers use type ClientOutput, while the firmware and chip fields
 				// use ClientOutputStatus. The type is part of the ID, so it must stay as it is.
 				// This one is 16 bits wide, 0 to 65535.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 16u, width: 16u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 16u, 16u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFapiRulesetMajorNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 14u, width: 8u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 14u, 8u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFapiRulesetMinorNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 15u, width: 8u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 15u, 8u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFapiRulesetRevisionNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 17u, width: 8u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 17u, 8u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
@@ -125,7 +125,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Two bits allow at most 4 ruleset type codes. The viewer decodes them through
 				// FapiRulesetTypeStep_2_3.Steps.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 19u, width: 2u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 19u, 2u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
@@ -133,7 +133,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is read as a 3-bit step value with at most 8 codes. The other chip fields
 				// are plain 5-bit numbers instead.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 6u, width: 3u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 6u, 3u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
@@ -141,50 +141,50 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Width 8 matches the ufix<8,0> format the viewer uses for this nid. A read width
 				// and its format must always be changed together.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 4u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 4u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareApiVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 5u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 5u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareBootloaderVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 12u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 12u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareBootloaderVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 13u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 13u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareVersionBranch()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 2u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 2u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareVersionBuild()
 			{
 				// Twelve bits give builds from 0 to 4095. The viewer matches this with ufix<12,0>.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 3u, width: 12u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 3u, 12u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 0u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 0u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetFirmwareVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 1u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 1u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
@@ -192,7 +192,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This reads all three 8-bit elements at once. Keep the count at 3 in every read
 				// and element call for this nid, so the vector length agrees everywhere.
-				RequestBuilder.ReadVector(serviceID: 2u, nid: 0u, width: 8u, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVector(2u, 0u, 8u, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -200,7 +200,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This reads a single element. vectorID selects one of the 3 elements given by
 				// count.
-				RequestBuilder.ReadVectorElement(serviceID: 2u, nid: 0u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVectorElement(2u, 0u, 8u, vectorID, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -214,7 +214,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// given. The reads and element calls for this nid all assume three. Each value
 				// goes through ufix<8,0>, which has 8 bits and no fraction, so only whole numbers
 				// from 0 to 255 fit, e.g. {1, 4, 2}.
-				RequestBuilder.WriteVector(serviceID: 2u, nid: 0u, width: 8u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
+				RequestBuilder.WriteVector(2u, 0u, 8u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), fittingVersion);
 				return this;
 			}
 
@@ -222,7 +222,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// vectorID selects one of the 3 elements given by count. The value has the same
 				// ufix<8,0> range of 0 to 255 as the whole-vector write.
-				RequestBuilder.WriteVectorElement(serviceID: 2u, nid: 0u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
+				RequestBuilder.WriteVectorElement(2u, 0u, 8u, vectorID, 3u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), fittingVersion);
 				return this;
 			}
 
@@ -231,7 +231,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// Raw writes skip the format and send each uint as the 8-bit field itself. Keep
 				// each value within 0 to 255, since nothing here narrows it. The sequence length
 				// sets how many elements are written, as in SetFittingVersion.
-				RequestBuilder.WriteRawVector(serviceID: 2u, nid: 0u, width: 8u, type: FapiParameterType.ClientInput, values: fittingVersion);
+				RequestBuilder.WriteRawVector(2u, 0u, 8u, FapiParameterType.ClientInput, fittingVersion);
 				return this;
 			}
 
@@ -239,7 +239,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is the raw form of the single-element write. The uint is the field itself
 				// and must fit in 8 bits, 0 to 255.
-				RequestBuilder.WriteRawVectorElement(serviceID: 2u, nid: 0u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, value: fittingVersion);
+				RequestBuilder.WriteRawVectorElement(2u, 0u, 8u, vectorID, 3u, FapiParameterType.ClientInput, fittingVersion);
 				return this;
 			}
 
@@ -249,20 +249,20 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_3 GetGattConfigVersion()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 11u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 11u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetHiDbVersion()
 			{
 				// This has the same 3-element, 8-bit layout as FittingVersion, one nid higher.
-				RequestBuilder.ReadVector(serviceID: 2u, nid: 1u, width: 8u, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVector(2u, 1u, 8u, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetHiDbVersion(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 2u, nid: 1u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVectorElement(2u, 1u, 8u, vectorID, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -270,26 +270,26 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The rules of SetFittingVersion apply here. The sequence length sets how many
 				// elements are written, and each value must be a whole number from 0 to 255.
-				RequestBuilder.WriteVector(serviceID: 2u, nid: 1u, width: 8u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
+				RequestBuilder.WriteVector(2u, 1u, 8u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), hiDbVersion);
 				return this;
 			}
 
 			public virtual Communication_2_3 SetHiDbVersion(uint vectorID, double hiDbVersion)
 			{
-				RequestBuilder.WriteVectorElement(serviceID: 2u, nid: 1u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
+				RequestBuilder.WriteVectorElement(2u, 1u, 8u, vectorID, 3u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), hiDbVersion);
 				return this;
 			}
 
 			public virtual Communication_2_3 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
 			{
 				// Raw uints go straight into the 8-bit fields, so each must stay within 0 to 255.
-				RequestBuilder.WriteRawVector(serviceID: 2u, nid: 1u, width: 8u, type: FapiParameterType.ClientInput, values: hiDbVersion);
+				RequestBuilder.WriteRawVector(2u, 1u, 8u, FapiParameterType.ClientInput, hiDbVersion);
 				return this;
 			}
 
 			public virtual Communication_2_3 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
 			{
-				RequestBuilder.WriteRawVectorElement(serviceID: 2u, nid: 1u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, value: hiDbVersion);
+				RequestBuilder.WriteRawVectorElement(2u, 1u, 8u, vectorID, 3u, FapiParameterType.ClientInput, hiDbVersion);
 				return this;
 			}
 
@@ -297,19 +297,19 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is 8 bits under 2.3, giving 0 to 255. Communication_3_0 reads the same nid
 				// with 16 bits.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 10u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 10u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetRfFirmwareVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 8u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 8u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_2_3 GetRfFirmwareVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 9u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 9u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 		}
@@ -327,38 +327,38 @@ namespace FapiAccessLayer.ProductFapiService
 		    {
 				// Only step-valued fields get the unknownStepCallback and a step set. Number
 				// fields get a format instead.
-				ActiveFirmwareMode = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 20u, type: FapiParameterType.ClientOutputStatus), stepSet: ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3.Steps), unknownStepCallback: unknownStepCallback);
+				ActiveFirmwareMode = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2u, 20u, FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3.Steps), unknownStepCallback: unknownStepCallback);
 				// ufix<5,0> has 5 bits and no fraction, giving 0 to 31, which matches the 5-bit
 				// read.
-				DianaChipRevision = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 7u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
-				DianaChipSubversion = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 18u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
+				DianaChipRevision = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 7u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
+				DianaChipSubversion = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 18u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
 				// This field is 16 bits, up to 65535. The ruleset fields keep type ClientOutput.
-				FapiRulesetBuildNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 16u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<16,0>")));
-				FapiRulesetMajorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 14u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
-				FapiRulesetMinorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 15u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
-				FapiRulesetRevisionNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 17u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
-				FapiRulesetType = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 19u, type: FapiParameterType.ClientOutputStatus), stepSet: ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3.Steps), unknownStepCallback: unknownStepCallback);
-				FelixChipRevision = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 6u, type: FapiParameterType.ClientOutputStatus), stepSet: ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3.Steps), unknownStepCallback: unknownStepCallback);
-				FirmwareApiVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 4u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareApiVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 5u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareBootloaderVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 12u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareBootloaderVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 13u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareVersionBranch = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 2u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetBuildNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 16u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<16,0>")));
+				FapiRulesetMajorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 14u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetMinorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 15u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetRevisionNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 17u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetType = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2u, 19u, FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3.Steps), unknownStepCallback: unknownStepCallback);
+				FelixChipRevision = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2u, 6u, FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3.Steps), unknownStepCallback: unknownStepCallback);
+				FirmwareApiVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 4u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareApiVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 5u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareBootloaderVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 12u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareBootloaderVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 13u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareVersionBranch = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 2u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
 				// ufix<12,0> matches the 12-bit read of nid 3, giving 0 to 4095.
-				FirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 3u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<12,0>")));
-				FirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 3u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<12,0>")));
+				FirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
 				// This is the vector view of the three-element ClientInput parameter at nid 0.
 				// Because its type is ClientInput, it is a different parameter from
 				// FirmwareVersionMajor at nid 0.
-				FittingVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
+				FittingVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
 				// This field is present only in 2.3. SettingViewer_3_0 has no GattConfigVersion.
-				GattConfigVersion = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 11u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				HiDbVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
+				GattConfigVersion = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 11u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				HiDbVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
 				// This is 8 bits under 2.3. The 3.0 viewer decodes the same nid as ufix<16,0>.
-				RfFirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 10u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				RfFirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 8u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				RfFirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 9u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				RfFirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 10u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				RfFirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 8u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				RfFirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 9u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
 			}
 
 			/// <summary>
@@ -424,28 +424,28 @@ namespace FapiAccessLayer.ProductFapiService
 			/// meaning together with its service version. Never look up a 2.3 ID in this table, and
 			/// never look up a 3.0 ID in the 2.3 table.
 			/// </summary>
-			public static readonly FapiParameter ActiveFirmwareMode = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 11u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "ActiveFirmwareMode"));
-			public static readonly FapiParameter DianaChipRevision = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 7u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "DianaChipRevision"));
-			public static readonly FapiParameter DianaChipSubversion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 18u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "DianaChipSubversion"));
-			public static readonly FapiParameter FapiRulesetBuildNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 16u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetBuildNumber"));
-			public static readonly FapiParameter FapiRulesetMajorNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 14u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetMajorNumber"));
-			public static readonly FapiParameter FapiRulesetMinorNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 15u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetMinorNumber"));
-			public static readonly FapiParameter FapiRulesetRevisionNumber = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 17u, type: FapiParameterType.ClientOutput), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetRevisionNumber"));
-			public static readonly FapiParameter FapiRulesetType = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 19u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FapiRulesetType"));
-			public static readonly FapiParameter FelixChipRevision = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 6u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FelixChipRevision"));
-			public static readonly FapiParameter FirmwareApiVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 4u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMajor"));
-			public static readonly FapiParameter FirmwareApiVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 5u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMinor"));
-			public static readonly FapiParameter FirmwareBootloaderVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 12u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMajor"));
-			public static readonly FapiParameter FirmwareBootloaderVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 13u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMinor"));
-			public static readonly FapiParameter FirmwareVersionBranch = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 2u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionBranch"));
-			public static readonly FapiParameter FirmwareVersionBuild = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 3u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionBuild"));
-			public static readonly FapiParameter FirmwareVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionMajor"));
-			public static readonly FapiParameter FirmwareVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "FirmwareVersionMinor"));
-			public static readonly FapiParameter FittingVersion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientInput), symbolicID: new NamedFapiParameterID("VersionInfo", "FittingVersion"));
-			public static readonly FapiParameter HiDbVersion = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientInput), symbolicID: new NamedFapiParameterID("VersionInfo", "HiDbVersion"));
-			public static readonly FapiParameter RfFirmwareVersionBuild = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 10u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionBuild"));
-			public static readonly FapiParameter RfFirmwareVersionMajor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 8u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMajor"));
-			public static readonly FapiParameter RfFirmwareVersionMinor = new FapiParameter(id: new NumericFapiParameterID(serviceID: 2u, nid: 9u, type: FapiParameterType.ClientOutputStatus), symbolicID: new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMinor"));
+			public static readonly FapiParameter ActiveFirmwareMode = new FapiParameter(new NumericFapiParameterID(2u, 11u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "ActiveFirmwareMode"));
+			public static readonly FapiParameter DianaChipRevision = new FapiParameter(new NumericFapiParameterID(2u, 7u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "DianaChipRevision"));
+			public static readonly FapiParameter DianaChipSubversion = new FapiParameter(new NumericFapiParameterID(2u, 18u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "DianaChipSubversion"));
+			public static readonly FapiParameter FapiRulesetBuildNumber = new FapiParameter(new NumericFapiParameterID(2u, 16u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetBuildNumber"));
+			public static readonly FapiParameter FapiRulesetMajorNumber = new FapiParameter(new NumericFapiParameterID(2u, 14u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetMajorNumber"));
+			public static readonly FapiParameter FapiRulesetMinorNumber = new FapiParameter(new NumericFapiParameterID(2u, 15u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetMinorNumber"));
+			public static readonly FapiParameter FapiRulesetRevisionNumber = new FapiParameter(new NumericFapiParameterID(2u, 17u, FapiParameterType.ClientOutput), new NamedFapiParameterID("VersionInfo", "FapiRulesetRevisionNumber"));
+			public static readonly FapiParameter FapiRulesetType = new FapiParameter(new NumericFapiParameterID(2u, 19u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FapiRulesetType"));
+			public static readonly FapiParameter FelixChipRevision = new FapiParameter(new NumericFapiParameterID(2u, 6u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FelixChipRevision"));
+			public static readonly FapiParameter FirmwareApiVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 4u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMajor"));
+			public static readonly FapiParameter FirmwareApiVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 5u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareApiVersionMinor"));
+			public static readonly FapiParameter FirmwareBootloaderVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 12u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMajor"));
+			public static readonly FapiParameter FirmwareBootloaderVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 13u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareBootloaderVersionMinor"));
+			public static readonly FapiParameter FirmwareVersionBranch = new FapiParameter(new NumericFapiParameterID(2u, 2u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionBranch"));
+			public static readonly FapiParameter FirmwareVersionBuild = new FapiParameter(new NumericFapiParameterID(2u, 3u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionBuild"));
+			public static readonly FapiParameter FirmwareVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionMajor"));
+			public static readonly FapiParameter FirmwareVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "FirmwareVersionMinor"));
+			public static readonly FapiParameter FittingVersion = new FapiParameter(new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientInput), new NamedFapiParameterID("VersionInfo", "FittingVersion"));
+			public static readonly FapiParameter HiDbVersion = new FapiParameter(new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientInput), new NamedFapiParameterID("VersionInfo", "HiDbVersion"));
+			public static readonly FapiParameter RfFirmwareVersionBuild = new FapiParameter(new NumericFapiParameterID(2u, 10u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionBuild"));
+			public static readonly FapiParameter RfFirmwareVersionMajor = new FapiParameter(new NumericFapiParameterID(2u, 8u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMajor"));
+			public static readonly FapiParameter RfFirmwareVersionMinor = new FapiParameter(new NumericFapiParameterID(2u, 9u, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("VersionInfo", "RfFirmwareVersionMinor"));
 		}
 		/// <summary>
 		/// IsReleased = false marks this 3.0 layout as not released, even though Service above
@@ -466,115 +466,115 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This reads nid 11, not nid 20 as in 2.3. On a 2.3 layout nid 11 holds
 				// GattConfigVersion, so this request would read a different parameter there.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 11u, width: 3u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 11u, 3u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetDianaChipRevision()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 7u, width: 5u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 7u, 5u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetDianaChipSubversion()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 18u, width: 5u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 18u, 5u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFapiRulesetBuildNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 16u, width: 16u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 16u, 16u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFapiRulesetMajorNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 14u, width: 8u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 14u, 8u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFapiRulesetMinorNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 15u, width: 8u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 15u, 8u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFapiRulesetRevisionNumber()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 17u, width: 8u, type: FapiParameterType.ClientOutput);
+				RequestBuilder.ReadScalar(2u, 17u, 8u, FapiParameterType.ClientOutput);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFapiRulesetType()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 19u, width: 2u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 19u, 2u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFelixChipRevision()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 6u, width: 3u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 6u, 3u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareApiVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 4u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 4u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareApiVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 5u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 5u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareBootloaderVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 12u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 12u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareBootloaderVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 13u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 13u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareVersionBranch()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 2u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 2u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareVersionBuild()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 3u, width: 12u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 3u, 12u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 0u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 0u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFirmwareVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 1u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 1u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFittingVersion()
 			{
-				RequestBuilder.ReadVector(serviceID: 2u, nid: 0u, width: 8u, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVector(2u, 0u, 8u, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetFittingVersion(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 2u, nid: 0u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVectorElement(2u, 0u, 8u, vectorID, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
@@ -584,13 +584,13 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_0 SetFittingVersion(IEnumerable<double> fittingVersion)
 			{
-				RequestBuilder.WriteVector(serviceID: 2u, nid: 0u, width: 8u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), values: fittingVersion);
+				RequestBuilder.WriteVector(2u, 0u, 8u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), fittingVersion);
 				return this;
 			}
 
 			public virtual Communication_3_0 SetFittingVersion(uint vectorID, double fittingVersion)
 			{
-				RequestBuilder.WriteVectorElement(serviceID: 2u, nid: 0u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: fittingVersion);
+				RequestBuilder.WriteVectorElement(2u, 0u, 8u, vectorID, 3u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), fittingVersion);
 				return this;
 			}
 
@@ -598,49 +598,49 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Raw uints are sent as the 8-bit fields themselves, so each must stay within 0 to
 				// 255.
-				RequestBuilder.WriteRawVector(serviceID: 2u, nid: 0u, width: 8u, type: FapiParameterType.ClientInput, values: fittingVersion);
+				RequestBuilder.WriteRawVector(2u, 0u, 8u, FapiParameterType.ClientInput, fittingVersion);
 				return this;
 			}
 
 			public virtual Communication_3_0 SetRawFittingVersion(uint vectorID, uint fittingVersion)
 			{
-				RequestBuilder.WriteRawVectorElement(serviceID: 2u, nid: 0u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, value: fittingVersion);
+				RequestBuilder.WriteRawVectorElement(2u, 0u, 8u, vectorID, 3u, FapiParameterType.ClientInput, fittingVersion);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetHiDbVersion()
 			{
-				RequestBuilder.ReadVector(serviceID: 2u, nid: 1u, width: 8u, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVector(2u, 1u, 8u, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetHiDbVersion(uint vectorID)
 			{
-				RequestBuilder.ReadVectorElement(serviceID: 2u, nid: 1u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput);
+				RequestBuilder.ReadVectorElement(2u, 1u, 8u, vectorID, 3u, FapiParameterType.ClientInput);
 				return this;
 			}
 
 			public virtual Communication_3_0 SetHiDbVersion(IEnumerable<double> hiDbVersion)
 			{
-				RequestBuilder.WriteVector(serviceID: 2u, nid: 1u, width: 8u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), values: hiDbVersion);
+				RequestBuilder.WriteVector(2u, 1u, 8u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), hiDbVersion);
 				return this;
 			}
 
 			public virtual Communication_3_0 SetHiDbVersion(uint vectorID, double hiDbVersion)
 			{
-				RequestBuilder.WriteVectorElement(serviceID: 2u, nid: 1u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, format: new FormatParameter("ufix<8,0>"), value: hiDbVersion);
+				RequestBuilder.WriteVectorElement(2u, 1u, 8u, vectorID, 3u, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), hiDbVersion);
 				return this;
 			}
 
 			public virtual Communication_3_0 SetRawHiDbVersion(IEnumerable<uint> hiDbVersion)
 			{
-				RequestBuilder.WriteRawVector(serviceID: 2u, nid: 1u, width: 8u, type: FapiParameterType.ClientInput, values: hiDbVersion);
+				RequestBuilder.WriteRawVector(2u, 1u, 8u, FapiParameterType.ClientInput, hiDbVersion);
 				return this;
 			}
 
 			public virtual Communication_3_0 SetRawHiDbVersion(uint vectorID, uint hiDbVersion)
 			{
-				RequestBuilder.WriteRawVectorElement(serviceID: 2u, nid: 1u, width: 8u, vectorID: vectorID, count: 3u, type: FapiParameterType.ClientInput, value: hiDbVersion);
+				RequestBuilder.WriteRawVectorElement(2u, 1u, 8u, vectorID, 3u, FapiParameterType.ClientInput, hiDbVersion);
 				return this;
 			}
 
@@ -649,19 +649,19 @@ namespace FapiAccessLayer.ProductFapiService
 				// The width is 16 here and 8 in 2.3. SettingViewer_3_0 decodes this field as
 				// ufix<16,0>, so values can reach 65535, while 2.3 stops at 255. The width here
 				// and the viewer's format must change together.
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 10u, width: 16u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 10u, 16u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetRfFirmwareVersionMajor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 8u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 8u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 
 			public virtual Communication_3_0 GetRfFirmwareVersionMinor()
 			{
-				RequestBuilder.ReadScalar(serviceID: 2u, nid: 9u, width: 8u, type: FapiParameterType.ClientOutputStatus);
+				RequestBuilder.ReadScalar(2u, 9u, 8u, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 		}
@@ -678,30 +678,30 @@ namespace FapiAccessLayer.ProductFapiService
 		    {
 				// This uses nid 11 with the _3_0 step set, matching GetActiveFirmwareMode in
 				// Communication_3_0.
-				ActiveFirmwareMode = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_3_0>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 11u, type: FapiParameterType.ClientOutputStatus), stepSet: ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_3_0.Steps), unknownStepCallback: unknownStepCallback);
-				DianaChipRevision = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 7u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
-				DianaChipSubversion = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 18u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
-				FapiRulesetBuildNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 16u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<16,0>")));
-				FapiRulesetMajorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 14u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
-				FapiRulesetMinorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 15u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
-				FapiRulesetRevisionNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 17u, type: FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
-				FapiRulesetType = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_3_0>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 19u, type: FapiParameterType.ClientOutputStatus), stepSet: ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_3_0.Steps), unknownStepCallback: unknownStepCallback);
-				FelixChipRevision = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_3_0>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 6u, type: FapiParameterType.ClientOutputStatus), stepSet: ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_3_0.Steps), unknownStepCallback: unknownStepCallback);
-				FirmwareApiVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 4u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareApiVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 5u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareBootloaderVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 12u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareBootloaderVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 13u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareVersionBranch = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 2u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 3u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<12,0>")));
-				FirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				FittingVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 0u, type: FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
-				HiDbVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 1u, type: FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
+				ActiveFirmwareMode = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_3_0>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2u, 11u, FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_3_0.Steps), unknownStepCallback: unknownStepCallback);
+				DianaChipRevision = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 7u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
+				DianaChipSubversion = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 18u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<5,0>")));
+				FapiRulesetBuildNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 16u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<16,0>")));
+				FapiRulesetMajorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 14u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetMinorNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 15u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetRevisionNumber = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 17u, FapiParameterType.ClientOutput), format: new FormatParameter("ufix<8,0>")));
+				FapiRulesetType = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_3_0>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2u, 19u, FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_3_0.Steps), unknownStepCallback: unknownStepCallback);
+				FelixChipRevision = new ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_3_0>(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2u, 6u, FapiParameterType.ClientOutputStatus), ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_3_0.Steps), unknownStepCallback: unknownStepCallback);
+				FirmwareApiVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 4u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareApiVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 5u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareBootloaderVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 12u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareBootloaderVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 13u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareVersionBranch = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 2u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 3u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<12,0>")));
+				FirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				FittingVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 0u, FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
+				HiDbVersion = new ReadOnlyNumberVectorParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 1u, FapiParameterType.ClientInput), format: new FormatParameter("ufix<8,0>")));
 				// ufix<16,0> matches the 16-bit read in Communication_3_0. The 2.3 viewer decodes
 				// the same nid as ufix<8,0>.
-				RfFirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 10u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<16,0>")));
-				RfFirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 8u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
-				RfFirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(serviceID: 2u, nid: 9u, type: FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				RfFirmwareVersionBuild = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 10u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<16,0>")));
+				RfFirmwareVersionMajor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 8u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
+				RfFirmwareVersionMinor = new ReadOnlyNumberParameterAccessor(parameterAccessor: new FapiRequestParameterAccessor(fapiRequest: fapiRequest, parameterId: new NumericFapiParameterID(2u, 9u, FapiParameterType.ClientOutputStatus), format: new FormatParameter("ufix<8,0>")));
 			}
 
 			public virtual ReadOnlyStepParameterAccessor<ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_3_0> ActiveFirmwareMode { get; }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiConfiguration.Meta;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 
 namespace FapiAccessLayer.ProductFapiService 

@@ -6,7 +6,7 @@ namespace FapiAccessLayer.ProductFapiService
 {
     public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
     {
-        public partial class Communication_5_7 : FapiAccessLayer.FapiFramework.FapiRequestGenerator
+        public partial class Communication_5_7 : FapiRequestGenerator
         {
             /// <summary>
             /// Gets the value of the product configuration parameter 'Wireless.RAF TX power level Connection' (ID = 27).
@@ -17,7 +17,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Every call in this class uses 38 as its first argument. The third argument is
                 // the bit width and must match the format used by the setters; here 'ufix<4,0>' is
                 // 4 bits.
-                RequestBuilder.ReadScalar(38, 27, 4, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 27, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -30,7 +30,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 'ufix<4,0>' holds whole numbers from 0 to 15. The width 4 passed here must equal
                 // the format's total bits.
-                RequestBuilder.WriteScalar(38, 27, 4, FapiFramework.FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelConnection);
+                RequestBuilder.WriteScalar(38, 27, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelConnection);
                 return this;
             }
 
@@ -43,7 +43,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The raw setter writes the UInt32 unconverted into 4 bits, so only 0 to 15 are
                 // meaningful even though the type is wider.
-                RequestBuilder.WriteRawScalar(38, 27, 4, FapiFramework.FapiParameterType.ProductInput, rafTxPowerLevelConnection);
+                RequestBuilder.WriteRawScalar(38, 27, 4, FapiParameterType.ProductInput, rafTxPowerLevelConnection);
                 return this;
             }
 
@@ -53,7 +53,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRafTxPowerLevelNonPairing()
             {
-                RequestBuilder.ReadScalar(38, 28, 4, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 28, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -64,7 +64,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRafTxPowerLevelNonPairing(Double rafTxPowerLevelNonPairing)
             {
-                RequestBuilder.WriteScalar(38, 28, 4, FapiFramework.FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelNonPairing);
+                RequestBuilder.WriteScalar(38, 28, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelNonPairing);
                 return this;
             }
 
@@ -75,7 +75,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRafTxPowerLevelNonPairing(UInt32 rafTxPowerLevelNonPairing)
             {
-                RequestBuilder.WriteRawScalar(38, 28, 4, FapiFramework.FapiParameterType.ProductInput, rafTxPowerLevelNonPairing);
+                RequestBuilder.WriteRawScalar(38, 28, 4, FapiParameterType.ProductInput, rafTxPowerLevelNonPairing);
                 return this;
             }
 
@@ -85,7 +85,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRafTxPowerLevelPairing()
             {
-                RequestBuilder.ReadScalar(38, 29, 4, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 29, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -96,7 +96,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRafTxPowerLevelPairing(Double rafTxPowerLevelPairing)
             {
-                RequestBuilder.WriteScalar(38, 29, 4, FapiFramework.FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelPairing);
+                RequestBuilder.WriteScalar(38, 29, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelPairing);
                 return this;
             }
 
@@ -107,7 +107,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRafTxPowerLevelPairing(UInt32 rafTxPowerLevelPairing)
             {
-                RequestBuilder.WriteRawScalar(38, 29, 4, FapiFramework.FapiParameterType.ProductInput, rafTxPowerLevelPairing);
+                RequestBuilder.WriteRawScalar(38, 29, 4, FapiParameterType.ProductInput, rafTxPowerLevelPairing);
                 return this;
             }
 
@@ -119,7 +119,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This power level is 8 bits wide and uses the signed format 'fix<8,0>', unlike
                 // the unsigned 4-bit levels around it.
-                RequestBuilder.ReadScalar(38, 31, 8, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 31, 8, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -132,7 +132,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Because the format is signed, negative levels can be written here, which the
                 // 'ufix' setters for the other power levels do not allow.
-                RequestBuilder.WriteScalar(38, 31, 8, FapiFramework.FapiParameterType.ProductInput, new FormatParameter("fix<8,0>"), rafTxPowerLevelPairingInAdData);
+                RequestBuilder.WriteScalar(38, 31, 8, FapiParameterType.ProductInput, new FormatParameter("fix<8,0>"), rafTxPowerLevelPairingInAdData);
                 return this;
             }
 
@@ -145,7 +145,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // A raw write is taken as the 8-bit pattern itself, so a negative level must be
                 // given in its binary form rather than as a signed number.
-                RequestBuilder.WriteRawScalar(38, 31, 8, FapiFramework.FapiParameterType.ProductInput, rafTxPowerLevelPairingInAdData);
+                RequestBuilder.WriteRawScalar(38, 31, 8, FapiParameterType.ProductInput, rafTxPowerLevelPairingInAdData);
                 return this;
             }
 
@@ -157,7 +157,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 30 sits between 29 and 31 numerically, but it is listed after 31 here; the
                 // order of methods does not follow IDs.
-                RequestBuilder.ReadScalar(38, 30, 4, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 30, 4, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -168,7 +168,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRafTxPowerLevelScan(Double rafTxPowerLevelScan)
             {
-                RequestBuilder.WriteScalar(38, 30, 4, FapiFramework.FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelScan);
+                RequestBuilder.WriteScalar(38, 30, 4, FapiParameterType.ProductInput, new FormatParameter("ufix<4,0>"), rafTxPowerLevelScan);
                 return this;
             }
 
@@ -179,7 +179,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRafTxPowerLevelScan(UInt32 rafTxPowerLevelScan)
             {
-                RequestBuilder.WriteRawScalar(38, 30, 4, FapiFramework.FapiParameterType.ProductInput, rafTxPowerLevelScan);
+                RequestBuilder.WriteRawScalar(38, 30, 4, FapiParameterType.ProductInput, rafTxPowerLevelScan);
                 return this;
             }
 
@@ -191,7 +191,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This 2-bit field is written from a step type, so only steps whose IDs fit in 2
                 // bits are valid.
-                RequestBuilder.ReadScalar(38, 12, 2, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 12, 2, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -204,7 +204,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Step-typed setters pass the step directly with no FormatParameter; the builder
                 // handles the conversion from the step.
-                RequestBuilder.WriteScalar(38, 12, 2, FapiFramework.FapiParameterType.ProductInput, resonanceCircuitQuality);
+                RequestBuilder.WriteScalar(38, 12, 2, FapiParameterType.ProductInput, resonanceCircuitQuality);
                 return this;
             }
 
@@ -214,7 +214,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfAshaAllowed()
             {
-                RequestBuilder.ReadScalar(38, 35, 1, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 35, 1, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -226,7 +226,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 SetRfAshaAllowed(YesNoStep rfAshaAllowed)
             {
                 // 1-bit fields take a yes/no or on/off step, giving only two possible values.
-                RequestBuilder.WriteScalar(38, 35, 1, FapiFramework.FapiParameterType.ProductInput, rfAshaAllowed);
+                RequestBuilder.WriteScalar(38, 35, 1, FapiParameterType.ProductInput, rfAshaAllowed);
                 return this;
             }
 
@@ -238,7 +238,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 17 is also 'WLS binaural sync enable' under ClientInput; here it is a
                 // ClientOutput, so there is no setter.
-                RequestBuilder.ReadScalar(38, 17, 1, FapiFramework.FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(38, 17, 1, FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -248,7 +248,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfAvailable()
             {
-                RequestBuilder.ReadScalar(38, 2, 1, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 2, 1, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -259,7 +259,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfAvailable(RfAvailableStep_5_7 rfAvailable)
             {
-                RequestBuilder.WriteScalar(38, 2, 1, FapiFramework.FapiParameterType.ProductInput, rfAvailable);
+                RequestBuilder.WriteScalar(38, 2, 1, FapiParameterType.ProductInput, rfAvailable);
                 return this;
             }
 
@@ -271,7 +271,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 5 under ClientOutputStatus is read-only. ID 5 under ClientInput is the
                 // tinnitus VC synchronization setting.
-                RequestBuilder.ReadScalar(38, 5, 3, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 5, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -285,7 +285,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // element count the read covers (22). The element reads and element writes below
                 // pass the same 22, so a change to the vector length must be made in every
                 // overload of this parameter.
-                RequestBuilder.ReadVector(38, 9, 16, 22, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(38, 9, 16, 22, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -297,7 +297,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 GetRfDeviceNameString(UInt32 vectorID)
             {
                 // vectorID is zero-based, so with 22 elements the valid indices run from 0 to 21.
-                RequestBuilder.ReadVectorElement(38, 9, 16, vectorID, 22, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(38, 9, 16, vectorID, 22, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -314,7 +314,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // A whole-vector write passes no length. The element count comes from the
                 // enumerable, and the vector length is changed to match it, so supplying fewer
                 // than 22 values shortens the stored string.
-                RequestBuilder.WriteVector(38, 9, 16, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfDeviceNameString);
+                RequestBuilder.WriteVector(38, 9, 16, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfDeviceNameString);
                 return this;
             }
 
@@ -328,7 +328,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Each element is a 'ufix<16,0>' value, which holds whole numbers from 0 to
                 // 65,535.
-                RequestBuilder.WriteVectorElement(38, 9, 16, vectorID, 22, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfDeviceNameString);
+                RequestBuilder.WriteVectorElement(38, 9, 16, vectorID, 22, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfDeviceNameString);
                 return this;
             }
 
@@ -342,7 +342,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 SetRawRfDeviceNameString(IEnumerable<UInt32> rfDeviceNameString)
             {
                 // Raw values skip format conversion, so each UInt32 must already fit in 16 bits.
-                RequestBuilder.WriteRawVector(38, 9, 16, FapiFramework.FapiParameterType.ClientInput, rfDeviceNameString);
+                RequestBuilder.WriteRawVector(38, 9, 16, FapiParameterType.ClientInput, rfDeviceNameString);
                 return this;
             }
 
@@ -354,7 +354,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRfDeviceNameString(uint vectorID, UInt32 rfDeviceNameString)
             {
-                RequestBuilder.WriteRawVectorElement(38, 9, 16, vectorID, 22, FapiFramework.FapiParameterType.ClientInput, rfDeviceNameString);
+                RequestBuilder.WriteRawVectorElement(38, 9, 16, vectorID, 22, FapiParameterType.ClientInput, rfDeviceNameString);
                 return this;
             }
 
@@ -366,7 +366,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 'ufix<24,0>' covers 0 to 16,777,215. Larger values cannot be represented in this
                 // field.
-                RequestBuilder.ReadScalar(38, 8, 24, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 8, 24, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -377,7 +377,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfHiIdOverride(Double rfHiIdOverride)
             {
-                RequestBuilder.WriteScalar(38, 8, 24, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), rfHiIdOverride);
+                RequestBuilder.WriteScalar(38, 8, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), rfHiIdOverride);
                 return this;
             }
 
@@ -389,7 +389,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 SetRawRfHiIdOverride(UInt32 rfHiIdOverride)
             {
                 // The raw value is written unconverted; only its low 24 bits are meaningful.
-                RequestBuilder.WriteRawScalar(38, 8, 24, FapiFramework.FapiParameterType.ClientInput, rfHiIdOverride);
+                RequestBuilder.WriteRawScalar(38, 8, 24, FapiParameterType.ClientInput, rfHiIdOverride);
                 return this;
             }
 
@@ -402,7 +402,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Parameter IDs are only unique within one parameter type. ID 2 here is
                 // ClientOutputStatus, while ID 2 under ProductInput is 'RF available'. Both the ID
                 // and the type must change together, or the request hits a different parameter.
-                RequestBuilder.ReadScalar(38, 2, 24, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 2, 24, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -412,7 +412,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfMacAddressLow()
             {
-                RequestBuilder.ReadScalar(38, 3, 24, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 3, 24, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -424,7 +424,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Manufacturer string elements are 8 bits wide, and the count here is 18, unlike
                 // the device name (16 bits wide, 22 elements).
-                RequestBuilder.ReadVector(38, 10, 8, 18, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(38, 10, 8, 18, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -435,7 +435,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfManufacturerString(UInt32 vectorID)
             {
-                RequestBuilder.ReadVectorElement(38, 10, 8, vectorID, 18, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(38, 10, 8, vectorID, 18, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -451,7 +451,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Each element is 'ufix<8,0>', so each value must be a whole number from 0 to 255.
                 // The vector length follows the number of values supplied.
-                RequestBuilder.WriteVector(38, 10, 8, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), rfManufacturerString);
+                RequestBuilder.WriteVector(38, 10, 8, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), rfManufacturerString);
                 return this;
             }
 
@@ -463,7 +463,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfManufacturerString(uint vectorID, Double rfManufacturerString)
             {
-                RequestBuilder.WriteVectorElement(38, 10, 8, vectorID, 18, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), rfManufacturerString);
+                RequestBuilder.WriteVectorElement(38, 10, 8, vectorID, 18, FapiParameterType.ClientInput, new FormatParameter("ufix<8,0>"), rfManufacturerString);
                 return this;
             }
 
@@ -476,7 +476,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRfManufacturerString(IEnumerable<UInt32> rfManufacturerString)
             {
-                RequestBuilder.WriteRawVector(38, 10, 8, FapiFramework.FapiParameterType.ClientInput, rfManufacturerString);
+                RequestBuilder.WriteRawVector(38, 10, 8, FapiParameterType.ClientInput, rfManufacturerString);
                 return this;
             }
 
@@ -488,7 +488,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRfManufacturerString(uint vectorID, UInt32 rfManufacturerString)
             {
-                RequestBuilder.WriteRawVectorElement(38, 10, 8, vectorID, 18, FapiFramework.FapiParameterType.ClientInput, rfManufacturerString);
+                RequestBuilder.WriteRawVectorElement(38, 10, 8, vectorID, 18, FapiParameterType.ClientInput, rfManufacturerString);
                 return this;
             }
 
@@ -498,7 +498,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfMfiAndRfAccessoriesAllowed()
             {
-                RequestBuilder.ReadScalar(38, 34, 1, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 34, 1, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -509,7 +509,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfMfiAndRfAccessoriesAllowed(YesNoStep rfMfiAndRfAccessoriesAllowed)
             {
-                RequestBuilder.WriteScalar(38, 34, 1, FapiFramework.FapiParameterType.ProductInput, rfMfiAndRfAccessoriesAllowed);
+                RequestBuilder.WriteScalar(38, 34, 1, FapiParameterType.ProductInput, rfMfiAndRfAccessoriesAllowed);
                 return this;
             }
 
@@ -519,7 +519,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfMfiAndRfAccessoriesAvailable()
             {
-                RequestBuilder.ReadScalar(38, 16, 1, FapiFramework.FapiParameterType.ClientOutput);
+                RequestBuilder.ReadScalar(38, 16, 1, FapiParameterType.ClientOutput);
                 return this;
             }
 
@@ -529,7 +529,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfMfiOneDeviceOnly()
             {
-                RequestBuilder.ReadScalar(38, 37, 1, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 37, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -540,7 +540,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfMfiOneDeviceOnly(YesNoStep rfMfiOneDeviceOnly)
             {
-                RequestBuilder.WriteScalar(38, 37, 1, FapiFramework.FapiParameterType.ClientInput, rfMfiOneDeviceOnly);
+                RequestBuilder.WriteScalar(38, 37, 1, FapiParameterType.ClientInput, rfMfiOneDeviceOnly);
                 return this;
             }
 
@@ -552,7 +552,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Model number elements are 16 bits wide, with 20 elements. The same 20 must be
                 // kept in the element overloads below.
-                RequestBuilder.ReadVector(38, 18, 16, 20, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(38, 18, 16, 20, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -563,7 +563,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetRfModelNumberString(UInt32 vectorID)
             {
-                RequestBuilder.ReadVectorElement(38, 18, 16, vectorID, 20, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(38, 18, 16, vectorID, 20, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -578,7 +578,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 SetRfModelNumberString(IEnumerable<Double> rfModelNumberString)
             {
                 // The stored length becomes the number of values supplied, not 20.
-                RequestBuilder.WriteVector(38, 18, 16, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfModelNumberString);
+                RequestBuilder.WriteVector(38, 18, 16, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfModelNumberString);
                 return this;
             }
 
@@ -590,7 +590,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfModelNumberString(uint vectorID, Double rfModelNumberString)
             {
-                RequestBuilder.WriteVectorElement(38, 18, 16, vectorID, 20, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfModelNumberString);
+                RequestBuilder.WriteVectorElement(38, 18, 16, vectorID, 20, FapiParameterType.ClientInput, new FormatParameter("ufix<16,0>"), rfModelNumberString);
                 return this;
             }
 
@@ -603,7 +603,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRfModelNumberString(IEnumerable<UInt32> rfModelNumberString)
             {
-                RequestBuilder.WriteRawVector(38, 18, 16, FapiFramework.FapiParameterType.ClientInput, rfModelNumberString);
+                RequestBuilder.WriteRawVector(38, 18, 16, FapiParameterType.ClientInput, rfModelNumberString);
                 return this;
             }
 
@@ -615,7 +615,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRfModelNumberString(uint vectorID, UInt32 rfModelNumberString)
             {
-                RequestBuilder.WriteRawVectorElement(38, 18, 16, vectorID, 20, FapiFramework.FapiParameterType.ClientInput, rfModelNumberString);
+                RequestBuilder.WriteRawVectorElement(38, 18, 16, vectorID, 20, FapiParameterType.ClientInput, rfModelNumberString);
                 return this;
             }
 
@@ -627,7 +627,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 4 here is a read-only 3-bit mode. ID 4 under ClientInput is 'VC binaural
                 // synchronization'.
-                RequestBuilder.ReadScalar(38, 4, 3, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 4, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -639,7 +639,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a 24-bit ClientInput field, and its ID 7 is reused by 'RF production
                 // test status' under ClientOutputStatus.
-                RequestBuilder.ReadScalar(38, 7, 24, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 7, 24, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -650,7 +650,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRfPartnerId(Double rfPartnerId)
             {
-                RequestBuilder.WriteScalar(38, 7, 24, FapiFramework.FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), rfPartnerId);
+                RequestBuilder.WriteScalar(38, 7, 24, FapiParameterType.ClientInput, new FormatParameter("ufix<24,0>"), rfPartnerId);
                 return this;
             }
 
@@ -661,7 +661,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetRawRfPartnerId(UInt32 rfPartnerId)
             {
-                RequestBuilder.WriteRawScalar(38, 7, 24, FapiFramework.FapiParameterType.ClientInput, rfPartnerId);
+                RequestBuilder.WriteRawScalar(38, 7, 24, FapiParameterType.ClientInput, rfPartnerId);
                 return this;
             }
 
@@ -673,7 +673,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is the only 32-bit read in this class. It shares ID 6 with 'WLS test mode'
                 // under ClientInput.
-                RequestBuilder.ReadScalar(38, 6, 32, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 6, 32, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -685,7 +685,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 7 also names 'RF partnerId' under ClientInput; this is the 3-bit status under
                 // ClientOutputStatus.
-                RequestBuilder.ReadScalar(38, 7, 3, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 7, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -697,7 +697,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This is a 2-bit ProductInput field set through a step type; the 'treshold'
                 // spelling is kept from the parameter name.
-                RequestBuilder.ReadScalar(38, 13, 2, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 13, 2, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -708,7 +708,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetSyncPulseTreshold(SyncPulseTresholdStep_5_7 syncPulseTreshold)
             {
-                RequestBuilder.WriteScalar(38, 13, 2, FapiFramework.FapiParameterType.ProductInput, syncPulseTreshold);
+                RequestBuilder.WriteScalar(38, 13, 2, FapiParameterType.ProductInput, syncPulseTreshold);
                 return this;
             }
 
@@ -720,7 +720,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This uses a lowercase on/off step type, unlike 'Wireless enable', which uses
                 // OnOffStep; the two step types cannot be swapped.
-                RequestBuilder.ReadScalar(38, 5, 1, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 5, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -731,7 +731,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetTinnitusVcBinauralSynchronization(OnOffLowercaseStep tinnitusVcBinauralSynchronization)
             {
-                RequestBuilder.WriteScalar(38, 5, 1, FapiFramework.FapiParameterType.ClientInput, tinnitusVcBinauralSynchronization);
+                RequestBuilder.WriteScalar(38, 5, 1, FapiParameterType.ClientInput, tinnitusVcBinauralSynchronization);
                 return this;
             }
 
@@ -741,7 +741,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetVcBinauralSynchronization()
             {
-                RequestBuilder.ReadScalar(38, 4, 1, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 4, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -752,7 +752,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetVcBinauralSynchronization(OnOffLowercaseStep vcBinauralSynchronization)
             {
-                RequestBuilder.WriteScalar(38, 4, 1, FapiFramework.FapiParameterType.ClientInput, vcBinauralSynchronization);
+                RequestBuilder.WriteScalar(38, 4, 1, FapiParameterType.ClientInput, vcBinauralSynchronization);
                 return this;
             }
 
@@ -764,7 +764,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 0 under ClientInput; the same ID under ClientOutputStatus is the MI sync
                 // state.
-                RequestBuilder.ReadScalar(38, 0, 1, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 0, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -775,7 +775,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetWirelessEnable(OnOffStep wirelessEnable)
             {
-                RequestBuilder.WriteScalar(38, 0, 1, FapiFramework.FapiParameterType.ClientInput, wirelessEnable);
+                RequestBuilder.WriteScalar(38, 0, 1, FapiParameterType.ClientInput, wirelessEnable);
                 return this;
             }
 
@@ -787,7 +787,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 0 is shared with 'Wireless enable', which is ClientInput; the type alone
                 // separates this read-only status from that setting.
-                RequestBuilder.ReadScalar(38, 0, 1, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 0, 1, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -799,7 +799,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // ID 8 also names 'RF hiId override' under ClientInput (24 bits); this one is a
                 // 1-bit status.
-                RequestBuilder.ReadScalar(38, 8, 1, FapiFramework.FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(38, 8, 1, FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -809,7 +809,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetWirelessProgrammingMiEnable()
             {
-                RequestBuilder.ReadScalar(38, 1, 1, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 1, 1, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -820,7 +820,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetWirelessProgrammingMiEnable(OnOffStep wirelessProgrammingMiEnable)
             {
-                RequestBuilder.WriteScalar(38, 1, 1, FapiFramework.FapiParameterType.ProductInput, wirelessProgrammingMiEnable);
+                RequestBuilder.WriteScalar(38, 1, 1, FapiParameterType.ProductInput, wirelessProgrammingMiEnable);
                 return this;
             }
 
@@ -830,7 +830,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetWlsBinauralSyncAvailable()
             {
-                RequestBuilder.ReadScalar(38, 3, 1, FapiFramework.FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38, 3, 1, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -841,7 +841,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetWlsBinauralSyncAvailable(YesNoStep wlsBinauralSyncAvailable)
             {
-                RequestBuilder.WriteScalar(38, 3, 1, FapiFramework.FapiParameterType.ProductInput, wlsBinauralSyncAvailable);
+                RequestBuilder.WriteScalar(38, 3, 1, FapiParameterType.ProductInput, wlsBinauralSyncAvailable);
                 return this;
             }
 
@@ -851,7 +851,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 GetWlsBinauralSyncEnable()
             {
-                RequestBuilder.ReadScalar(38, 17, 1, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 17, 1, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -862,7 +862,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetWlsBinauralSyncEnable(OnOffStep wlsBinauralSyncEnable)
             {
-                RequestBuilder.WriteScalar(38, 17, 1, FapiFramework.FapiParameterType.ClientInput, wlsBinauralSyncEnable);
+                RequestBuilder.WriteScalar(38, 17, 1, FapiParameterType.ClientInput, wlsBinauralSyncEnable);
                 return this;
             }
 
@@ -873,7 +873,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 GetWlsMasterSlaveConfigOverride()
             {
                 // This 2-bit field allows at most four override steps.
-                RequestBuilder.ReadScalar(38, 11, 2, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 11, 2, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -884,7 +884,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetWlsMasterSlaveConfigOverride(WlsMasterSlaveConfigOverrideStep_5_7 wlsMasterSlaveConfigOverride)
             {
-                RequestBuilder.WriteScalar(38, 11, 2, FapiFramework.FapiParameterType.ClientInput, wlsMasterSlaveConfigOverride);
+                RequestBuilder.WriteScalar(38, 11, 2, FapiParameterType.ClientInput, wlsMasterSlaveConfigOverride);
                 return this;
             }
 
@@ -895,7 +895,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_7 GetWlsTestMode()
             {
                 // This 2-bit ClientInput field shares ID 6 with the 32-bit production test output.
-                RequestBuilder.ReadScalar(38, 6, 2, FapiFramework.FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38, 6, 2, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -906,7 +906,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>Request containing the command.</returns>
             public virtual Communication_5_7 SetWlsTestMode(WlsTestModeStep_5_7 wlsTestMode)
             {
-                RequestBuilder.WriteScalar(38, 6, 2, FapiFramework.FapiParameterType.ClientInput, wlsTestMode);
+                RequestBuilder.WriteScalar(38, 6, 2, FapiParameterType.ClientInput, wlsTestMode);
                 return this;
             }
 

@@ -4,8 +4,6 @@ namespace FapiAccessLayer.ProductFapiService
     using System;
     using System.Collections.Generic;
     using FapiAccessLayer.ProductFapiConfiguration;
-    using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-    using SHS.SAT.Fitting.Da.FapiSerializer;
     
     public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
     {

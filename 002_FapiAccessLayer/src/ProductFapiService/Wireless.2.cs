@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.MessageProcessing;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.SpecificationHandling;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -20,7 +17,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             /// <param name="fapiRequest">The request to create the view from.</param>
             /// <param name="unknownStepCallback">Called when an unknown step has been found.</param>
-            public SettingViewer_2_7(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
+            public SettingViewer_2_7(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest)
               : base(fapiRequest,unknownStepCallback)
             {
                 // ufix<24,23> has 24 bits, 23 of them fractional. That gives steps of 2^-23, about

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.SpecificationHandling;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.MessageProcessing;
 
 namespace FapiAccessLayer.ProductFapiService
 {

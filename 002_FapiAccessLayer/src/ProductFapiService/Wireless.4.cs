@@ -1,4 +1,3 @@
-using DORVINIX.SAT.Fitting.Da.FapiSerializer;
 using System;
 using System.Collections.Generic;
 
@@ -6,87 +5,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
     public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
     {
-        public partial class SettingViewer_2_7 : FapiSettingViewer
-        {
-            #region Getters for Steps
-
-            /// <summary>
-            /// Steps typed with the _2_7 step classes are looked up by the Parameters_2_8 IDs, so
-            /// the 2.7 viewer depends on those IDs keeping the same meaning. When the stored
-            /// settings lack a parameter, each getter falls back to the step ID it names, here
-            /// False.
-            /// </summary>
-            public virtual ReadOnlyStepParameterAccessor<ProductFapiConfiguration.Wireless.WirelessMiTrimSuccessStep_2_7> WirelessMiTrimSuccess
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WirelessMiTrimSuccess, (ushort)ProductFapiConfiguration.Wireless.WirelessMiTrimSuccessStep_2_7.Values.False.ID); }
-            }
-
-            public virtual ReadOnlyStepParameterAccessor<OnOffStep> WirelessProgrammingMiEnable
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WirelessProgrammingMiEnable, (ushort)OnOffStep.Values.Off.ID); }
-            }
-
-            public virtual ReadOnlyStepParameterAccessor<ProductFapiConfiguration.Wireless.WlsAudioTransmissionSchemeStep_2_7> WlsAudioTransmissionScheme
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WlsAudioTransmissionScheme, (ushort)ProductFapiConfiguration.Wireless.WlsAudioTransmissionSchemeStep_2_7.Values.FullDuplex.ID); }
-            }
-
-            public virtual ReadOnlyStepParameterAccessor<YesNoStep> WlsBinauralSyncAvailable
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WlsBinauralSyncAvailable, (ushort)YesNoStep.Values.No.ID); }
-            }
-
-            public virtual ReadOnlyStepParameterAccessor<OnOffStep> WlsBinauralSyncEnable
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WlsBinauralSyncEnable, (ushort)OnOffStep.Values.Off.ID); }
-            }
-
-            public virtual ReadOnlyStepParameterAccessor<ProductFapiConfiguration.Wireless.WlsMasterSlaveConfigOverrideStep_2_7> WlsMasterSlaveConfigOverride
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WlsMasterSlaveConfigOverride, (ushort)ProductFapiConfiguration.Wireless.WlsMasterSlaveConfigOverrideStep_2_7.Values.Default.ID); }
-            }
-
-            public virtual ReadOnlyStepParameterAccessor<ProductFapiConfiguration.Wireless.WlsTestModeStep_2_7> WlsTestMode
-            {
-                get { return this.GetStepParameterAccessorOrDefault(Parameters_2_8.WlsTestMode, (ushort)ProductFapiConfiguration.Wireless.WlsTestModeStep_2_7.Values.Off.ID); }
-            }
-
-            #endregion
-
-            #region Getters for Commands
-
-            /// <summary>
-            /// Command accessors take the factory delegate from Commands_2_8 rather than a stored
-            /// value. The command ID and argument layout therefore come only from those factories.
-            /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor ConfigureRfKeepAlive
-            {
-                get { return this.GetCommandParameterAccessor(Commands_2_8.ConfigureRfKeepAliveCommand); }
-            }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor RfClearBondingTable
-            {
-                get { return this.GetCommandParameterAccessor(Commands_2_8.RfClearBondingTableCommand); }
-            }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor RfClearBondingTableEepromSection
-            {
-                get { return this.GetCommandParameterAccessor(Commands_2_8.RfClearBondingTableEepromSectionCommand); }
-            }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor RfOperationMode
-            {
-                get { return this.GetCommandParameterAccessor(Commands_2_8.RfOperationModeCommand); }
-            }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor RfReboot
-            {
-                get { return this.GetCommandParameterAccessor(Commands_2_8.RfRebootCommand); }
-            }
-
-            #endregion
-        }
-
         public static class Parameters_2_8
         {
             #region public Members
@@ -259,7 +177,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// Step-typed setters pass no FormatParameter, because the step object supplies the
             /// value written.
             /// </summary>
-            public virtual Communication_2_8 Sete2eLightModeEnable(ProductFapiConfiguration.Wireless.OnOffLowercaseStep e2eLightModeEnable, int program)
+            public virtual Communication_2_8 Sete2eLightModeEnable(OnOffLowercaseStep e2eLightModeEnable, int program)
             {
                 this.RequestBuilder.WriteScalar(38, 19, 1, FapiParameterType.ClientInput, program, e2eLightModeEnable);
                 return this;
@@ -596,7 +514,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_2_8 SetTinnitusVcBinauralSynchronization(ProductFapiConfiguration.Wireless.OnOffLowercaseStep tinnitusVcBinauralSynchronization)
+            public virtual Communication_2_8 SetTinnitusVcBinauralSynchronization(OnOffLowercaseStep tinnitusVcBinauralSynchronization)
             {
                 this.RequestBuilder.WriteScalar(38, 5, 1, FapiParameterType.ClientInput, tinnitusVcBinauralSynchronization);
                 return this;
@@ -608,7 +526,7 @@ namespace FapiAccessLayer.ProductFapiService
                 return this;
             }
 
-            public virtual Communication_2_8 SetVcBinauralSynchronization(ProductFapiConfiguration.Wireless.OnOffLowercaseStep vcBinauralSynchronization)
+            public virtual Communication_2_8 SetVcBinauralSynchronization(OnOffLowercaseStep vcBinauralSynchronization)
             {
                 this.RequestBuilder.WriteScalar(38, 4, 1, FapiParameterType.ClientInput, vcBinauralSynchronization);
                 return this;

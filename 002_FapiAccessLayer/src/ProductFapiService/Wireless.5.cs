@@ -1,5 +1,4 @@
 using System;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 using FapiAccessLayer.Abstractions;
 
@@ -362,7 +361,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             /// <param name="unknownStepCallback">Callback for unknown step.</param>
             /// <param name="fapiRequest">FAPI request to analyze.</param>
-            public SettingViewer_2_8(IUnknownStepCallback unknownStepCallback, SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
+            public SettingViewer_2_8(IUnknownStepCallback unknownStepCallback, DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest fapiRequest) : base(fapiRequest, unknownStepCallback)
             {
                 // The format string fixes how the raw value is decoded; ufix<24,23> is read here
                 // as 24 bits, 23 of them fractional, so the step is 2^-23 and the largest value is

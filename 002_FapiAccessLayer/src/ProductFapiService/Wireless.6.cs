@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DORVINIX.SAT.Fitting.Da.FapiFramework;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.ServiceImplementationSet;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -2,12 +2,7 @@ namespace FapiAccessLayer.ProductFapiService
 {
   using System.Collections.Generic;
 
-  using DORVINIX.SAT.Fitting.Da.FapiFramework.Components;
-  using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
-  using DORVINIX.SAT.Fitting.Da.FapiFramework.Services;
-  using DORVINIX.SAT.Fitting.Da.FapiSerializer.ConversionFormats;
 
-  using ProductFapiConfiguration;
 
   public partial class Wireless : ProductFapiConfiguration.Wireless
   {

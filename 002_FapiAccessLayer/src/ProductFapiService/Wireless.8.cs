@@ -1,5 +1,3 @@
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Serializer;
-using SHS.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System.Numerics;
 namespace FapiAccessLayer.ProductFapiService
 {

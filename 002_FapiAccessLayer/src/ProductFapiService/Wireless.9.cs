@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiSerializer;
-using FapiAccessLayer.Fapi;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts;
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
@@ -17,11 +16,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // only the low 4 bits of the value are meaningful.
                 RequestBuilder.
                     WriteRawScalar(
-                        serviceId:38,
-                        itemId:29,
-                        length:4,
-                        parameterType:FapiParameterType.ProductInput,
-                        data:rafTxPowerLevelPairing);
+                        38,
+                        29,
+                        4,
+                        FapiParameterType.ProductInput,
+                        rafTxPowerLevelPairing);
                 // Every method returns this, so several reads, writes and commands can be chained
                 // on one builder.
                 return this;
@@ -34,10 +33,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRafTxPowerLevelPairingInAdData() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:31,
-                        length:8,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        31,
+                        8,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -49,12 +48,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // therefore go through a signed conversion before they are written.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:31,
-                        length:8,
-                        parameterType:FapiParameterType.ProductInput,
-                        format:new FormatParameter("fix<8,0>"),
-                        data:rafTxPowerLevelPairingInAdData);
+                        38,
+                        31,
+                        8,
+                        FapiParameterType.ProductInput,
+                        new FormatParameter("fix<8,0>"),
+                        rafTxPowerLevelPairingInAdData);
                 return this;
             }
 
@@ -66,11 +65,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // already-encoded 8-bit pattern, not a dB value.
                 RequestBuilder.
                     WriteRawScalar(
-                        serviceId:38,
-                        itemId:31,
-                        length:8,
-                        parameterType:FapiParameterType.ProductInput,
-                        data:rafTxPowerLevelPairingInAdData);
+                        38,
+                        31,
+                        8,
+                        FapiParameterType.ProductInput,
+                        rafTxPowerLevelPairingInAdData);
                 return this;
             }
 
@@ -81,10 +80,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRafTxPowerLevelScan() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:30,
-                        length:4,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        30,
+                        4,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -96,12 +95,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // range cannot be represented in this item.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:30,
-                        length:4,
-                        parameterType:FapiParameterType.ProductInput,
-                        format:new FormatParameter("ufix<4,0>"),
-                        data:rafTxPowerLevelScan);
+                        38,
+                        30,
+                        4,
+                        FapiParameterType.ProductInput,
+                        new FormatParameter("ufix<4,0>"),
+                        rafTxPowerLevelScan);
                 return this;
             }
 
@@ -113,11 +112,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // pattern directly.
                 RequestBuilder.
                     WriteRawScalar(
-                        serviceId:38,
-                        itemId:30,
-                        length:4,
-                        parameterType:FapiParameterType.ProductInput,
-                        data:rafTxPowerLevelScan);
+                        38,
+                        30,
+                        4,
+                        FapiParameterType.ProductInput,
+                        rafTxPowerLevelScan);
                 return this;
             }
 
@@ -128,10 +127,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetResonanceCircuitQuality() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:12,
-                        length:2,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        12,
+                        2,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -143,11 +142,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // so the 2-bit encoding comes from the step itself.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:12,
-                        length:2,
-                        parameterType:FapiParameterType.ProductInput,
-                        dataAsStep:resonanceCircuitQuality);
+                        38,
+                        12,
+                        2,
+                        FapiParameterType.ProductInput,
+                        resonanceCircuitQuality);
                 return this;
             }
 
@@ -158,10 +157,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRfAvailable() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:2,
-                        length:1,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        2,
+                        1,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -171,11 +170,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRfAvailable(RfAvailableStep_5_3 rfAvailable) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:2,
-                        length:1,
-                        parameterType:FapiParameterType.ProductInput,
-                        dataAsStep:rfAvailable);
+                        38,
+                        2,
+                        1,
+                        FapiParameterType.ProductInput,
+                        rfAvailable);
                 return this;
             }
 
@@ -188,10 +187,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // a 3-bit status read.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:5,
-                        length:3,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        5,
+                        3,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -203,11 +202,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads the whole name vector of 16-bit elements, up to 22 elements long.
                 RequestBuilder.
                     ReadVector(
-                        serviceId:38,
-                        itemId:9,
-                        length:16,
-                        maxLength:22,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        9,
+                        16,
+                        22,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -218,12 +217,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Reads one element. vectorID is expected to lie below the 22-element maximum.
                 RequestBuilder.
                     ReadVectorElement(
-                        serviceId:38,
-                        itemId:9,
-                        length:16,
-                        vectorID:vectorID,
-                        maxLength:22,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        9,
+                        16,
+                        vectorID,
+                        22,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -235,12 +234,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // converted with ufix<16,0>, which allows 0 to 65535.
                 RequestBuilder.
                     WriteVector(
-                        serviceId:38,
-                        itemId:9,
-                        length:16,
-                        parameterType:FapiParameterType.ClientInput,
-                        format:new FormatParameter("ufix<16,0>"),
-                        data:rfDeviceNameString);
+                        38,
+                        9,
+                        16,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<16,0>"),
+                        rfDeviceNameString);
                 return this;
             }
 
@@ -252,14 +251,14 @@ namespace FapiAccessLayer.ProductFapiService
                 // vector.
                 RequestBuilder.
                     WriteVectorElement(
-                        serviceId:38,
-                        itemId:9,
-                        length:16,
-                        vectorID:vectorID,
-                        parameterType:FapiParameterType.ClientInput,
-                        maxLength:22,
-                        format:new FormatParameter("ufix<16,0>"),
-                        data:rfDeviceNameString);
+                        38,
+                        9,
+                        16,
+                        vectorID,
+                        22,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<16,0>"),
+                        rfDeviceNameString);
                 return this;
             }
 
@@ -271,11 +270,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // conversion.
                 RequestBuilder.
                     WriteRawVector(
-                        serviceId:38,
-                        itemId:9,
-                        length:16,
-                        parameterType:FapiParameterType.ClientInput,
-                        data:rfDeviceNameString);
+                        38,
+                        9,
+                        16,
+                        FapiParameterType.ClientInput,
+                        rfDeviceNameString);
                 return this;
             }
 
@@ -285,13 +284,13 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRawRfDeviceNameString(UInt32 vectorID, UInt32 rfDeviceNameString) {
                 RequestBuilder.
                     WriteRawVectorElement(
-                        serviceId:38,
-                        itemId:9,
-                        length:16,
-                        vectorID:vectorID,
-                        parameterType:FapiParameterType.ClientInput,
-                        maxLength:22,
-                        data:rfDeviceNameString);
+                        38,
+                        9,
+                        16,
+                        vectorID,
+                        22,
+                        FapiParameterType.ClientInput,
+                        rfDeviceNameString);
                 return this;
             }
 
@@ -302,10 +301,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRfHiIdOverride() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:8,
-                        length:24,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        8,
+                        24,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -316,12 +315,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // The 24-bit ufix<24,0> format accepts whole values from 0 to 16777215.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:8,
-                        length:24,
-                        parameterType:FapiParameterType.ClientInput,
-                        format:new FormatParameter("ufix<24,0>"),
-                        data:rfHiIdOverride);
+                        38,
+                        8,
+                        24,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<24,0>"),
+                        rfHiIdOverride);
                 return this;
             }
 
@@ -332,11 +331,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // The raw write sends the low 24 bits of the UInt32 unconverted.
                 RequestBuilder.
                     WriteRawScalar(
-                        serviceId:38,
-                        itemId:8,
-                        length:24,
-                        parameterType:FapiParameterType.ClientInput,
-                        data:rfHiIdOverride);
+                        38,
+                        8,
+                        24,
+                        FapiParameterType.ClientInput,
+                        rfHiIdOverride);
                 return this;
             }
 
@@ -353,10 +352,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // 0x0D0E0F give 0x0A0B0C0D0E0F.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:2,
-                        length:24,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        2,
+                        24,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -369,10 +368,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // 24 bits from GetRfMacAddressHigh.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:3,
-                        length:24,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        3,
+                        24,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -384,11 +383,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // The manufacturer vector has 8-bit elements, up to 18 of them.
                 RequestBuilder.
                     ReadVector(
-                        serviceId:38,
-                        itemId:10,
-                        length:8,
-                        maxLength:18,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        10,
+                        8,
+                        18,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -398,12 +397,12 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRfManufacturerString(UInt32 vectorID) {
                 RequestBuilder.
                     ReadVectorElement(
-                        serviceId:38,
-                        itemId:10,
-                        length:8,
-                        vectorID:vectorID,
-                        maxLength:18,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        10,
+                        8,
+                        vectorID,
+                        18,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -414,12 +413,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // Each element is converted with ufix<8,0>, so each value must be from 0 to 255.
                 RequestBuilder.
                     WriteVector(
-                        serviceId:38,
-                        itemId:10,
-                        length:8,
-                        parameterType:FapiParameterType.ClientInput,
-                        format:new FormatParameter("ufix<8,0>"),
-                        data:rfManufacturerString);
+                        38,
+                        10,
+                        8,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<8,0>"),
+                        rfManufacturerString);
                 return this;
             }
 
@@ -430,14 +429,14 @@ namespace FapiAccessLayer.ProductFapiService
                 // The element write uses maxLength 18, matching the reads of this vector.
                 RequestBuilder.
                     WriteVectorElement(
-                        serviceId:38,
-                        itemId:10,
-                        length:8,
-                        vectorID:vectorID,
-                        parameterType:FapiParameterType.ClientInput,
-                        maxLength:18,
-                        format:new FormatParameter("ufix<8,0>"),
-                        data:rfManufacturerString);
+                        38,
+                        10,
+                        8,
+                        vectorID,
+                        18,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<8,0>"),
+                        rfManufacturerString);
                 return this;
             }
 
@@ -447,11 +446,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRawRfManufacturerString(IEnumerable<UInt32> rfManufacturerString) {
                 RequestBuilder.
                     WriteRawVector(
-                        serviceId:38,
-                        itemId:10,
-                        length:8,
-                        parameterType:FapiParameterType.ClientInput,
-                        data:rfManufacturerString);
+                        38,
+                        10,
+                        8,
+                        FapiParameterType.ClientInput,
+                        rfManufacturerString);
                 return this;
             }
 
@@ -461,13 +460,13 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRawRfManufacturerString(UInt32 vectorID, UInt32 rfManufacturerString) {
                 RequestBuilder.
                     WriteRawVectorElement(
-                        serviceId:38,
-                        itemId:10,
-                        length:8,
-                        vectorID:vectorID,
-                        parameterType:FapiParameterType.ClientInput,
-                        maxLength:18,
-                        data:rfManufacturerString);
+                        38,
+                        10,
+                        8,
+                        vectorID,
+                        18,
+                        FapiParameterType.ClientInput,
+                        rfManufacturerString);
                 return this;
             }
 
@@ -480,11 +479,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // the device name's 22.
                 RequestBuilder.
                     ReadVector(
-                        serviceId:38,
-                        itemId:18,
-                        length:16,
-                        maxLength:20,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        18,
+                        16,
+                        20,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -494,12 +493,12 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRfModelNumberString(UInt32 vectorID) {
                 RequestBuilder.
                     ReadVectorElement(
-                        serviceId:38,
-                        itemId:18,
-                        length:16,
-                        vectorID:vectorID,
-                        maxLength:20,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        18,
+                        16,
+                        vectorID,
+                        20,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -511,12 +510,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // 65535.
                 RequestBuilder.
                     WriteVector(
-                        serviceId:38,
-                        itemId:18,
-                        length:16,
-                        parameterType:FapiParameterType.ClientInput,
-                        format:new FormatParameter("ufix<16,0>"),
-                        data:rfModelNumberString);
+                        38,
+                        18,
+                        16,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<16,0>"),
+                        rfModelNumberString);
                 return this;
             }
 
@@ -527,14 +526,14 @@ namespace FapiAccessLayer.ProductFapiService
                 // The element write uses maxLength 20, matching the reads of this vector.
                 RequestBuilder.
                     WriteVectorElement(
-                        serviceId:38,
-                        itemId:18,
-                        length:16,
-                        vectorID:vectorID,
-                        parameterType:FapiParameterType.ClientInput,
-                        maxLength:20,
-                        format:new FormatParameter("ufix<16,0>"),
-                        data:rfModelNumberString);
+                        38,
+                        18,
+                        16,
+                        vectorID,
+                        20,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<16,0>"),
+                        rfModelNumberString);
                 return this;
             }
 
@@ -544,11 +543,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRawRfModelNumberString(IEnumerable<UInt32> rfModelNumberString) {
                 RequestBuilder.
                     WriteRawVector(
-                        serviceId:38,
-                        itemId:18,
-                        length:16,
-                        parameterType:FapiParameterType.ClientInput,
-                        data:rfModelNumberString);
+                        38,
+                        18,
+                        16,
+                        FapiParameterType.ClientInput,
+                        rfModelNumberString);
                 return this;
             }
 
@@ -558,13 +557,13 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRawRfModelNumberString(UInt32 vectorID, UInt32 rfModelNumberString) {
                 RequestBuilder.
                     WriteRawVectorElement(
-                        serviceId:38,
-                        itemId:18,
-                        length:16,
-                        vectorID:vectorID,
-                        parameterType:FapiParameterType.ClientInput,
-                        maxLength:20,
-                        data:rfModelNumberString);
+                        38,
+                        18,
+                        16,
+                        vectorID,
+                        20,
+                        FapiParameterType.ClientInput,
+                        rfModelNumberString);
                 return this;
             }
 
@@ -577,10 +576,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // status read.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:4,
-                        length:3,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        4,
+                        3,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -591,10 +590,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRfPartnerId() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:7,
-                        length:24,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        7,
+                        24,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -606,12 +605,12 @@ namespace FapiAccessLayer.ProductFapiService
                 // it is stored in item 7.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:7,
-                        length:24,
-                        parameterType:FapiParameterType.ClientInput,
-                        format:new FormatParameter("ufix<24,0>"),
-                        data:rfPartnerId);
+                        38,
+                        7,
+                        24,
+                        FapiParameterType.ClientInput,
+                        new FormatParameter("ufix<24,0>"),
+                        rfPartnerId);
                 return this;
             }
 
@@ -621,11 +620,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetRawRfPartnerId(UInt32 rfPartnerId) {
                 RequestBuilder.
                     WriteRawScalar(
-                        serviceId:38,
-                        itemId:7,
-                        length:24,
-                        parameterType:FapiParameterType.ClientInput,
-                        data:rfPartnerId);
+                        38,
+                        7,
+                        24,
+                        FapiParameterType.ClientInput,
+                        rfPartnerId);
                 return this;
             }
 
@@ -636,10 +635,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetRfProductionTestOutput() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:6,
-                        length:32,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        6,
+                        32,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -652,10 +651,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // parameter type.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:7,
-                        length:3,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        7,
+                        3,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -666,10 +665,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetSyncPulseTreshold() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:13,
-                        length:2,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        13,
+                        2,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -679,11 +678,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetSyncPulseTreshold(SyncPulseTresholdStep_5_3 syncPulseTreshold) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:13,
-                        length:2,
-                        parameterType:FapiParameterType.ProductInput,
-                        dataAsStep:syncPulseTreshold);
+                        38,
+                        13,
+                        2,
+                        FapiParameterType.ProductInput,
+                        syncPulseTreshold);
                 return this;
             }
 
@@ -694,10 +693,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetTinnitusVcBinauralSynchronization() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:5,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        5,
+                        1,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -710,11 +709,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // 1-bit.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:5,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput,
-                        dataAsStep:tinnitusVcBinauralSynchronization);
+                        38,
+                        5,
+                        1,
+                        FapiParameterType.ClientInput,
+                        tinnitusVcBinauralSynchronization);
                 return this;
             }
 
@@ -725,10 +724,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetVcBinauralSynchronization() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:4,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        4,
+                        1,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -738,11 +737,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetVcBinauralSynchronization(OnOffLowercaseStep vcBinauralSynchronization) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:4,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput,
-                        dataAsStep:vcBinauralSynchronization);
+                        38,
+                        4,
+                        1,
+                        FapiParameterType.ClientInput,
+                        vcBinauralSynchronization);
                 return this;
             }
 
@@ -753,10 +752,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetWirelessEnable() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:0,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        0,
+                        1,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -767,11 +766,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // This takes OnOffStep, unlike the VC sync items, which take OnOffLowercaseStep.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:0,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput,
-                        dataAsStep:wirelessEnable);
+                        38,
+                        0,
+                        1,
+                        FapiParameterType.ClientInput,
+                        wirelessEnable);
                 return this;
             }
 
@@ -784,10 +783,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // type makes this a read of the sync state.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:0,
-                        length:1,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        0,
+                        1,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -800,10 +799,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // the parameter type.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:8,
-                        length:1,
-                        parameterType:FapiParameterType.ClientOutputStatus);
+                        38,
+                        8,
+                        1,
+                        FapiParameterType.ClientOutputStatus);
                 return this;
             }
 
@@ -814,10 +813,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetWirelessProgrammingMiEnable() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:1,
-                        length:1,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        1,
+                        1,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -827,11 +826,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetWirelessProgrammingMiEnable(OnOffStep wirelessProgrammingMiEnable) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:1,
-                        length:1,
-                        parameterType:FapiParameterType.ProductInput,
-                        dataAsStep:wirelessProgrammingMiEnable);
+                        38,
+                        1,
+                        1,
+                        FapiParameterType.ProductInput,
+                        wirelessProgrammingMiEnable);
                 return this;
             }
 
@@ -842,10 +841,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetWlsBinauralSyncAvailable() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:3,
-                        length:1,
-                        parameterType:FapiParameterType.ProductInput);
+                        38,
+                        3,
+                        1,
+                        FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -856,11 +855,11 @@ namespace FapiAccessLayer.ProductFapiService
                 // This is the only setting in the service that is driven by YesNoStep.
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:3,
-                        length:1,
-                        parameterType:FapiParameterType.ProductInput,
-                        dataAsStep:wlsBinauralSyncAvailable);
+                        38,
+                        3,
+                        1,
+                        FapiParameterType.ProductInput,
+                        wlsBinauralSyncAvailable);
                 return this;
             }
 
@@ -871,10 +870,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetWlsBinauralSyncEnable() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:17,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        17,
+                        1,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -884,11 +883,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetWlsBinauralSyncEnable(OnOffStep wlsBinauralSyncEnable) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:17,
-                        length:1,
-                        parameterType:FapiParameterType.ClientInput,
-                        dataAsStep:wlsBinauralSyncEnable);
+                        38,
+                        17,
+                        1,
+                        FapiParameterType.ClientInput,
+                        wlsBinauralSyncEnable);
                 return this;
             }
 
@@ -899,10 +898,10 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 GetWlsMasterSlaveConfigOverride() {
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:11,
-                        length:2,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        11,
+                        2,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -912,11 +911,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetWlsMasterSlaveConfigOverride(WlsMasterSlaveConfigOverrideStep_5_3 wlsMasterSlaveConfigOverride) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:11,
-                        length:2,
-                        parameterType:FapiParameterType.ClientInput,
-                        dataAsStep:wlsMasterSlaveConfigOverride);
+                        38,
+                        11,
+                        2,
+                        FapiParameterType.ClientInput,
+                        wlsMasterSlaveConfigOverride);
                 return this;
             }
 
@@ -929,10 +928,10 @@ namespace FapiAccessLayer.ProductFapiService
                 // 2-bit client input.
                 RequestBuilder.
                     ReadScalar(
-                        serviceId:38,
-                        itemId:6,
-                        length:2,
-                        parameterType:FapiParameterType.ClientInput);
+                        38,
+                        6,
+                        2,
+                        FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -942,11 +941,11 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SetWlsTestMode(WlsTestModeStep_5_3 wlsTestMode) {
                 RequestBuilder.
                     WriteScalar(
-                        serviceId:38,
-                        itemId:6,
-                        length:2,
-                        parameterType:FapiParameterType.ClientInput,
-                        dataAsStep:wlsTestMode);
+                        38,
+                        6,
+                        2,
+                        FapiParameterType.ClientInput,
+                        wlsTestMode);
                 return this;
             }
 
@@ -958,9 +957,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendConfigureRfKeepAliveCommand(CommandInput_KeepAliveSendIntervalStep_5_3 keepAliveSendInterval) {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:0,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        0,
+                        new FapiCommandParameters(
                             new BinaryArgument((UInt32) keepAliveSendInterval.ID, 4)
                         )
                     );
@@ -974,9 +973,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendRfOperationModeCommand(CommandInput_RfOpModeStep_5_3 rfOpMode) {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:1,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        1,
+                        new FapiCommandParameters(
                             new BinaryArgument((UInt32) rfOpMode.ID, 2)
                         )
                     );
@@ -990,9 +989,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendRfClearBondingTableCommand() {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:2,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        2,
+                        new FapiCommandParameters(
                         )
                     );
                 return this;
@@ -1001,9 +1000,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendRfRebootCommand() {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:3,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        3,
+                        new FapiCommandParameters(
                         )
                     );
                 return this;
@@ -1016,9 +1015,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendRfClearBondingTableEepromSectionCommand() {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:4,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        4,
+                        new FapiCommandParameters(
                         )
                     );
                 return this;
@@ -1027,9 +1026,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendRfOffCommand() {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:5,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        5,
+                        new FapiCommandParameters(
                         )
                     );
                 return this;
@@ -1043,9 +1042,9 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_5_3 SendTriggerMiBerTestCommand(double miBerTestFramenumber) {
                 RequestBuilder.
                     SendCommand(
-                        serviceId:38,
-                        commandId:6,
-                        parameters:new FapiCommandParameters(
+                        38,
+                        6,
+                        new FapiCommandParameters(
                             new BinaryArgument(new FormatParameter("ufix<24,0>").ConvertDoubleToRawValue(miBerTestFramenumber), 24)
                         )
                     );

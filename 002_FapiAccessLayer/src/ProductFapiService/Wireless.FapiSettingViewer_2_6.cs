@@ -1,8 +1,5 @@
 using System;
-using FapiAccessLayer.ProductFapiConfiguration.Recipient;
-using FapiUtilities;
 using DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.SAT.Fitting.Da.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,6 +1,4 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using SHS.SAT.Fitting.Da.FapiFramework.Contracts.Communication;
-using SHS.SAT.Fitting.Da.FapiSerializer;
 using System;
 using System.Collections.Generic;
 
@@ -10,7 +8,7 @@ namespace FapiAccessLayer.ProductFapiService
 	/// Adds numeric and named parameter identifiers, command builders and a request generator for
 	/// the Wireless service to the configuration types it derives from.
 	/// </summary>
-	public class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
+	public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless
 	{
 		/// <summary>
 		/// The service ID 38 here must match the first argument of every parameter, command and

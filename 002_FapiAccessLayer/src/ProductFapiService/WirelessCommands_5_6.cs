@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SHS.SAT.Fitting.Da.FapiSerializer.FapiTypes;
 
 namespace FapiAccessLayer.ProductFapiService
 {

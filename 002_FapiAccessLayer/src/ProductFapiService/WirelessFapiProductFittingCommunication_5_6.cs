@@ -1,4 +1,3 @@
-using SHS.SAT.Fitting.Da.FapiSerializer.FapiTypes;
 using System;
 using System.Collections.Generic;
 

@@ -15,10 +15,12 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Claims
 
         public ClaimsKeys(IActiveBackendConfigurationService activeBackendConfigurationService)
         {
-            // Loading starts here without being awaited. The keys can be read only after it
-            // completes; until then _backendConfiguration is null.
-            SetBackendConfiguration(activeBackendConfigurationService).FireAndForgetSafeAsync();
+            // Loading starts here; the keys can be read only after Loaded completes, until then
+            // _backendConfiguration is null.
+            Loaded = SetBackendConfiguration(activeBackendConfigurationService);
         }
+
+        public Task Loaded { get; }
 
         private async Task SetBackendConfiguration(IActiveBackendConfigurationService activeBackendConfigurationService)
         {

@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+
 namespace SELLATIX.Apps.Component.ADB2CAuthorization.Claims
 {
     /// <summary>
@@ -6,6 +8,10 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Claims
     /// </summary>
     public interface IClaimKeys
     {
+        /// <summary>
+        /// Completes when the keys can be read.
+        /// </summary>
+        Task Loaded { get; }
         string UseridKey { get; }
         string EmailIdKey { get; }
         string UserFirstNameKey { get; }

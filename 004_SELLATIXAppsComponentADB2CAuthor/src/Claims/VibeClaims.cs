@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+
 namespace SELLATIX.Apps.Component.ADB2CAuthorization.Claims
 {
     /// <summary>
@@ -6,6 +8,8 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Claims
     /// </summary>
     public class VibeClaims : IClaimKeys
     {
+        public Task Loaded => Task.CompletedTask;
+
         public string UseridKey { get => string.Empty; }
 
         public string EmailIdKey { get => string.Empty; }

@@ -19,7 +19,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         private readonly IAccountDeletionDialogService _accountDeletionDialogService;
         private readonly IHttpClient _httpClient;
         private readonly IUrlService _urlService;
-        private readonly IAuthenticationService _authenticationService;
+        private readonly global::Component.Contracts.IAuthenticationService _authenticationService;
         private readonly IActivityIndicatorService _activityIndicatorService;
         private readonly IActiveBackendConfigurationService _activeBackendConfigurationService;
         private readonly INetworkService _networkService;
@@ -30,7 +30,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             IAccountDeletionDialogService accountDeletionDialogService,
             IHttpClient httpClient,
             IUrlService urlService,
-            IAuthenticationService authenticationService,
+            global::Component.Contracts.IAuthenticationService authenticationService,
             IActivityIndicatorService activityIndicatorService)
         {
             _logger = logger;
@@ -75,6 +75,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         private async Task<bool> DeleteTheUserInformation()
         {
             bool status = false;
+            bool isLoadingIndicatorShown = false;
             try
             {
                 _logger.LogInformation("Delete account method invoked");
@@ -85,9 +86,10 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
                     return false;
                 }
 
-                // The indicator appears only after the network check, but the finally block hides
-                // it on every path, including the early offline return.
+                // The indicator appears only after the network check, so the finally block hides it
+                // only once it was shown, not on the early offline return.
                 await _activityIndicatorService.ShowLoadingIndicator();
+                isLoadingIndicatorShown = true;
                 if (!await DeleteAccount())
                 {
                     await _accountDeletionDialogService.ShowAccountDeletionErrorDialog();
@@ -107,7 +109,10 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             }
             finally
             {
-                await _activityIndicatorService.HideLoadingIndicator();
+                if (isLoadingIndicatorShown)
+                {
+                    await _activityIndicatorService.HideLoadingIndicator();
+                }
             }
             return status;
         }

@@ -20,7 +20,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         private readonly ILogger<AccountManagementService> _logger;
         private readonly IHttpClient _httpClient;
         private readonly IUrlService _urlService;
-        private readonly IAuthenticationService _authenticationService;
+        private readonly global::Component.Contracts.IAuthenticationService _authenticationService;
         private readonly ILogOutService _logOutService;
         private readonly IInternetConnectivityWatchdog _internetConnectivityWatchdog;
 
@@ -28,7 +28,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             ILogger<AccountManagementService> logger,
             IHttpClient httpClient,
             IUrlService urlService,
-            IAuthenticationService authenticationService,
+            global::Component.Contracts.IAuthenticationService authenticationService,
             ILogOutService logOutService,
             IInternetConnectivityWatchdog internetConnectivityWatchdog)
         {
@@ -54,6 +54,11 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
                 return true;
             }
             var userExistCheckUrl = await _urlService.GetIsUserExistUrl();
+            // A brand without an existence check (no URL) counts as existing.
+            if (userExistCheckUrl == null)
+            {
+                return true;
+            }
             var accessToken = await _authenticationService.GetToken("adb2c", true);
             if (string.IsNullOrEmpty(accessToken?.Token))
             {

@@ -46,7 +46,10 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
                 var jwtSecurityToken = new JwtSecurityTokenHandler().ReadJwtToken(accessToken);
                 // The three saves run concurrently and are independent. Whatever is missing from
                 // the token leaves the stored value unchanged, so an old value can remain.
-                await Task.WhenAll(SaveUserIdAsync(jwtSecurityToken), SaveEmailIdAsync(jwtSecurityToken), SaveUserFirstNameAsync(jwtSecurityToken));
+                // The brand's keys are taken once and loaded before they are read.
+                var claimKeys = _claimKeysFactory.ActiveBrandClaimKeys;
+                await claimKeys.Loaded;
+                await Task.WhenAll(SaveUserIdAsync(jwtSecurityToken, claimKeys), SaveEmailIdAsync(jwtSecurityToken, claimKeys), SaveUserFirstNameAsync(jwtSecurityToken, claimKeys));
             }
             catch (Exception exception)
             {
@@ -54,13 +57,13 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             }
         }
 
-        private async Task SaveUserIdAsync(JwtSecurityToken jwtSecurityToken)
+        private async Task SaveUserIdAsync(JwtSecurityToken jwtSecurityToken, IClaimKeys claimKeys)
         {
             // An empty claim key for the brand turns this save off. Only the first claim with a
             // matching type is used.
-            if (!string.IsNullOrEmpty(_claimKeysFactory.ActiveBrandClaimKeys.UseridKey))
+            if (!string.IsNullOrEmpty(claimKeys.UseridKey))
             {
-                var savedClaimUserIdInfo = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == _claimKeysFactory.ActiveBrandClaimKeys.UseridKey);
+                var savedClaimUserIdInfo = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == claimKeys.UseridKey);
                 if(savedClaimUserIdInfo != null)
                 {
                     await _configurationService.SetConfiguration(ConfigurationKeys.ClaimUserId, savedClaimUserIdInfo.Value);
@@ -68,11 +71,11 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             }
         }
 
-        private async Task SaveEmailIdAsync(JwtSecurityToken jwtSecurityToken)
+        private async Task SaveEmailIdAsync(JwtSecurityToken jwtSecurityToken, IClaimKeys claimKeys)
         {
-            if (!string.IsNullOrEmpty(_claimKeysFactory.ActiveBrandClaimKeys.EmailIdKey))
+            if (!string.IsNullOrEmpty(claimKeys.EmailIdKey))
             {
-                var savedClaimEmailInfo = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == _claimKeysFactory.ActiveBrandClaimKeys.EmailIdKey);
+                var savedClaimEmailInfo = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == claimKeys.EmailIdKey);
                 if(savedClaimEmailInfo != null)
                 {
                     await _configurationService.SetConfiguration(ConfigurationKeys.ClaimEmailId, savedClaimEmailInfo.Value);
@@ -80,11 +83,11 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             }
         }
 
-        private async Task SaveUserFirstNameAsync(JwtSecurityToken jwtSecurityToken)
+        private async Task SaveUserFirstNameAsync(JwtSecurityToken jwtSecurityToken, IClaimKeys claimKeys)
         {
-            if (!string.IsNullOrEmpty(_claimKeysFactory.ActiveBrandClaimKeys.UserFirstNameKey))
+            if (!string.IsNullOrEmpty(claimKeys.UserFirstNameKey))
             {
-                var savedClaimUserFirstName = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == _claimKeysFactory.ActiveBrandClaimKeys.UserFirstNameKey);
+                var savedClaimUserFirstName = jwtSecurityToken.Claims.FirstOrDefault(x => x.Type == claimKeys.UserFirstNameKey);
                 if(savedClaimUserFirstName != null)
                 {
                     await _configurationService.SetConfiguration(ConfigurationKeys.ClaimUserFirstName, savedClaimUserFirstName.Value);

@@ -18,7 +18,8 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         private readonly IConfigurationService _configurationService;
         /// <summary>
         /// Keys are enum member names as text, and lookup is case-sensitive: "Staging" matches,
-        /// "staging" falls back to production. Mock, Study and Testing share the staging address.
+        /// "staging" falls back to production. Mock, Study, Testing and Evaluation share the staging
+        /// address.
         /// </summary>
         private readonly Dictionary<string, string> _baseUrlDictionary = new Dictionary<string, string>
         {
@@ -27,7 +28,8 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             { Development.ToString(), DraladexUseCaseApiConfig.DevelopmentBaseUrl },
             { Mock.ToString(), DraladexUseCaseApiConfig.StagingBaseUrl },
             { Study.ToString(), DraladexUseCaseApiConfig.StagingBaseUrl },
-            { Testing.ToString(), DraladexUseCaseApiConfig.StagingBaseUrl }
+            { Testing.ToString(), DraladexUseCaseApiConfig.StagingBaseUrl },
+            { Evaluation.ToString(), DraladexUseCaseApiConfig.StagingBaseUrl }
         };
 
         private readonly IActiveBrandIdentifierProvider _activeBrandIdentifierProvider;

@@ -36,11 +36,12 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         public async Task DeleteAccountInformation()
         {
             _logger.LogInformation("Deleting account information saved in db.");
-            // The six writes run concurrently with no order among them. If one fails, the task
+            // The seven writes run concurrently with no order among them. If one fails, the task
             // faults only after all have finished, and the rest may already be cleared.
             await Task.WhenAll(
                 _configurationService.SetConfiguration<string>(ConfigurationKeys.ClaimEmailId, null),
                 _configurationService.SetConfiguration<string>(ConfigurationKeys.ClaimUserId, null),
+                _configurationService.SetConfiguration<string>(ConfigurationKeys.ClaimUserFirstName, null),
                 _configurationService.SetConfiguration(ConfigurationKeys.Adb2CUserAccountId, (string)null),
                 _configurationService.SetConfiguration(ConfigurationKeys.Adb2CUserSignedInDate, default(DateTime)),
                 _configurationService.SetConfiguration(ConfigurationKeys.OnboardingCompleted, false),

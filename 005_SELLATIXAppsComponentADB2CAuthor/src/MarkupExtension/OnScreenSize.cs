@@ -46,8 +46,8 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms.MarkupExtension
         /// <summary>
         /// The checks run in order and the first match wins, and a match on either width or height
         /// is enough. For example, a 720x2000 display returns S because its width of 720 is not
-        /// above 720. The XS, S and XL bounds include the limit while M and L exclude it. Any size
-        /// whose bucket has no value falls back to Default.
+        /// above 720. Every bound includes its limit, so the device that defines a bucket falls in
+        /// it. Any size whose bucket has no value falls back to Default.
         /// </summary>
         public object ProvideValue(IServiceProvider serviceProvider)
         {
@@ -64,12 +64,12 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms.MarkupExtension
                 return S ?? Default;
             }
 
-            if (height < _screenSizes[ScreenSize.M].Height || width < _screenSizes[ScreenSize.M].Width)
+            if (height <= _screenSizes[ScreenSize.M].Height || width <= _screenSizes[ScreenSize.M].Width)
             {
                 return M ?? Default;
             }
 
-            if (height < _screenSizes[ScreenSize.L].Height || width < _screenSizes[ScreenSize.L].Width)
+            if (height <= _screenSizes[ScreenSize.L].Height || width <= _screenSizes[ScreenSize.L].Width)
             {
                 return L ?? Default;
             }

@@ -77,6 +77,10 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Services
 
                     string accessToken = await GetAccessTokenInteractively(uiParent);
 
+                    // The indicator is hidden once, before navigating, so it does not stay over the
+                    // next page.
+                    await _activityIndicatorService.HideLoadingIndicator();
+
                     // An empty token leaves the completion source unset, so the user stays on the
                     // page and can try again or continue as a guest.
                     if (!string.IsNullOrEmpty(accessToken))
@@ -85,17 +89,12 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Services
                             _configurationService.SetConfiguration<bool>(ConfigurationKeys.FirstLoginCompleted, true),
                             _configurationService.SetConfiguration<bool>(ConfigurationKeys.WellbeingIntroductionComplete, true),
                             LogDataTracking("SignUpSuccessful"));
-                        // The indicator is hidden before navigating so it does not stay over the
-                        // next page; the later hide call runs again on every path.
-                        await _activityIndicatorService.HideLoadingIndicator();
 
                         await navigateToNextPage();
-                        // Calling SetResult a second time throws, so a second successful sign-up
-                        // or a guest tap after a result has been set would fault that command.
-                        tcs.SetResult(accessToken);
+                        // Only the first result counts, so a second sign-up or a guest tap after a
+                        // result has been set does not fault the command.
+                        tcs.TrySetResult(accessToken);
                     }
-
-                    await _activityIndicatorService.HideLoadingIndicator();
                 });
 
                 ContinueAsGuestCommand = new AsyncCommand(async (d) =>
@@ -105,7 +104,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Services
                     await _configurationService.SetConfiguration<bool>(ConfigurationKeys.WellbeingIntroductionComplete, true);
                     await navigateToNextPage();
                     // A guest gets an empty token, and callers must treat empty as not signed in.
-                    tcs.SetResult(string.Empty);
+                    tcs.TrySetResult(string.Empty);
                 });
 
                 var toPass = new global::Component.Core.Navigation.NavigationParameters();

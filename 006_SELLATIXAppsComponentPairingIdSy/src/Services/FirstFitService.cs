@@ -104,25 +104,29 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
             // starts at all.
             bool isHiSetupCompleted = await _configurationService.GetConfiguration<bool>(fittingConfigurationKey);
 
-            // The flags are cleared before the handler subscribes. The change events these writes
-            // raise are therefore not seen by it, and each flow starts from false.
-            await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsBackButtonClicked, false);
-            await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsWebConfigurationSuccess, false);
-            // Only the first-fit flow sets IsReselectionOfDeviceAllowed.
-            await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsReselectionOfDeviceAllowed, true);
-            await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsInvalidUserClicked, false);
-            await _configurationService.SetConfiguration<string>(ConfigurationKeys.CurrentEasyfitProcess, Constants.Firstfit);
-
-            // When setup has already completed and repair is false, nothing is navigated and no
-            // handler is added, so none of the callbacks ever run.
+            // When setup has already completed and repair is false, nothing is reset or navigated
+            // and onSetupComplete is told at once that setup is complete.
             if (repair || !isHiSetupCompleted)
             {
+                // The flags are cleared before the handler subscribes. The change events these
+                // writes raise are therefore not seen by it, and each flow starts from false.
+                await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsBackButtonClicked, false);
+                await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsWebConfigurationSuccess, false);
+                // Only the first-fit flow sets IsReselectionOfDeviceAllowed.
+                await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsReselectionOfDeviceAllowed, true);
+                await _configurationService.SetConfiguration<bool>(ConfigurationKeys.IsInvalidUserClicked, false);
+                await _configurationService.SetConfiguration<string>(ConfigurationKeys.CurrentEasyfitProcess, Constants.Firstfit);
+
                 INavigationParameters parameters = new NavigationParameters();
                 parameters.Add("HiSetUpFeature", HiSetUpFeature.Fitting);
                 // Replaces the navigation root rather than pushing, so the flow cannot be left by
                 // going back to an earlier page.
                 await _navigationService.SetRootView(Constants.EasyFitIntroductionViewPath, parameters, true);
                 SetConfigurationChangedEventHandler(onSetupComplete, onBackButtonCommand, onInvalidUserCommand, fittingConfigurationKey, backButtonConfigurationKey, invalidUserConfigurationKey);
+            }
+            else
+            {
+                onSetupComplete?.Invoke(true);
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using Essential.Interfaces;
 
 namespace SELLATIX.Apps.Component.PairingIdSync.Services
 {

@@ -21,6 +21,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
         private readonly INetworkService _networkService;
         private readonly IActivityLoaderDialogService _activityLoaderIndicatorDialogService;
         private readonly IApiService _apiService;
+        private bool _isLoaderShown;
 
         public PairingIdSyncService(ILogger<IPairingIdSyncService> logger,
             IPairingIdWebService pairingIdWebService,
@@ -42,7 +43,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
         /// <summary>
         /// Never returns null. An invalid token, no network or a failed fetch all give an empty
         /// PairingId, and only a fetched, non-null id is stored. The finally block dismisses the
-        /// loader even when none was shown.
+        /// loader only when it was shown.
         /// </summary>
         public async Task<PairingId> GetPairingId(string accessToken, bool showLoader = false)
         {
@@ -80,7 +81,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
             }
             finally
             {
-                await _activityLoaderIndicatorDialogService.DismissLoader();
+                await DismissLoader();
             }
         }
 
@@ -109,7 +110,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
             }
             finally
             {
-                await _activityLoaderIndicatorDialogService.DismissLoader();
+                await DismissLoader();
             }
         }
 
@@ -186,7 +187,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
             }
             finally
             {
-                await _activityLoaderIndicatorDialogService.DismissLoader();
+                await DismissLoader();
             }
         }
 
@@ -214,7 +215,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
             }
             finally
             {
-                await _activityLoaderIndicatorDialogService.DismissLoader();
+                await DismissLoader();
             }
         }
 
@@ -229,19 +230,29 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
             }
             finally
             {
-                await _activityLoaderIndicatorDialogService.DismissLoader();
+                await DismissLoader();
             }
         }
 
         /// <summary>
-        /// Shows the loader only when asked. Every caller dismisses it in finally whether or not it
-        /// was shown.
+        /// Shows the loader only when asked. Every caller dismisses it in finally, which removes
+        /// it only when it was shown here.
         /// </summary>
         private async Task ShowLoader(bool showLoader)
         {
             if (showLoader)
             {
                 await _activityLoaderIndicatorDialogService.ShowLoader();
+                _isLoaderShown = true;
+            }
+        }
+
+        private async Task DismissLoader()
+        {
+            if (_isLoaderShown)
+            {
+                _isLoaderShown = false;
+                await _activityLoaderIndicatorDialogService.DismissLoader();
             }
         }
     }

@@ -13,7 +13,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts
     /// </summary>
     public interface IProgramService
     {
-        Task<ProgramId> GetCurrentProgramIdAsync(Side side, CancellationToken cancellationToken);
+        Task<ProgramId> GetCurrentProgramIdAsync(Side side, CancellationToken cancellationToken = default);
         event EventHandler<ProgramInfoChangedArgs> ProgramChangedByUser;
         Task<bool> WriteAsync(ProgramId programId, CancellationToken cancellationToken);
         IEnumerable<ProgramListModel> Programs { get; }

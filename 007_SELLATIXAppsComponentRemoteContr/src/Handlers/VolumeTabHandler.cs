@@ -21,8 +21,8 @@ namespace SELLATIX.Apps.Component.RemoteControl.Handlers
             // chain.
             if (homeModel.IsVolumeTabVisible)
             {
-                // CrosBicros replaces Volume as the opening tab whenever its tab is visible.
-                ParentTab = homeModel.IsCrosBiCrosTabVisible ? Tab.CrosBicros : Tab.Volume;
+                // The CROS/BiCROS tab replaces Volume as the opening tab whenever it is visible.
+                ParentTab = homeModel.IsCrosBiCrosTabVisible ? Tab.CrosBiCros : Tab.Volume;
             }
 
             return base.ExecuteRule(homeModel);

@@ -43,5 +43,13 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
             _logger.LogInformation(nameof(GetHelpFeatureStatus) + "() - " + $"Application feature status is {status}");
             return status;
         }
+
+        /// <summary>
+        /// Nothing is cached here: every status is read from the application feature service when
+        /// asked, so the next read already sees the refreshed toggles.
+        /// </summary>
+        public void RefreshFeatures()
+        {
+        }
     }
 }

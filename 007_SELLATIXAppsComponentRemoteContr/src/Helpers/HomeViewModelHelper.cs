@@ -10,6 +10,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
 
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Threading.Tasks;
 
     using SELLATIX.Apps.Component.RemoteControl.Constants;
@@ -137,8 +138,8 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
                 }
             }
 
-            // Also reached when Sides is empty, so no hearing system at all gives true.
-            return true;
+            // No hearing system at all supports nothing.
+            return _hearingSystemProvider.Sides.Any();
         }
 
         public Task<FeatureStatus> GetSoundBalanceFeatureStatus()

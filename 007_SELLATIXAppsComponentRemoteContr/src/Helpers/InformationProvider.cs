@@ -23,6 +23,8 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
 
         private readonly IIntelliZoomService _intelliZoomService;
 
+        private readonly IProgramService _programService;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="InformationProvider" /> class.
         /// </summary>
@@ -30,16 +32,19 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
         /// <param name="logger">The logger.</param>
         /// <param name="soundBalanceService">The sound balance service.</param>
         /// <param name="intelliZoomService">The intelli zoom service.</param>
+        /// <param name="programService">The program service.</param>
         public InformationProvider(
             IHearingSystemProvider hearingSystemProvider,
             ILogger<InformationProvider> logger,
             ISoundBalanceService soundBalanceService,
-            IIntelliZoomService intelliZoomService)
+            IIntelliZoomService intelliZoomService,
+            IProgramService programService)
         {
             _hearingSystemProvider = hearingSystemProvider;
             _logger = logger;
             _soundBalanceService = soundBalanceService;
             _intelliZoomService = intelliZoomService;
+            _programService = programService;
         }
 
         /// <summary>
@@ -80,9 +85,19 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
         {
             try
             {
-                // Queries the Universal program on the master side. This differs from
-                // HomeViewModelHelper, which uses the overload without a program.
-                var isIntelliZoomSupported = await _intelliZoomService.IsSupportedAsync(ProgramId.Universal, _hearingSystemProvider.MasterSide);
+                // Queries every program on the master side and stops at the first that supports
+                // IntelliZoom. This differs from HomeViewModelHelper, which asks for the current
+                // program only.
+                var isIntelliZoomSupported = false;
+                foreach (var program in _programService.Programs)
+                {
+                    if (await _intelliZoomService.IsSupportedAsync((ProgramId)(byte)program.Program.ProgramID, _hearingSystemProvider.MasterSide))
+                    {
+                        isIntelliZoomSupported = true;
+                        break;
+                    }
+                }
+
                 _logger.LogInformation($"{nameof(IsDirectionalHearingSupported)}(), " + $"Is IntelliZoomSupported {isIntelliZoomSupported}");
                 return isIntelliZoomSupported;
             }

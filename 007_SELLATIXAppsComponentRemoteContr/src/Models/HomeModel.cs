@@ -2,6 +2,7 @@ using SELLATIX.Apps.Component.RemoteControl.Helpers;
 using SELLATIX.Apps.Component.RemoteControl.Helpers.Tab;
 using Xamarin.Forms;
 using SELLATIX.Apps.Component.RemoteControl.Enums;
+using Tab = SELLATIX.Apps.Component.RemoteControl.Enums.Tab;
 
 namespace SELLATIX.Apps.Component.RemoteControl.Models
 {

@@ -252,7 +252,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             BleHearingSystem.Program().Changed += OnProgramChanged;
         }
 
-        private void UnRegisterBluetoothEvents(IHearingSystem bleHearingSystem)
+        private void UnRegisterBluetoothEvents(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem bleHearingSystem)
         {
             bleHearingSystem.Program().Changed -= OnProgramChanged;
         }

@@ -190,7 +190,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             bool isWrittenSuccessfully;
 
             IVolume oldVolume;
-            if (receiverSide != ReceiverSide.Binaural)
+            if (receiverSide != ReceiverSide.Both)
             {
                 // The old volume is read before writing so the notification can report a
                 // direction.
@@ -199,7 +199,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             }
             else
             {
-                // For binaural, the master side's volume stands for both sides.
+                // For both sides, the master side's volume stands for both.
                 oldVolume = await GetAsync(HearingSystemProvider.MasterSide, cancellationToken);
 
                 var bluetoothStatusListInBinaural = HearingSystemProvider.Sides.Select(side =>
@@ -282,9 +282,9 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
 
             // volume is dereferenced without a null check, and a null SliderValue is stored as 0.
             var sliderValue = volume.SliderValue;
-            // Binaural sets both fields, Left or Right sets only its own, and one UpdatePrograms
+            // Both sets both fields, Left or Right sets only its own, and one UpdatePrograms
             // call then saves the row.
-            if (receiverSide == ReceiverSide.Binaural || receiverSide == ReceiverSide.Left)
+            if (receiverSide == ReceiverSide.Both || receiverSide == ReceiverSide.Left)
             {
                 var leftVolume = sliderValue ?? 0;
                 program.VcValueLeft = leftVolume;
@@ -292,7 +292,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
                     $"stored data base: {leftVolume}");
             }
 
-            if (receiverSide == ReceiverSide.Binaural || receiverSide == ReceiverSide.Right)
+            if (receiverSide == ReceiverSide.Both || receiverSide == ReceiverSide.Right)
             {
                 var rightVolume = sliderValue ?? 0;
                 program.VcValueRight = rightVolume;
@@ -358,7 +358,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             BleHearingSystem.Volume().Changed += OnVolumeChanged;
         }
 
-        private void UnRegisterBluetoothEvents(IHearingSystem bleHearingSystem)
+        private void UnRegisterBluetoothEvents(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem bleHearingSystem)
         {
             bleHearingSystem.Volume().Changed -= OnVolumeChanged;
         }

@@ -513,10 +513,10 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
                 return;
             }
 
-            // A newly set hearing system needs fresh subscriptions and a full reload of layout,
-            // ranges, values and availability.
+            // A newly set hearing system needs fresh subscriptions and a full reload of HI type,
+            // layout, ranges, values and availability.
             RegisterBluetoothEvents();
-            await Setup();
+            await Refresh();
         }
 
         private void UnRegisterBluetoothEvents(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem bleHearingSyetem)
@@ -560,7 +560,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
                 return;
             }
 
-            await Setup();
+            await Refresh();
         }
 
         /// <summary>
@@ -605,6 +605,13 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         private void VolumeChanged(object sender, VolumeChangedArgs e)
         {
             Logger.LogInformation($"VolumeChanged, Volume {e.Volume}, Side {e.Side}");
+            // Only BiCROS shows a volume slider; in the CROS layout the slider it would move is the
+            // CROS slider.
+            if (!IsBiCrosSetupSupported)
+            {
+                return;
+            }
+
             UpdateVolumeSliderValue(e.Volume);
         }
 

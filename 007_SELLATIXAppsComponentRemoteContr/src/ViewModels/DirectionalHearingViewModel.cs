@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using AsyncAwaitBestPractices;
 using AsyncAwaitBestPractices.MVVM;
 using Component.Contracts;
-using Component.Contracts.Enums;
 using Component.Contracts.Models;
 using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
@@ -373,7 +372,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             _sideLookNarrowFocusService.ChangedByUser += OnSlnfChangedByUser;
         }
 
-        private void UnRegisterBluetoothEvents(IHearingSystem bleHearingsystem)
+        private void UnRegisterBluetoothEvents(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem bleHearingsystem)
         {
             bleHearingsystem.IntelliZoom().Changed -= OnIntelliZoomValueChanged;
             bleHearingsystem.Slnf().Changed -= OnSlnfValueChanged;
@@ -412,21 +411,11 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
                 return;
             }
 
-            // An IntelliZoom report only updates the cached direction. The slider UI is left for
-            // the zoom event to drive.
-            if (slnfArgs.Value == Slnf.IntelliZoom)
-            {
-                _currentSlnf = slnfArgs.Value;
-                return;
-            }
             UpdateSlnf(slnfArgs.Value);
         }
 
         private void OnIntelliZoomValueChanged(object sender, IntelliZoomChangedArgs intelliZoomArgs)
         {
-            if (!_isSlnfSupported)
-                return;
-
             Logger.LogInformation($"OnIntelliZoomValueChanged, Side: {intelliZoomArgs.Side} | Position: {intelliZoomArgs.Position}");
 
             if (intelliZoomArgs.Side != HearingSystemProvider.MasterSide)
@@ -434,13 +423,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
                 return;
             }
 
-            // IntelliZoom5 is the default position. It is cached without a UI refresh, matching
-            // how Front is treated as the default.
-            if (intelliZoomArgs.Position == IntelliZoom.IntelliZoom5)
-            {
-                _currentIntellizoom = intelliZoomArgs.Position;
-                return;
-            }
+            // UpdateIntelliZoom skips a position that is already shown.
             UpdateIntelliZoom((IntelliZoom)intelliZoomArgs.Position);
         }
 
@@ -466,9 +449,6 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
 
         private void OnIntelliZoomChangedByUser(object sender, IntelliZoomChangedArgs args)
         {
-            if(!_isSlnfSupported)
-                return;
-
             if(HearingSystemProvider.BluetoothConnected(HearingSystemProvider.MasterSide))
                 return;
             

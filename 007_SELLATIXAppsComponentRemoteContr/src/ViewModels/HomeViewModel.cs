@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using AsyncAwaitBestPractices;
 using AsyncAwaitBestPractices.MVVM;
 using Component.Branding.Enums;
+using Component.Branding.Forms.Extensions;
 using Component.Branding.Services;
 using Component.Contracts;
 using Component.Contracts.Models;
@@ -23,6 +24,7 @@ using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 using WSA.Foundation.Shared.Abstractions;
 using Color = Xamarin.Forms.Color;
+using FeatureStatus = Component.Contracts.Models.FeatureStatus;
 
 namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
 {
@@ -30,8 +32,8 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
 
     /// <summary>
     /// Home screen view model: owns the tab bar state in HomeModel, keeps it in step with the
-    /// active program and connected devices, and drives the help popup. Dispose releases the
-    /// semaphore that serializes RefreshUi.
+    /// active program and connected devices, and drives the help popup. Dispose detaches it from the
+    /// events and releases the semaphore that serializes RefreshUi.
     /// </summary>
     internal sealed class HomeViewModel : BaseViewModel, IDisposable
     {
@@ -226,7 +228,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             _homeModel.SoundBalanceTabLabelTextColor = false;
             _homeModel.DirectionalHearingTabLabelTextColor = false;
 
-            var overlayContentColor = await _brandService.GetColor(ColorName.OverlayContent.ToString());
+            var overlayContentColor = (await _brandService.GetColor(ColorName.OverlayContent.ToString())).ToFormsColor();
             _homeModel.ControlTabImageTintColor = overlayContentColor;
             _homeModel.SoundBalanceTabImageTintColor = overlayContentColor;
             _homeModel.DirectionalHearingTabImageTintColor = overlayContentColor;
@@ -240,7 +242,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         private async Task ActivateSourceImageAsync()
         {
             await SetDefaultTabStateAsync();
-            var overlayActiveColor = await _brandService.GetColor(ColorName.OverlayActive.ToString());
+            var overlayActiveColor = (await _brandService.GetColor(ColorName.OverlayActive.ToString())).ToFormsColor();
             switch (_homeModel.TabContent.SelectedTab)
             {
                 case Tab.SoundBalance:
@@ -412,12 +414,12 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         {
             _homeModel.IsSoundBalanceTabVisible = await IsSoundBalanceSupported();
             // Width "0" collapses the grid column of a hidden tab. If the hidden tab is currently
-            // shown, the view falls back to the tab chosen by the last SetSelectedTab.
+            // shown, the view falls back to the tab the tab rules choose now.
             _homeModel.SoundBalanceGridWidth = _homeModel.IsSoundBalanceTabVisible ? "*" : "0";
 
             if (!_homeModel.IsSoundBalanceTabVisible && _homeModel.TabContent.CurrentViewModel is SoundBalanceViewModel)
             {
-                await OnTabBarItemPressed(_selectedTab);
+                await OnTabBarItemPressed(new TabHandlerClient().ExecuteRule(_homeModel));
             }
         }
 
@@ -453,7 +455,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             if (!_homeModel.IsDirectionalHearingTabVisible &&
                 _homeModel.TabContent.CurrentViewModel is DirectionalHearingViewModel)
             {
-                await OnTabBarItemPressed(_selectedTab);
+                await OnTabBarItemPressed(new TabHandlerClient().ExecuteRule(_homeModel));
             }
         }
 
@@ -475,13 +477,21 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
 
         public void Dispose()
         {
+            if (HearingSystemProvider.BluetoothAvailable)
+            {
+                UnRegisterBluetoothEvents(BleHearingSystem);
+            }
+
+            HearingSystemProvider.BleHearingSystemChanged -= OnBleHearingSystemChanged;
+            ProgramService.ProgramChangedByUser -= OnProgramChangedByUser;
+            _remoteControlClientHelper.Refresh -= RefreshUi;
             HomeModel = null;
             _semaphoreSlim.Dispose();
         }
 
         /// <summary>
-        /// IsHelpActive prevents a second popup from opening while one is already shown. Tabs other
-        /// than Volume and SoundBalance keep the previous help title and description.
+        /// IsHelpActive prevents a second popup from opening while one is already shown. The CROS/BiCROS
+        /// tab shows the volume help.
         /// </summary>
         private async Task OnInfoButtonPressed()
         {
@@ -498,6 +508,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             switch (CurrentTab)
             {
                 case Tab.Volume:
+                case Tab.CrosBiCros:
                     SetHelpContent(
                             GetLocalizedString("VolumePage_Title"),
                             GetLocalizedString("Volume_Help_Description"));

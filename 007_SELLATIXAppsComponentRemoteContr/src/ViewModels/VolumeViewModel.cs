@@ -283,7 +283,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
 
             try
             {
-                isVolumeUpdateSuccessful = await _volumeService.WriteAsync(volumeValue, volumeSide: ReceiverSide.Both);
+                isVolumeUpdateSuccessful = await _volumeService.WriteAsync(volumeValue, receiverSide: ReceiverSide.Both);
             }
             catch (ToneStatusException ex)
             {
@@ -316,7 +316,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         /// </summary>
         private void TrackEventDataTrigger(int? volume = 0)
         {
-            _volumeViewModelHelper.TrackingEventData(strEvent: "RCChange", strEventDataValue: "VolumeChangeValue", eventValue: volume.ToString());
+            _volumeViewModelHelper.TrackingEventData(eventType: "RCChange", eventName: "VolumeChangeValue", value: volume.ToString());
         }
 
         private WSA.Foundation.Shared.Abstractions.Models.Side GetMasterSide()

@@ -139,16 +139,16 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
             BindableProperty.Create(nameof(InteractionCompletedCommand), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
 
         public static readonly BindableProperty LeftTouchCommandProperty =
-            BindableProperty.Create(nameof(LeftTouchCommandProperty), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
+            BindableProperty.Create(nameof(LeftTouchCommand), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
 
         public static readonly BindableProperty RightTouchCommandProperty =
-            BindableProperty.Create(nameof(RightTouchCommandProperty), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
+            BindableProperty.Create(nameof(RightTouchCommand), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
 
         public static readonly BindableProperty CenterTouchCommandProperty =
-            BindableProperty.Create(nameof(CenterTouchCommandProperty), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
+            BindableProperty.Create(nameof(CenterTouchCommand), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
 
         public static readonly BindableProperty BottomTouchCommandProperty =
-            BindableProperty.Create(nameof(BottomTouchCommandProperty), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
+            BindableProperty.Create(nameof(BottomTouchCommand), typeof(ICommand), typeof(CircularSlider), null, BindingMode.OneWay);
 
         private const bool DrawForDebug = false;
 
@@ -795,7 +795,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
 
                 highAngle = correctedAngle;
                 var tmpAngleVal = GetRotationValue(lowAngle, highAngle);
-                SliderRotation = Math.PI * tmpAngleVal / 180;
+                SliderRotation = 180 * tmpAngleVal / Math.PI;
             }
         }
 
@@ -853,7 +853,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
                     tmpAngleVal += 2 * Math.PI;
                 }
 
-                SliderRotation = Math.PI * tmpAngleVal / 180;
+                SliderRotation = 180 * tmpAngleVal / Math.PI;
             }
         }
 

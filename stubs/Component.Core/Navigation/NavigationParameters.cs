@@ -9,7 +9,7 @@ namespace Component.Core.Navigation
         public bool TryGetValue<T>(string key, out T value)
         {
             value = default;
-            if (!TryGetValue(key, out object stored) || !(stored == null || stored is T))
+            if (!base.TryGetValue(key, out object stored) || !(stored == null || stored is T))
             {
                 return false;
             }

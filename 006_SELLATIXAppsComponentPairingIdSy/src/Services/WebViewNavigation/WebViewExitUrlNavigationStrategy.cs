@@ -66,8 +66,8 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services.WebViewNavigation
                         // Exact, case-sensitive match against the constant.
                         if (detail == Constants.UserAccountDeleted)
                         {
-                            // This path stores the feature as successful, and it neither goes back
-                            // nor shows an alert.
+                            // This path stores the feature as failed and marks the account
+                            // deleted; it neither goes back nor shows an alert.
                             await HandleFailedCaseWhenUserAccountDeleted(feature, detail);
                         }
                         else
@@ -99,7 +99,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services.WebViewNavigation
         {
             _logger.LogInformation($"Hi setup feature {feature} failed somehow, details : {detail}");
             await _configurationService.SetConfiguration(ConfigurationKeys.IsAccountDeleted, true);
-            await SetFeatureCompletionStatus(feature, true, detail);
+            await SetFeatureCompletionStatus(feature, false, detail);
         }
 
         private async Task SetFeatureCompletionStatus(string feature, bool isSuccess, string detail)

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Component.Contracts;
 using Microsoft.Extensions.Logging;
@@ -35,8 +36,8 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services.WebViewNavigation
                 // Cancelled before dialing, so the web view never tries to load the tel: link.
                 parameters.CancelNavigation = true;
                 
-                // The full URL, scheme included, is passed as the number.
-                _phoneDialer.Open(parameters.Url);
+                // The scheme is cut off; the platform dialer adds its own.
+                _phoneDialer.Open(parameters.Url.Split(':').Last());
             }
             catch (ArgumentNullException e)
             {

@@ -16,12 +16,12 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
         /// The only call in this contract without a cancellation token.
         /// </summary>
         Task<HiType> GetHiType(Side side);
-        Task<ICrosVolume> GetAsync(Side side, CancellationToken cancellationToken);
-        Task<int> GetMaximumPositionAsync(Side side, CancellationToken cancellationToken);
-        Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken);
+        Task<ICrosVolume> GetAsync(Side side, CancellationToken cancellationToken = default);
+        Task<int> GetMaximumPositionAsync(Side side, CancellationToken cancellationToken = default);
+        Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// Takes a plain slider position; DefaultValue and GetMaximumPositionAsync give its range.
         /// </summary>
-        Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken);
+        Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken = default);
     }
 }

@@ -13,5 +13,10 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
         /// </summary>
         /// <returns>FeatureStatus model</returns>
         Task<FeatureStatus> GetHelpFeatureStatus();
+
+        /// <summary>
+        /// Refreshes the feature statuses after a device change.
+        /// </summary>
+        void RefreshFeatures();
     }
 }

@@ -14,13 +14,13 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
         /// <summary>
         /// Returns ValueTask, so one result must be awaited only once.
         /// </summary>
-        ValueTask<IntelliZoom> GetAsync(Side side, CancellationToken cancellationToken);
-        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
+        ValueTask<IntelliZoom> GetAsync(Side side, CancellationToken cancellationToken = default);
+        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// Checks support for a given program, not only the current one.
         /// </summary>
-        Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken);
-        Task<bool> WriteAsync(IntelliZoom intelliZoom, CancellationToken cancellationToken);
+        Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken = default);
+        Task<bool> WriteAsync(IntelliZoom intelliZoom, CancellationToken cancellationToken = default);
         event EventHandler<IntelliZoomChangedArgs> ChangedByUser;
     }
 }

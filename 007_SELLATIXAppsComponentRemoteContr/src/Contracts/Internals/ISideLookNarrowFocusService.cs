@@ -14,10 +14,10 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
         /// <summary>
         /// Returns ValueTask, so one result must be awaited only once.
         /// </summary>
-        ValueTask<Slnf> GetAsync(Side side, CancellationToken cancellationToken);
-        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
+        ValueTask<Slnf> GetAsync(Side side, CancellationToken cancellationToken = default);
+        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default);
         Task<bool> IsSupportedAsync(ProgramId programId, Side side, CancellationToken cancellationToken);
-        Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken);
+        Task<bool> WriteAsync(Slnf slnf, CancellationToken cancellationToken = default);
         event EventHandler<SlnfChangedArgs> ChangedByUser;
     }
 }

@@ -10,18 +10,18 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
     /// </summary>
     internal interface ISoundBalanceService
     {
-        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken);
+        Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// Support in the current program can differ from support in any program, so both are
         /// checked.
         /// </summary>
-        Task<bool> IsSupportedInAnyProgram(Side side, CancellationToken cancellationToken);
+        Task<bool> IsSupportedInAnyProgram(Side side, CancellationToken cancellationToken = default);
         int DefaultValue { get; }
-        Task<ISoundBalance> GetAsync(Side side, CancellationToken cancellationToken);
+        Task<ISoundBalance> GetAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// Returns ValueTask, so one result must be awaited only once.
         /// </summary>
-        ValueTask<int> GetMaximumPositionAsync(Side side, CancellationToken cancellationToken);
+        ValueTask<int> GetMaximumPositionAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// The token comes before ReceiverSide here, unlike most writes, where it comes last.
         /// </summary>

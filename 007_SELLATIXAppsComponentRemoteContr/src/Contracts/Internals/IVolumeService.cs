@@ -11,15 +11,15 @@ namespace SELLATIX.Apps.Component.RemoteControl.Contracts.Internals
     internal interface IVolumeService
     {
         int DefaultValue { get; }
-        Task<IVolume> GetAsync(Side side, CancellationToken cancellationToken);
+        Task<IVolume> GetAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// The upper bound for the slider value given to WriteAsync.
         /// </summary>
-        Task<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken);
-        Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken);
+        Task<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken = default);
+        Task<bool> IsAvailableAsync(Side side, CancellationToken cancellationToken = default);
         /// <summary>
         /// ReceiverSide says which side receives the write.
         /// </summary>
-        Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken, ReceiverSide receiverSide);
+        Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken = default, ReceiverSide receiverSide = ReceiverSide.Both);
     }
 }

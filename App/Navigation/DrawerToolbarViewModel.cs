@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using DRALADEX.Navigation.MainDrawer;
+using Xamarin.Forms;
+
+namespace HearingApp.Navigation
+{
+    /// <summary>
+    /// The drawer's toolbar: one item that shows or hides the overlay, on the entry pages and on
+    /// the pages pushed over them.
+    /// </summary>
+    public class DrawerToolbarViewModel : ToolbarViewModel
+    {
+        public DrawerToolbarViewModel(string itemText, View overlayView)
+        {
+            OverlayView = overlayView;
+            OverlayViewOnSubPagesEnabled = true;
+            ToolbarItems = new List<ToolbarItem> { new ToolbarItem(itemText, null, () => OverlayVisibility = !OverlayVisibility) };
+        }
+    }
+}

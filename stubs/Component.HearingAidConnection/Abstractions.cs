@@ -1,0 +1,51 @@
+// Stand-in for the hearing-aid connection component's contracts (Component.HearingAidConnection.Abstractions):
+// the providers that hand out the Bluetooth and the acoustic hearing system and tell when it changes.
+using System;
+
+namespace Component.HearingAidConnection.Abstractions
+{
+    public interface IBleHearingSystemProvider
+    {
+        event EventHandler<BleHearingSystemChangedEventArgs> BleHearingSystemChanged;
+
+        WSA.Foundation.Bluetooth.Abstractions.IHearingSystem BleHearingSystem { get; }
+    }
+
+    public interface IArcHearingSystemProvider
+    {
+        event EventHandler<ArcHearingSystemChangedEventArgs> ArcHearingSystemChanged;
+
+        WSA.Foundation.Acoustic.Abstractions.IHearingSystem ArcHearingSystem { get; }
+    }
+
+    public interface IBluetoothHearingSystemProvider
+    {
+    }
+
+    /// <summary>A new Bluetooth hearing system; NewHearingSystem is null when the old one is gone.</summary>
+    public class BleHearingSystemChangedEventArgs : EventArgs
+    {
+        public BleHearingSystemChangedEventArgs(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem oldHearingSystem, WSA.Foundation.Bluetooth.Abstractions.IHearingSystem newHearingSystem)
+        {
+            OldHearingSystem = oldHearingSystem;
+            NewHearingSystem = newHearingSystem;
+        }
+
+        public WSA.Foundation.Bluetooth.Abstractions.IHearingSystem OldHearingSystem { get; }
+
+        public WSA.Foundation.Bluetooth.Abstractions.IHearingSystem NewHearingSystem { get; }
+    }
+
+    public class ArcHearingSystemChangedEventArgs : EventArgs
+    {
+        public ArcHearingSystemChangedEventArgs(WSA.Foundation.Acoustic.Abstractions.IHearingSystem oldHearingSystem, WSA.Foundation.Acoustic.Abstractions.IHearingSystem newHearingSystem)
+        {
+            OldHearingSystem = oldHearingSystem;
+            NewHearingSystem = newHearingSystem;
+        }
+
+        public WSA.Foundation.Acoustic.Abstractions.IHearingSystem OldHearingSystem { get; }
+
+        public WSA.Foundation.Acoustic.Abstractions.IHearingSystem NewHearingSystem { get; }
+    }
+}

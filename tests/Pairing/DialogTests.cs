@@ -1,0 +1,44 @@
+using SELLATIX.Apps.Component.PairingIdSync.Services;
+using Xunit;
+
+namespace Tests.Pairing
+{
+    public class DialogTests
+    {
+        [Fact]
+        public void NextOfflineShowsTheNetworkDialogAndNextOnlineGoesOn()
+        {
+            var phone = SetupTests.AtSetup("com.hicontrol.app");
+            phone.Input("offline");
+
+            var screen = phone.Tap("Continue");
+            Assert.Contains("No internet connection", screen);
+            Assert.DoesNotContain("popup", phone.Tap("Ok"));
+
+            phone.Input("online");
+            Assert.Contains("(web page)", phone.Tap("Continue"));
+        }
+
+        [Fact]
+        public void AnEmptyTokenShowsTheErrorDialog()
+        {
+            var phone = TestPhone.Run("package=com.hicontrol.app");
+            phone.OnUiThread(() => phone.Get<IPairingIdSyncService>().GetPairingId(" "));
+
+            Assert.Contains("Something went wrong", phone.Screen());
+            Assert.DoesNotContain("popup", phone.Tap("Ok"));
+        }
+
+        [Fact]
+        public void TheLoaderShowsUntilDismissed()
+        {
+            var phone = TestPhone.Run("package=com.hicontrol.app");
+            var loader = phone.Get<IActivityLoaderDialogService>();
+
+            phone.OnUiThread(() => loader.ShowLoader());
+            Assert.Contains("(busy)", phone.Screen());
+            phone.OnUiThread(() => loader.DismissLoader());
+            Assert.DoesNotContain("(busy)", phone.Screen());
+        }
+    }
+}

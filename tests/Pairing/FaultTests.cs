@@ -1,0 +1,62 @@
+using System.Threading.Tasks;
+using SELLATIX.Apps.Component.PairingIdSync;
+using SELLATIX.Apps.Component.PairingIdSync.Model;
+using SELLATIX.Apps.Component.PairingIdSync.Services;
+using Xunit;
+
+namespace Tests.Pairing
+{
+    public class FaultTests
+    {
+        /// <summary>F1: a brand other than Orion is Vibe, whose addresses the part then uses.</summary>
+        [Fact]
+        public async Task TheVibeBrandIsKnownAsVibe()
+        {
+            var phone = TestPhone.Run("package=com.hicontrol.app");
+
+            Assert.Equal(BrandDisplayId.Vibe, Startup.BrandIdentifier);
+            Assert.Equal("https://now.vibe-hearing.example", await phone.Get<IUrlService>().GetConfigurationUrl());
+        }
+
+        /// <summary>F2: a skipped fitting keeps its done flag and reports it done.</summary>
+        [Fact]
+        public void AFittingAlreadyDoneIsReportedDoneAndStaysDone()
+        {
+            var phone = TestPhone.Run("package=com.hicontrol.app");
+            phone.SetConfig(ConfigurationKeys.IsWebConfigurationSuccess, true);
+            bool? done = null;
+
+            phone.OnUiThread(() => phone.Get<IFirstFitService>().StartFitting(d => done = d, null, null));
+
+            Assert.True(done);
+            Assert.True(phone.Config(ConfigurationKeys.IsWebConfigurationSuccess));
+        }
+
+        /// <summary>F6: a call that showed no loader leaves the popup on top alone.</summary>
+        [Fact]
+        public void ACallWithoutLoaderLeavesAnotherPopupOpen()
+        {
+            var phone = TestPhone.Run("package=com.hicontrol.app");
+            phone.Input("offline");
+            phone.OnUiThread(() => phone.Get<IErrorDialogService>().ShowErrorDialog("Other", "popup"));
+
+            phone.OnUiThread(() => phone.Get<IPairingIdSyncService>().SyncPairingIdSilently(245, 245, "token"));
+
+            Assert.Contains("Other", phone.Screen());
+        }
+
+        /// <summary>F8: a deleted account ends the fitting as failed, not as success.</summary>
+        [Fact]
+        public void ADeletedAccountEndsTheFittingAsFailed()
+        {
+            var phone = SetupTests.AtSetup("com.hicontrol.app");
+            phone.Tap("Continue");
+
+            SetupTests.Link(phone, "appexit:fitting/fail/user-account-deleted");
+
+            Assert.False(phone.Config(ConfigurationKeys.IsWebConfigurationSuccess));
+            Assert.True(phone.Config(ConfigurationKeys.IsAccountDeleted));
+            Assert.Contains("== Remote control ==", phone.Screen());
+        }
+    }
+}
