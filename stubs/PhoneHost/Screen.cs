@@ -14,7 +14,7 @@ namespace PhoneHost
         private readonly List<Touchable> _touchables = new List<Touchable>();
         private Page _shownPage;
 
-        public const string Help = "tap N|text, type N text, slide N value, link URL, menu, back, online, offline, restart, quit";
+        public const string Help = "tap N|text, type N text, slide N value, link URL, aid ..., menu, back, online, offline, restart, quit";
 
         /// <summary>The page the user sees: the top popup, else the current page inside the shell.</summary>
         public Page ShownPage
