@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
 using System.Threading.Tasks;
+using Microsoft.Extensions.Logging;
 using SELLATIX.Apps.Component.PairingIdSync;
 using SELLATIX.Apps.Component.PairingIdSync.Model;
 using SELLATIX.Apps.Component.PairingIdSync.Services;
@@ -8,6 +12,19 @@ namespace Tests.Pairing
 {
     public class FaultTests
     {
+        /// <summary>Branding fault 6 in 006's copy: a fault in fire-and-forget work is logged.</summary>
+        [Fact]
+        public void AFaultInFireAndForgetWorkIsLogged()
+        {
+            var phone = TestPhone.Run();
+            var logged = new List<string>();
+            phone.Get<ILoggerFactory>().AddProvider(new ListLoggerProvider(logged));
+
+            SELLATIX.Apps.Component.PairingIdSync.Extensions.TaskExtension.FireAndForgetSafeAsync(Task.FromException(new InvalidOperationException()));
+
+            Assert.True(SpinWait.SpinUntil(() => logged.Contains("task continuation failed during FireAndForgetSafeAsync"), 5000));
+        }
+
         /// <summary>F1: a brand other than Orion is Vibe, whose addresses the part then uses.</summary>
         [Fact]
         public async Task TheVibeBrandIsKnownAsVibe()

@@ -25,9 +25,8 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Extension
 
                     if (result.Exception != null)
                     {
-                        // The logger is resolved at fault time from the static provider. If no
-                        // ILogger is registered, GetService returns null and nothing is logged.
-                        var logger = Startup.ServiceProvider.GetService<ILogger>();
+                        // The logger is created at fault time from the static provider's logger factory.
+                        var logger = Startup.ServiceProvider.GetService<ILoggerFactory>()?.CreateLogger(nameof(TaskExtension));
                         logger?.LogError(result.Exception, "Exception occured during FireAndForget");
                     }
                 },

@@ -17,9 +17,8 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Extensions
                 {
                     if (r.Exception != null)
                     {
-                        // The logger is resolved only when a fault occurs. If none is registered,
-                        // the error is dropped.
-                        Startup.ServiceProvider.GetService<ILogger>()?.LogError(r.Exception, "task continuation failed during FireAndForgetSafeAsync");
+                        // The logger is created only when a fault occurs, from the logger factory.
+                        Startup.ServiceProvider.GetService<ILoggerFactory>()?.CreateLogger(nameof(TaskExtension))?.LogError(r.Exception, "task continuation failed during FireAndForgetSafeAsync");
                         return;
                     }
                 },
