@@ -52,12 +52,11 @@ namespace HearingApp
         }
 
         /// <summary>
-        /// A drawer entry: its title (a string key), the page it shows and, if the page's part has one,
-        /// its own view model (PropertyChangedHandlerBase, INavigateable to hear NavigatedTo/NavigateFrom).
+        /// A drawer entry: its title (a string key) and the page it shows.
         /// </summary>
-        private MasterPageItem Entry(string titleKey, Func<Page> createPage, PropertyChangedHandlerBase viewModel = null)
+        private MasterPageItem Entry(string titleKey, Func<Page> createPage)
         {
-            viewModel = viewModel ?? new DrawerEntryViewModel(Services.GetRequiredService<IFormsPageCache>());
+            var viewModel = new DrawerEntryViewModel();
             Services.GetRequiredService<FormsPageCache>().Add(viewModel, createPage);
             return new MasterPageItemBuilder()
                 .WithViewModel(viewModel)

@@ -42,21 +42,21 @@ namespace FapiAccessLayer
             _persistenceScope = parameterPersistence;
         }
 
-        public void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType)
+        public void ReadScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType)
         {
-            ReadScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running);
+            ReadScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running);
         }
 
         /// <summary>
         /// The int is cast to ProgramSlot without range checks, so any integer reaches the slot map
         /// as a key.
         /// </summary>
-        public void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int programSlot)
+        public void ReadScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int programSlot)
         {
-            ReadScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)programSlot);
+            ReadScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)programSlot);
         }
 
-        private void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot)
+        private void ReadScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot)
         {
             // Lazily creates the slot builder so that only slots actually touched appear in the
             // serialized request.
@@ -66,7 +66,7 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceID);
+            var serviceBuilder = slotBuilder.WithService(serviceId);
             // Client and product inputs are read as client inputs, client outputs and output
             // statuses as outputs.
             switch (parameterType)
@@ -74,7 +74,7 @@ namespace FapiAccessLayer
                 case FapiParameterType.ClientInput:
                 case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithGetClientInput(parameterID)
+                        .WithGetClientInput(parameterId)
                         .WithScalar(bitSize)
                         .Done();
                     break;
@@ -82,7 +82,7 @@ namespace FapiAccessLayer
                 case FapiParameterType.ClientOutput:
                 case FapiParameterType.ClientOutputStatus:
                     serviceBuilder
-                        .WithGetOutput(parameterID)
+                        .WithGetOutput(parameterId)
                         .WithScalar(bitSize)
                         .Done();
                     break;
@@ -92,19 +92,19 @@ namespace FapiAccessLayer
             };
         }
 
-        public void ReadVector(uint serviceID, uint parameterID, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType)
+        public void ReadVector(uint serviceId, uint parameterId, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType)
         {
             // The element count is cast from uint to int; counts above int.MaxValue wrap to
             // negative.
-            ReadVector(serviceID, parameterID, bitSize, (int)numberOfVectorElements, parameterType, ProgramSlot.Running);
+            ReadVector(serviceId, parameterId, bitSize, (int)numberOfVectorElements, parameterType, ProgramSlot.Running);
         }
 
-        public void ReadVector(uint serviceID, uint parameterID, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
+        public void ReadVector(uint serviceId, uint parameterId, uint bitSize, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
         {
-            ReadVector(serviceID, parameterID, bitSize, (int)numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
+            ReadVector(serviceId, parameterId, bitSize, (int)numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
         }
 
-        private void ReadVector(uint serviceID, uint parameterID, uint bitSize, int numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
+        private void ReadVector(uint serviceId, uint parameterId, uint bitSize, int numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
         {
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
             {
@@ -112,13 +112,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceID);
+            var serviceBuilder = slotBuilder.WithService(serviceId);
             switch (parameterType)
             {
                 case FapiParameterType.ClientInput:
                 case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithGetClientInput(parameterID)
+                        .WithGetClientInput(parameterId)
                         .WithVector(numberOfVectorElements, bitSize)
                         .Done();
                     break;
@@ -126,7 +126,7 @@ namespace FapiAccessLayer
                 case FapiParameterType.ClientOutput:
                 case FapiParameterType.ClientOutputStatus:
                     serviceBuilder
-                        .WithGetOutput(parameterID)
+                        .WithGetOutput(parameterId)
                         .WithVector(numberOfVectorElements, bitSize)
                         .Done();
                     break;
@@ -136,22 +136,22 @@ namespace FapiAccessLayer
             };
         }
 
-        public void ReadVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType)
+        public void ReadVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType)
         {
-            ReadVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running);
+            ReadVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running);
         }
 
-        public void ReadVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
+        public void ReadVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, int programSlot)
         {
-            ReadVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
+            ReadVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)programSlot);
         }
 
-        private void ReadVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
+        private void ReadVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot)
         {
             // Element ids run from 0 to numberOfVectorElements - 1.
-            if (vectorID >= numberOfVectorElements)
+            if (vectorId >= numberOfVectorElements)
             {
-                throw new ArgumentOutOfRangeException(nameof(vectorID), $"Parsed vectorID {vectorID} is out of range for {numberOfVectorElements} VectorElements");
+                throw new ArgumentOutOfRangeException(nameof(vectorId), $"Parsed vectorID {vectorId} is out of range for {numberOfVectorElements} VectorElements");
             }
             
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
@@ -160,13 +160,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceID);
+            var serviceBuilder = slotBuilder.WithService(serviceId);
             switch (parameterType)
             {
                 case FapiParameterType.ClientInput:
                 case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithGetClientInput(parameterID, vectorID)
+                        .WithGetClientInput(parameterId, vectorId)
                         .WithScalar(bitSize)
                         .Done();
                     break;
@@ -174,7 +174,7 @@ namespace FapiAccessLayer
                 case FapiParameterType.ClientOutput:
                 case FapiParameterType.ClientOutputStatus:
                     serviceBuilder
-                        .WithGetOutput(parameterID, vectorID)
+                        .WithGetOutput(parameterId, vectorId)
                         .WithScalar(bitSize)
                         .Done();
                     break;
@@ -187,52 +187,52 @@ namespace FapiAccessLayer
         /// <summary>
         /// Step-based writes send the step's ID as the raw value, cast from int to uint.
         /// </summary>
-        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, Step step)
+        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, Step step)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, (uint)step.ID);
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, (uint)step.ID);
         }
 
-        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, Step step)
+        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, Step step)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, (uint)step.ID);
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, (uint)step.ID);
         }
 
-        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, double value)
+        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, double value)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, double value)
+        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, double value)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
+        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
         {
             // The formula is applied first and its result is then converted by the format to a raw
             // value.
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, format, formula.ApplyFormula(value));
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, format, formula.ApplyFormula(value));
         }
 
-        public void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
+        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, format, program, formula.ApplyFormula(value));
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, format, program, formula.ApplyFormula(value));
         }
 
-        public void WriteRawScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, uint value)
+        public void WriteRawScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, uint value)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, value);
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, value);
         }
 
-        public void WriteRawScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, uint value)
+        public void WriteRawScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, uint value)
         {
-            WriteScalar(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, value);
+            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, value);
         }
 
         /// <summary>
         /// Only client and product inputs can be written; outputs throw here, unlike reads.
         /// </summary>
-        private void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
+        private void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
         {
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
             {
@@ -240,13 +240,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceID);
+            var serviceBuilder = slotBuilder.WithService(serviceId);
             switch (parameterType)
             {
                 case FapiParameterType.ClientInput:
                 case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithSetClientInput(parameterID)
+                        .WithSetClientInput(parameterId)
                         .WithValue(value, bitSize)
                         .Done();
                     break;
@@ -256,51 +256,51 @@ namespace FapiAccessLayer
             };
         }
 
-        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, IEnumerable<Step> steps)
+        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, IEnumerable<Step> steps)
         {
             // ToList fixes the values when the call is made, so later changes to the source
             // sequence do not affect the request.
-            WriteVector(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, steps.Select(step => (uint)step.ID).ToList());
+            WriteVector(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, steps.Select(step => (uint)step.ID).ToList());
         }
 
-        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<Step> steps)
+        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<Step> steps)
         {
-            WriteVector(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, steps.Select(step => (uint)step.ID).ToList());
+            WriteVector(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, steps.Select(step => (uint)step.ID).ToList());
         }
 
-        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, IEnumerable<double> values)
+        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, IEnumerable<double> values)
         {
-            WriteVector(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, values.Select(format.ConvertDoubleToRawValue).ToList());
+            WriteVector(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, values.Select(format.ConvertDoubleToRawValue).ToList());
         }
 
-        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, IEnumerable<double> values)
+        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, int program, IEnumerable<double> values)
         {
-            WriteVector(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, values.Select(format.ConvertDoubleToRawValue).ToList());
+            WriteVector(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, values.Select(format.ConvertDoubleToRawValue).ToList());
         }
 
-        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, IEnumerable<double> values)
+        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, IEnumerable<double> values)
         {
             // The formula is applied lazily here, and the values are fixed by the ToList in the
             // format overload.
-            WriteVector(serviceID, parameterID, bitSize, parameterType, format, values.Select(formula.ApplyFormula));
+            WriteVector(serviceId, parameterId, bitSize, parameterType, format, values.Select(formula.ApplyFormula));
         }
 
-        public void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, IEnumerable<double> values)
+        public void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, IEnumerable<double> values)
         {
-            WriteVector(serviceID, parameterID, bitSize, parameterType, format, program, values.Select(formula.ApplyFormula));
+            WriteVector(serviceId, parameterId, bitSize, parameterType, format, program, values.Select(formula.ApplyFormula));
         }
 
-        public void WriteRawVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, IEnumerable<uint> values)
+        public void WriteRawVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, IEnumerable<uint> values)
         {
-            WriteVector(serviceID, parameterID, bitSize, parameterType, ProgramSlot.Running, values.ToList());
+            WriteVector(serviceId, parameterId, bitSize, parameterType, ProgramSlot.Running, values.ToList());
         }
 
-        public void WriteRawVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<uint> values)
+        public void WriteRawVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, IEnumerable<uint> values)
         {
-            WriteVector(serviceID, parameterID, bitSize, parameterType, (ProgramSlot)program, values.ToList());
+            WriteVector(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, values.ToList());
         }
 
-        private void WriteVector(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, List<uint> values)
+        private void WriteVector(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, ProgramSlot programSlot, List<uint> values)
         {
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
             {
@@ -308,13 +308,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceID);
+            var serviceBuilder = slotBuilder.WithService(serviceId);
             switch (parameterType)
             {
                 case FapiParameterType.ClientInput:
                 case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithSetClientInput(parameterID)
+                        .WithSetClientInput(parameterId)
                         .WithValues(values, bitSize).Done();
                     break;
             
@@ -323,52 +323,52 @@ namespace FapiAccessLayer
             }    
         }
 
-        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, Step step)
+        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, Step step)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running, (uint)step.ID);
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running, (uint)step.ID);
         }
 
-        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, int program, Step step)
+        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, int program, Step step)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)program, (uint)step.ID);
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)program, (uint)step.ID);
         }
 
-        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, double value)
+        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, double value)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, int program, double value)
+        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, int program, double value)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)program, format.ConvertDoubleToRawValue(value));
         }
 
-        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
+        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, double value)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, format, formula.ApplyFormula(value));
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, format, formula.ApplyFormula(value));
         }
 
-        public void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
+        public void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, FormatParameter format, FormulaParameter formula, int program, double value)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, format, program, formula.ApplyFormula(value));
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, format, program, formula.ApplyFormula(value));
         }
 
-        public void WriteRawVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, uint value)
+        public void WriteRawVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, uint value)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, ProgramSlot.Running, value);
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, ProgramSlot.Running, value);
         }
 
-        public void WriteRawVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, int program, uint value)
+        public void WriteRawVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, int program, uint value)
         {
-            WriteVectorElement(serviceID, parameterID, bitSize, vectorID, numberOfVectorElements, parameterType, (ProgramSlot)program, value);
+            WriteVectorElement(serviceId, parameterId, bitSize, vectorId, numberOfVectorElements, parameterType, (ProgramSlot)program, value);
         }
 
-        private void WriteVectorElement(uint serviceID, uint parameterID, uint bitSize, uint vectorID, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
+        private void WriteVectorElement(uint serviceId, uint parameterId, uint bitSize, uint vectorId, uint numberOfVectorElements, FapiParameterType parameterType, ProgramSlot programSlot, uint value)
         {
             // Same bound as for reads.
-            if(vectorID >= numberOfVectorElements)
+            if(vectorId >= numberOfVectorElements)
             {
-                throw new ArgumentOutOfRangeException(nameof(vectorID), $"Parsed vectorID {vectorID} is out of range for {numberOfVectorElements} VectorElements");
+                throw new ArgumentOutOfRangeException(nameof(vectorId), $"Parsed vectorID {vectorId} is out of range for {numberOfVectorElements} VectorElements");
             }
 
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
@@ -377,13 +377,13 @@ namespace FapiAccessLayer
                 _usedProgramSlots.Add(programSlot, slotBuilder);
             }
 
-            var serviceBuilder = slotBuilder.WithService(serviceID);
+            var serviceBuilder = slotBuilder.WithService(serviceId);
             switch (parameterType)
             {
                 case FapiParameterType.ClientInput:
                 case FapiParameterType.ProductInput:
                     serviceBuilder
-                        .WithSetClientInput(parameterID, vectorID)
+                        .WithSetClientInput(parameterId, vectorId)
                         .WithValue(value, bitSize).Done();
                     break;
             
@@ -395,7 +395,7 @@ namespace FapiAccessLayer
         /// <summary>
         /// Commands always go to the Running slot, whatever slot other entries use.
         /// </summary>
-        public void SendCommand(uint serviceID, uint commandID, FapiCommandParameters commandParameters)
+        public void SendCommand(uint serviceId, uint commandId, FapiCommandParameters commandParameters)
         {
             var programSlot = ProgramSlot.Running;
             if (!_usedProgramSlots.TryGetValue(programSlot, out var slotBuilder))
@@ -405,8 +405,8 @@ namespace FapiAccessLayer
             }
 
             var commandBuilder = slotBuilder
-                .WithService(serviceID)
-                .WithCommand(commandID);
+                .WithService(serviceId)
+                .WithCommand(commandId);
 
             // Commands with no arguments take a separate builder path instead of an empty
             // parameter array.

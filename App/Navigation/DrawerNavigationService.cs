@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using DRALADEX.Navigation.MVVM;
 using DRALADEX.Navigation.Services;
 using Xamarin.Forms;
@@ -6,37 +5,36 @@ using Xamarin.Forms;
 namespace HearingApp.Navigation
 {
     /// <summary>
-    /// The drawer's view-model navigation: keeps the navigation in use and the view models shown,
-    /// and shows popup entries modally over it.
+    /// The drawer's view-model navigation: keeps the navigation in use and shows popup entries
+    /// modally over it.
     /// </summary>
     public class DrawerNavigationService : INavigationService<PropertyChangedHandlerBase>, IPlatformNavigationProvider
     {
         private readonly IFormsPageCache _formsPageCache;
+        private NavigationPage _currentNavigation;
 
         public DrawerNavigationService(IFormsPageCache formsPageCache)
         {
             _formsPageCache = formsPageCache;
         }
 
-        public NavigationPage CurrentNavigation { get; private set; }
-
-        public List<PropertyChangedHandlerBase> NavigationStack { get; } = new List<PropertyChangedHandlerBase>();
-
         public void SetCurrentNavigation(NavigationPage navigationPage)
         {
-            CurrentNavigation = navigationPage;
+            _currentNavigation = navigationPage;
         }
 
         public void NavigateModal(PropertyChangedHandlerBase viewModel)
         {
-            NavigationStack.Add(viewModel);
-            var navigation = CurrentNavigation?.Navigation ?? Application.Current.MainPage.Navigation;
+            var navigation = _currentNavigation?.Navigation ?? Application.Current.MainPage.Navigation;
             navigation.PushModalAsync(_formsPageCache.GetPageForViewModel(viewModel));
         }
 
+        /// <summary>
+        /// The shown entry's NavigationPage keeps the page stack; nothing in the app navigates by
+        /// view model, so there is no view-model stack to keep.
+        /// </summary>
         public void AddToNavigationStack(PropertyChangedHandlerBase viewModel)
         {
-            NavigationStack.Add(viewModel);
         }
     }
 }

@@ -1,4 +1,5 @@
 using DRALADEX.Navigation.Contracts;
+using SELLATIX.Apps.Component.PairingIdSync.ViewModel;
 using Xamarin.Forms;
 
 namespace HearingApp.Navigation
@@ -8,13 +9,7 @@ namespace HearingApp.Navigation
     /// </summary>
     public class ViewIdentifier : IViewIdentifier
     {
-        private static readonly string[] EasyFitViewModels =
-        {
-            "SELLATIX.Apps.Component.PairingIdSync.ViewModel.EasyFitIntroductionPageViewModel",
-            "SELLATIX.Apps.Component.PairingIdSync.ViewModel.HiSetupViewModel",
-        };
-
         public bool IsEasyFitPage(Page page) =>
-            System.Array.IndexOf(EasyFitViewModels, page?.BindingContext?.GetType().FullName) >= 0;
+            page?.BindingContext is EasyFitIntroductionPageViewModel || page?.BindingContext is HiSetupViewModel;
     }
 }

@@ -10,20 +10,13 @@ namespace Component.Contracts.Models
     {
         public ConfigurationKey(string serviceName, string configName, T defaultValue = default)
         {
-            ServiceName = serviceName;
-            ConfigName = configName;
+            Name = serviceName + "/" + configName;
             DefaultValue = defaultValue;
         }
 
-        public string ServiceName { get; }
-
-        public string ConfigName { get; }
+        public string Name { get; }
 
         public T DefaultValue { get; }
-
-        public string Name => ServiceName + "/" + ConfigName;
-
-        public override string ToString() => Name;
     }
 
     public class ConfigurationChangedEventArgs : EventArgs

@@ -36,16 +36,8 @@ namespace Component.HearingAidConnection.Abstractions
         public WSA.Foundation.Bluetooth.Abstractions.IHearingSystem NewHearingSystem { get; }
     }
 
+    /// <summary>Only forwarded by the remote control; nobody reads its systems.</summary>
     public class ArcHearingSystemChangedEventArgs : EventArgs
     {
-        public ArcHearingSystemChangedEventArgs(WSA.Foundation.Acoustic.Abstractions.IHearingSystem oldHearingSystem, WSA.Foundation.Acoustic.Abstractions.IHearingSystem newHearingSystem)
-        {
-            OldHearingSystem = oldHearingSystem;
-            NewHearingSystem = newHearingSystem;
-        }
-
-        public WSA.Foundation.Acoustic.Abstractions.IHearingSystem OldHearingSystem { get; }
-
-        public WSA.Foundation.Acoustic.Abstractions.IHearingSystem NewHearingSystem { get; }
     }
 }

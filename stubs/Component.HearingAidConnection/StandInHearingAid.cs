@@ -202,16 +202,10 @@ namespace Component.HearingAidConnection.StandIn
 
             protected AidSideState SideState(Side side) => Aid.State.Sides[side];
 
-            /// <summary>Both, or the one side; a side the aid doesn't have takes nothing.</summary>
+            /// <summary>Both sides, or the one side.</summary>
             protected Task<bool> Write(TValue value, ReceiverSide receiverSide)
             {
-                var sides = receiverSide == ReceiverSide.Both ? Aid.Sides : new[] { receiverSide.ToSide() };
-                if (!sides.All(Aid.HasSide))
-                {
-                    return Task.FromResult(false);
-                }
-
-                foreach (var side in sides)
+                foreach (var side in receiverSide == ReceiverSide.Both ? Aid.Sides : new[] { receiverSide.ToSide() })
                 {
                     Set(side, value);
                 }

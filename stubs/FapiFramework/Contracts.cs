@@ -5,11 +5,10 @@ using System.Collections.Generic;
 
 namespace DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts
 {
-    /// <summary>Program slot of a request: a program number (0, 1, ...) or one of the two special slots.</summary>
+    /// <summary>Program slot of a request: a program number (0, 1, ...) or the running program.</summary>
     public enum ProgramSlot
     {
-        Running = -1,
-        None = -2
+        Running = -1
     }
 
     /// <summary>How the device treats the writes of a slot when the slot is closed.</summary>

@@ -16,26 +16,20 @@ namespace DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework
         public const int UnknownParameter = 2;
 
         private readonly Dictionary<(ProgramSlot, uint, uint, bool), uint[]> _active = new Dictionary<(ProgramSlot, uint, uint, bool), uint[]>();
-        private readonly Dictionary<(ProgramSlot, uint, uint, bool), uint[]> _stored = new Dictionary<(ProgramSlot, uint, uint, bool), uint[]>();
         private readonly Dictionary<(FapiRequestMode, uint, uint), int> _errorCodes = new Dictionary<(FapiRequestMode, uint, uint), int>();
         private readonly Dictionary<(uint, uint), System.Action<uint[]>> _commandActions = new Dictionary<(uint, uint), System.Action<uint[]>>();
 
         /// <summary>Commands run so far: service, command and argument values.</summary>
         public List<(uint Service, uint Command, uint[] Arguments)> ExecutedCommands { get; } = new List<(uint, uint, uint[])>();
 
-        /// <summary>Sets a scalar (one value) or a vector, active and stored; output selects the read-only outputs.</summary>
+        /// <summary>Sets a scalar (one value) or a vector; output selects the read-only outputs.</summary>
         public void SetValues(uint service, uint parameter, IEnumerable<uint> values, ProgramSlot slot = ProgramSlot.Running, bool output = false)
         {
             _active[(slot, service, parameter, output)] = values.ToArray();
-            _stored[(slot, service, parameter, output)] = values.ToArray();
         }
 
         public void SetValue(uint service, uint parameter, uint value, ProgramSlot slot = ProgramSlot.Running, bool output = false) =>
             SetValues(service, parameter, new[] { value }, slot, output);
-
-        /// <summary>The value the device has stored (not only activated) for a client input.</summary>
-        public IReadOnlyList<uint> GetStoredValues(uint service, uint parameter, ProgramSlot slot = ProgramSlot.Running) =>
-            _stored.TryGetValue((slot, service, parameter, false), out var values) ? values : null;
 
         /// <summary>Makes every entry of this mode and id answer with the error code (0 clears it).</summary>
         public void SetErrorCode(FapiRequestMode mode, uint service, uint identifier, int errorCode) =>
@@ -84,7 +78,6 @@ namespace DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework
                     {
                         var written = entry.Value is FapiVectorValue vector ? vector.Values.ToArray() : new[] { ((FapiScalarValue)entry.Value).Value };
                         if (workmode != Workmode.Store) Write(_active, key, element, written);
-                        if (workmode != Workmode.Activate) Write(_stored, key, element, written);
                     }
                     return new FapiRequestData(id, entry.Value, entry.BitSize, errorCode);
 

@@ -20,7 +20,7 @@ namespace PhoneHost
         public BackendHandler Backend { get; } = new BackendHandler();
 
         /// <summary>The phone's sign-in (the accounts signed in on it).</summary>
-        public SignInService SignInService => _signInService ?? (_signInService = new SignInService(Backend, () => Settings["signin"], Output));
+        private SignInService SignInService => _signInService ?? (_signInService = new SignInService(Backend, () => Settings["signin"], Output));
 
         partial void AddSignInPhoneServices(IServiceCollection services)
         {

@@ -14,7 +14,7 @@ namespace PhoneHost
         private readonly List<Touchable> _touchables = new List<Touchable>();
         private Page _shownPage;
 
-        public const string Help = "tap N|text, type N text, slide N value, link URL, aid ..., menu, back, online, offline, restart, quit";
+        public const string Help = "tap N|text, slide N value, link URL, aid ..., menu, back, online, offline, restart, quit";
 
         /// <summary>The page the user sees: the top popup, else the current page inside the shell.</summary>
         public Page ShownPage
@@ -62,7 +62,6 @@ namespace PhoneHost
                 case "tap":
                     answer = Touch(argument, null);
                     break;
-                case "type":
                 case "slide":
                     var parts = argument.Split(' ', 2);
                     answer = Touch(parts[0], parts.Length > 1 ? parts[1] : string.Empty);
@@ -102,7 +101,7 @@ namespace PhoneHost
             return answer;
         }
 
-        /// <summary>Touches the numbered or named thing on the screen, with a value for entries and sliders.</summary>
+        /// <summary>Touches the numbered or named thing on the screen, with a value for sliders and drawings.</summary>
         public string Touch(string target, string value)
         {
             Screen();
@@ -209,10 +208,10 @@ namespace PhoneHost
                 AddTouchable(text, active, item.Text ?? item.IconImageSource?.ToString(), "(toolbar)", _ => ((IMenuItemController)item).Activate());
             }
 
-            Show(page, text, active, 0);
+            Show(page, text, active);
         }
 
-        private void Show(Element element, StringBuilder text, bool active, int depth)
+        private void Show(Element element, StringBuilder text, bool active)
         {
             if (element is VisualElement visual && !visual.IsVisible)
             {
@@ -226,13 +225,6 @@ namespace PhoneHost
                 case Button button:
                     AddTouchable(text, active && button.IsEnabled, button.Text, button.IsEnabled ? "(button)" : "(button, off)", _ => button.SendClicked());
                     return;
-                case Entry entry:
-                    AddTouchable(text, active, entry.Placeholder ?? "entry", "(entry) " + entry.Text, value =>
-                    {
-                        entry.Text = value;
-                        entry.SendCompleted();
-                    });
-                    return;
                 case Slider slider:
                     AddTouchable(text, active, slider.AutomationId ?? "slider", string.Format(CultureInfo.InvariantCulture, "(slider {0} of {1}..{2})", slider.Value, slider.Minimum, slider.Maximum), value =>
                     {
@@ -240,9 +232,6 @@ namespace PhoneHost
                         slider.Value = double.Parse(value, CultureInfo.InvariantCulture);
                         ((ISliderController)slider).SendDragCompleted();
                     });
-                    return;
-                case Switch toggle:
-                    AddTouchable(text, active, toggle.AutomationId ?? "switch", toggle.IsToggled ? "(switch on)" : "(switch off)", _ => toggle.IsToggled = !toggle.IsToggled);
                     return;
                 case Label label:
                     ShowLabel(label, text, active, tap);
@@ -292,7 +281,7 @@ namespace PhoneHost
 
             foreach (var child in ((IElementController)element).LogicalChildren)
             {
-                Show(child, text, active, depth + 1);
+                Show(child, text, active);
             }
         }
 

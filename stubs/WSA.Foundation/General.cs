@@ -6,10 +6,6 @@ namespace WSA.Foundation.General
     /// <summary>The base of the device layer's exceptions.</summary>
     public class AppBaseException : Exception
     {
-        public AppBaseException(string message)
-            : base(message)
-        {
-        }
     }
 }
 
@@ -18,9 +14,5 @@ namespace WSA.Foundation.Audio.Abstractions.Exception
     /// <summary>A write the aid refused because a tone is playing.</summary>
     public class ToneStatusException : General.AppBaseException
     {
-        public ToneStatusException(string message)
-            : base(message)
-        {
-        }
     }
 }

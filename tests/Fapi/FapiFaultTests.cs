@@ -33,7 +33,7 @@ namespace Tests.Fapi
             var builder = new FapiRequestBuilder();
 
             var exception = Assert.Throws<ArgumentOutOfRangeException>(() => builder.ReadVectorElement(1, 13, 8, 16, 16, FapiParameterType.ProductInput));
-            Assert.Equal("vectorID", exception.ParamName);
+            Assert.Equal("vectorId", exception.ParamName);
         }
 
         private static ReadOnlyNumberVectorParameterAccessor ReadTwoElements()

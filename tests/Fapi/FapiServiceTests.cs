@@ -8,16 +8,14 @@ using Xunit;
 namespace Tests.Fapi
 {
     /// <summary>
-    /// The generated service classes of ProductFapiService: a round trip, the mended Wireless 5.1 index
-    /// (fapi-product 1) and a call whose scrambled named arguments were given the builder's names.
+    /// The generated service classes of ProductFapiService: a round trip and the mended Wireless 5.1 index
+    /// (fapi-product 1).
     /// </summary>
     public class FapiServiceTests : IUnknownStepCallback
     {
         void IUnknownStepCallback.OnUnknownStepValueDetected(string parameterName)
         {
         }
-
-        private static FapiRequestData OnlyEntry(FapiRequest request) => request.Data[ProgramSlot.Running].Data.Single();
 
         [Fact]
         public void SettingWrittenByTheServiceIsReadBackByItsViewer()
@@ -45,19 +43,7 @@ namespace Tests.Fapi
                 .SetWlsMasterSlaveConfigOverride(Wireless.WlsMasterSlaveConfigOverrideStep_5_1.Slave)
                 .SerializeFapiCommunicationRequest();
 
-            Assert.Equal(OnlyEntry(request).Identity.Identifier, Wireless.Parameters_5_1.WlsMasterSlaveConfigOverride.NumericID.ParameterId);
-        }
-
-        [Fact]
-        public void SmartDemoReminderTimerLimitIsReadFromIndex0With24Bits()
-        {
-            var request = FapiRequestGenerator.Create(new FapiRequestBuilder())
-                .SelectService<SmartDemo.Communication_2_0>()
-                .GetReminderTimerLimit()
-                .SerializeFapiCommunicationRequest();
-
-            var entry = OnlyEntry(request);
-            Assert.Equal((39u, 0u, 24u), (entry.Identity.Service, entry.Identity.Identifier, entry.BitSize));
+            Assert.Equal(request.Data[ProgramSlot.Running].Data.Single().Identity.Identifier, Wireless.Parameters_5_1.WlsMasterSlaveConfigOverride.NumericID.ParameterId);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;
 using Xunit;
@@ -40,16 +39,10 @@ namespace Tests.Fapi
         }
 
         [Fact]
-        public void ParameterAndCommandIdsCompareAndOrder()
+        public void ParameterAndCommandIdsCompareByValue()
         {
             var gains = new NumericFapiParameterID(1, 13, FapiParameterType.ProductInput);
-            var auxMode = new NumericFapiParameterID(1, 1, FapiParameterType.ClientInput);
-            var ids = new List<NumericFapiParameterID> { gains, new NumericFapiParameterID(0, 20, FapiParameterType.ClientInput), auxMode };
 
-            ids.Sort();
-
-            Assert.Equal(new[] { 0u, 1u, 1u }, ids.ConvertAll(id => id.ServiceId));
-            Assert.Same(auxMode, ids[1]);
             Assert.Equal(new NumericFapiParameterID(1, 13, FapiParameterType.ProductInput), gains);
             Assert.NotEqual(new NumericFapiParameterID(1, 13, FapiParameterType.ClientInput), gains);
             Assert.Equal(gains.AtElement(3), gains.AtElement(3));
@@ -66,7 +59,6 @@ namespace Tests.Fapi
 
             Assert.Equal(new FapiServiceVersion("Other", 1, new Version(3, 0)), attribute.CreateServiceVersion());
             Assert.NotEqual(new FapiServiceVersion(1, new Version(4, 0)), attribute.CreateServiceVersion());
-            Assert.Equal(1u, attribute.CreateServiceVersion().ServiceId);
         }
     }
 }

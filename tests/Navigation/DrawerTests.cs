@@ -179,7 +179,7 @@ namespace Tests.Navigation
 
         private static MasterPageItem Item(TestPhone phone, string title, PropertyChangedHandlerBase viewModel = null)
         {
-            viewModel = viewModel ?? new DrawerEntryViewModel(phone.Get<IFormsPageCache>());
+            viewModel = viewModel ?? new DrawerEntryViewModel();
             phone.Get<FormsPageCache>().Add(viewModel, () => new ContentPage());
             return new MasterPageItemBuilder().WithTitle(title).WithViewModel(viewModel).Build();
         }

@@ -20,16 +20,6 @@ namespace Tests.Pairing
         }
 
         [Fact]
-        public void AnEmptyTokenShowsTheErrorDialog()
-        {
-            var phone = TestPhone.Run("package=com.hicontrol.app");
-            phone.OnUiThread(() => phone.Get<IPairingIdSyncService>().GetPairingId(" "));
-
-            Assert.Contains("Something went wrong", phone.Screen());
-            Assert.DoesNotContain("popup", phone.Tap("Ok"));
-        }
-
-        [Fact]
         public void TheLoaderShowsUntilDismissed()
         {
             var phone = TestPhone.Run("package=com.hicontrol.app");

@@ -54,6 +54,16 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
+        public void TheHelpLinkClosesThePopupAndOpensTheLoudnessAdjustment()
+        {
+            var phone = OnRemoteControl();
+            phone.Tap("Help");
+            var screen = phone.Tap("Adjust loudness");
+            Assert.DoesNotContain("--- popup ---", screen);
+            Assert.Contains("== Adjust loudness ==", screen);
+        }
+
+        [Fact]
         public void TheVolumeSliderShowsWritesAndStoresTheAidsVolumeAndFollowsTheAid()
         {
             var phone = OnRemoteControl();

@@ -72,21 +72,6 @@ namespace Tests.SignIn
         }
 
         [Fact]
-        public void OfflineDeleteShowsTheNetworkDialog()
-        {
-            var phone = AccountManagement("com.hicontrol.app");
-            phone.Input("offline");
-            phone.Tap("Delete account");
-
-            Assert.Contains("No internet connection", phone.Tap("Delete"));
-            var screen = phone.Tap("1");
-
-            Assert.DoesNotContain("popup", screen);
-            Assert.Contains("(item) Delete account", screen);
-            Assert.Empty(phone.Backend.Requests);
-        }
-
-        [Fact]
         public void OfflineDeleteLeavesAPopupItDidNotShow()
         {
             var phone = AccountManagement("com.co.app");

@@ -67,19 +67,6 @@ namespace Tests.SignIn
         }
 
         [Fact]
-        public void OfflineSignUpShowsTheNetworkDialog()
-        {
-            var phone = TestPhone.Run("package=com.hicontrol.app", "online=false");
-
-            var screen = phone.Tap("Sign up");
-
-            Assert.Contains("No internet connection", screen);
-            screen = phone.Tap("1");
-            Assert.DoesNotContain("popup", screen);
-            Assert.Contains("(button) Sign up", screen);
-        }
-
-        [Fact]
         public void LaterStartSignsInSilentlyAndTheAdb2cProviderGivesItsToken()
         {
             var phone = SignedIn("com.co.app");

@@ -9,7 +9,6 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Views
     public class EasyFitIntroductionView : ContentPage
     {
         private readonly EasyFitIntroductionPageViewModel _viewModel;
-        private readonly Button _nextButton = new Button();
 
         public EasyFitIntroductionView(EasyFitIntroductionPageViewModel viewModel)
         {
@@ -17,21 +16,14 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Views
             this.SetBinding(TitleProperty, nameof(EasyFitIntroductionPageViewModel.Title));
             var description = new Label();
             description.SetBinding(Label.TextProperty, nameof(EasyFitIntroductionPageViewModel.Description));
-            _nextButton.SetBinding(Button.TextProperty, nameof(EasyFitIntroductionPageViewModel.ButtonText));
-            _nextButton.SetBinding(Button.CommandProperty, nameof(EasyFitIntroductionPageViewModel.NextCommand));
+            var nextButton = new Button();
+            nextButton.SetBinding(Button.TextProperty, nameof(EasyFitIntroductionPageViewModel.ButtonText));
+            nextButton.SetBinding(Button.CommandProperty, nameof(EasyFitIntroductionPageViewModel.NextCommand));
+            nextButton.SetBinding(IsEnabledProperty, nameof(EasyFitIntroductionPageViewModel.CanExecute));
             var backButton = new Button { Text = "Back" };
             backButton.SetBinding(Button.CommandProperty, nameof(EasyFitIntroductionPageViewModel.BackCommand));
             backButton.SetBinding(IsVisibleProperty, nameof(EasyFitIntroductionPageViewModel.IsBackButtonVisible));
-            Content = new StackLayout { Children = { description, _nextButton, backButton } };
-
-            // NextCommand is built anew on each read with the current CanExecute, so it is read again when that changes.
-            viewModel.PropertyChanged += (sender, e) =>
-            {
-                if (e.PropertyName == nameof(EasyFitIntroductionPageViewModel.CanExecute))
-                {
-                    _nextButton.SetBinding(Button.CommandProperty, nameof(EasyFitIntroductionPageViewModel.NextCommand));
-                }
-            };
+            Content = new StackLayout { Children = { description, nextButton, backButton } };
         }
 
         protected override void OnAppearing()

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using AsyncAwaitBestPractices;
 using AsyncAwaitBestPractices.MVVM;
 using Component.Branding.Enums;
-using Component.Branding.Forms.Extensions;
 using Component.Branding.Services;
 using Component.Contracts;
 using Component.Contracts.Models;
@@ -228,7 +227,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             _homeModel.SoundBalanceTabLabelTextColor = false;
             _homeModel.DirectionalHearingTabLabelTextColor = false;
 
-            var overlayContentColor = (await _brandService.GetColor(ColorName.OverlayContent.ToString())).ToFormsColor();
+            var overlayContentColor = await _brandService.GetColor(ColorName.OverlayContent.ToString());
             _homeModel.ControlTabImageTintColor = overlayContentColor;
             _homeModel.SoundBalanceTabImageTintColor = overlayContentColor;
             _homeModel.DirectionalHearingTabImageTintColor = overlayContentColor;
@@ -242,7 +241,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         private async Task ActivateSourceImageAsync()
         {
             await SetDefaultTabStateAsync();
-            var overlayActiveColor = (await _brandService.GetColor(ColorName.OverlayActive.ToString())).ToFormsColor();
+            var overlayActiveColor = await _brandService.GetColor(ColorName.OverlayActive.ToString());
             switch (_homeModel.TabContent.SelectedTab)
             {
                 case Tab.SoundBalance:

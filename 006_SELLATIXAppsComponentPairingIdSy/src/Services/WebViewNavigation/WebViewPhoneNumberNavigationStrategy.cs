@@ -41,8 +41,6 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services.WebViewNavigation
             }
             catch (ArgumentNullException e)
             {
-                // Only these two exception types are caught. Any other error reaches the caller,
-                // unlike the other strategies.
                 _logger.LogError(e, "Phone number was null or white space.");
             }
             catch (FeatureNotSupportedException e)
@@ -51,6 +49,11 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services.WebViewNavigation
                 await _errorDialogService.ShowErrorDialog(
                     _localizationService.GetLocalizedString("VibeSetupWebViewIntegration_PhoneDialerNotSupportedOnDevice_AlertTitle"),
                     _localizationService.GetLocalizedString("VibeSetupWebViewIntegration_PhoneDialerNotSupportedOnDevice_AlertMessage"));
+            }
+            catch (Exception e)
+            {
+                // Any other error is only logged, as in the other strategies.
+                _logger.LogError(e, "unknown error occurred while opening the phone dialer");
             }
         }
     }

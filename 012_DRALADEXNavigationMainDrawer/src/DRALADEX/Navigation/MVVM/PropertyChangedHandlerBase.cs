@@ -1,34 +1,21 @@
-using System.Collections.Generic;
-using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 namespace DRALADEX.Navigation.MVVM
 {
     /// <summary>
-    /// Base of the navigation view models: raises PropertyChanged when a value really changes.
+    /// Base of the navigation view models: the branding component's change notification under
+    /// the names these view models call.
     /// </summary>
-    public abstract class PropertyChangedHandlerBase : INotifyPropertyChanged
+    public abstract class PropertyChangedHandlerBase : global::Component.Branding.ViewModels.BaseViewModel
     {
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        /// <summary>
-        /// Stores the value and notifies; returns false, and raises nothing, when it is unchanged.
-        /// </summary>
-        protected bool SetValue<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        protected bool SetValue<T>(ref T field, T value, [CallerMemberName] string propertyName = "")
         {
-            if (EqualityComparer<T>.Default.Equals(field, value))
-            {
-                return false;
-            }
-
-            field = value;
-            NotifyPropertyChange(propertyName);
-            return true;
+            return SetProperty(ref field, value, propertyName);
         }
 
-        protected void NotifyPropertyChange([CallerMemberName] string propertyName = null)
+        protected void NotifyPropertyChange([CallerMemberName] string propertyName = "")
         {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            OnPropertyChanged(propertyName);
         }
     }
 }

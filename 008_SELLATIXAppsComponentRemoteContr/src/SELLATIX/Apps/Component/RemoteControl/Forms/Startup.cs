@@ -23,7 +23,6 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms
             services.AddTransient<IPopupNavigationService, PopupNavigationService>();
 
             //Register all views with the service collection
-            services.AddTransient<HomeView>();
             services.AddTransient<VolumeView>();
             services.AddTransient<CrosBiCrosView>();
             services.AddTransient<SoundBalanceView>();
@@ -46,7 +45,6 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms
             // Views are reached by these exact strings. If IViewRepository is unregistered,
             // GetService returns null and Register throws.
             var viewRepository = serviceProvider.GetService<IViewRepository>();
-            viewRepository.Register<HomeView>("HomeView");
             viewRepository.Register<VolumeView>("VolumeView");
             viewRepository.Register<SoundBalanceView>("SoundBalanceViewPath");
             viewRepository.Register<DirectionalHearingView>("DirectionalHearingView");
