@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using DRALADEX.Navigation.MainDrawer;
 using HearingApp.Services;
@@ -6,6 +7,7 @@ using Microsoft.Extensions.DependencyInjection;
 using SELLATIX.Apps.Component.ADB2CAuthorization;
 using SELLATIX.Apps.Component.ADB2CAuthorization.Forms;
 using SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Services;
+using SELLATIX.Apps.Component.ADB2CAuthorization.Forms.View;
 using SELLATIX.Apps.Component.ADB2CAuthorization.Service;
 using Xamarin.Forms;
 using SignInStartup = SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Startup;
@@ -33,8 +35,8 @@ namespace HearingApp
         /// </summary>
         private async Task StartSignIn()
         {
-            // A dialog of the silent sign-in (offline, error) shows over the still empty window.
-            MainPage = MainPage ?? new ContentPage();
+            // Each start begins on an empty window; a dialog of the silent sign-in (offline, error) shows over it.
+            MainPage = new ContentPage();
             var introductionShown = false;
             await Services.GetRequiredService<IAuthorizationService>().GetAccessToken(Services.GetRequiredService<IUIContextProvider>(), () =>
             {
@@ -47,11 +49,31 @@ namespace HearingApp
             }
         }
 
-        /// <summary>The drawer's Account entry: opens account management (logout, delete account) over the shown page.</summary>
+        /// <summary>
+        /// The drawer's Account entry: opens account management (logout, delete account) over the shown page, unless it
+        /// is shown already; another entry takes it off again. After a logout or delete the app starts over at sign-in.
+        /// </summary>
         private MasterPageItem AccountEntry()
         {
             var entry = Entry("Menu_Account", null);
-            entry.PerformCustomNavigation = async () => await Services.GetRequiredService<IAccountManagementService>().ManageUserAccount();
+            entry.PerformCustomNavigation = async () =>
+            {
+                var shown = ((FlyoutPage)MainPage).Detail.Navigation;
+                if (shown.NavigationStack.Last() is AccountManagementPage)
+                {
+                    return;
+                }
+
+                await Services.GetRequiredService<IAccountManagementService>().ManageUserAccount(async result => await StartSignIn());
+                var accountPage = shown.NavigationStack.Last();
+                ((MainDrawerPageViewModel)MainPage.BindingContext).MasterPageViewModel.SelectedMasterPageItemChanged += (sender, item) =>
+                {
+                    if (item != entry && shown.NavigationStack.Contains(accountPage))
+                    {
+                        shown.RemovePage(accountPage);
+                    }
+                };
+            };
             return entry;
         }
     }

@@ -23,20 +23,44 @@ namespace Tests.SignIn
         private static void Select(TestPhone phone, AccountManagementViewModel viewModel, AccountManagementAction action) =>
             phone.OnUiThread(() => viewModel.OnSelectionChanged.Execute(new AccountManagementItem { AccountManagementActionType = action }));
 
-        [Fact]
-        public void TheDrawersAccountEntryShowsTheActionsTheBrandAllows()
+        private static TestPhone DrawerAccount(string package)
         {
-            var phone = TestPhone.Run("package=com.co.app");
+            var phone = TestPhone.Run("package=" + package);
             phone.SetConfig(SELLATIX.Apps.Component.Self_Fitting_Compliance.ConfigurationKeys.IsComplianceDone, true);
             phone.SetConfig(SELLATIX.Apps.Component.PairingIdSync.ConfigurationKeys.IsWebConfigurationSuccess, true);
             phone.Tap("Sign up");
             phone.Tap("menu");
+            phone.Tap("Account");
+            return phone;
+        }
 
-            var screen = phone.Tap("Account");
+        [Fact]
+        public void TheDrawersAccountEntryShowsTheActionsTheBrandAllows()
+        {
+            var phone = DrawerAccount("com.co.app");
+
+            var screen = phone.Screen();
 
             Assert.Contains("== Account ==", screen);
             Assert.Contains("(item) Delete account", screen);
             Assert.DoesNotContain("Logout", screen);
+        }
+
+        [Fact]
+        public void AccountOpensOnceAndAnotherEntryShowsItsOwnPage()
+        {
+            var phone = DrawerAccount("com.co.app");
+            phone.Tap("menu");
+            phone.Tap("Account");
+
+            phone.Input("back");
+
+            Assert.Contains("== Remote control ==", phone.Screen());
+
+            phone.Tap("menu");
+            phone.Tap("Account");
+            phone.Tap("menu");
+            Assert.Contains("== Remote control ==", phone.Tap("Remote control"));
         }
 
         [Fact]
@@ -55,9 +79,9 @@ namespace Tests.SignIn
         }
 
         [Fact]
-        public void DeleteAsksCallsTheDeleteEndpointWithTheTokenAndSignsOut()
+        public void DeleteAsksCallsTheDeleteEndpointWithTheTokenSignsOutAndStartsOver()
         {
-            var phone = AccountManagement("com.co.app");
+            var phone = DrawerAccount("com.co.app");
             var account = phone.Backend.FindAccount(phone.Config(ConfigurationKeys.Adb2CUserAccountId));
 
             Assert.Contains("Your account and its data will be deleted.", phone.Tap("Delete account"));
@@ -69,6 +93,9 @@ namespace Tests.SignIn
             Assert.True(account.IsDeleted);
             Assert.Null(phone.Config(ConfigurationKeys.Adb2CUserAccountId));
             Assert.Contains(((DataTrackingService)phone.Get<IDataTrackingService>()).Events, e => e.Name == "UserAccountDeletion");
+            Assert.Contains("[1] (button) Sign up", phone.Screen());
+            phone.Restart();
+            Assert.Contains("[1] (button) Sign up", phone.Screen());
         }
 
         [Fact]
