@@ -101,21 +101,60 @@ namespace HearingApp
         /// <summary>After a fitting: the pairing id the web app gave goes to the portal, the aid may need a restart.</summary>
         private async Task OnFittingDone(bool isSuccess)
         {
+            if (await StartOverIfAccountDeleted())
+            {
+                return;
+            }
+
             if (isSuccess)
             {
                 var configurationService = Services.GetRequiredService<IConfigurationService>();
                 await configurationService.SetConfiguration(ConsumedConfigurationKeys.IsHiRenamed, Services.GetService<IHearingSystemInfo>()?.IsRenamed == true);
-                var pairingId = await configurationService.GetConfiguration(ConfigurationKeys.PairingId);
-                if (pairingId?.IsValid() == true)
-                {
-                    await Services.GetRequiredService<IPairingIdSyncService>().SendPairingId(
-                        pairingId, await configurationService.GetConfiguration(ConfigurationKeys.AccessToken), true);
-                }
-
+                await SendPairingId();
                 await Services.GetRequiredService<IFirstFitService>().ShowRestartHiPromptAsync();
             }
 
             ShowMainScreen();
+        }
+
+        private async Task SendPairingId()
+        {
+            var configurationService = Services.GetRequiredService<IConfigurationService>();
+            var pairingId = await configurationService.GetConfiguration(ConfigurationKeys.PairingId);
+            if (pairingId?.IsValid() == true)
+            {
+                await Services.GetRequiredService<IPairingIdSyncService>().SendPairingId(
+                    pairingId, await configurationService.GetConfiguration(ConfigurationKeys.AccessToken), true);
+            }
+        }
+
+        /// <summary>The web app ended a flow because the account is deleted: the account is signed out and sign-in starts over.</summary>
+        private async Task<bool> StartOverIfAccountDeleted()
+        {
+            if (!await Services.GetRequiredService<IConfigurationService>().GetConfiguration(ConfigurationKeys.IsAccountDeleted))
+            {
+                return false;
+            }
+
+            await Services.GetRequiredService<ILogOutService>().Logout();
+            await StartSignIn();
+            return true;
+        }
+
+        /// <summary>A flow started from the main screen ends on the page it was started from; a successful redo uploads its pairing id first.</summary>
+        private async Task OnMainScreenFlowDone(bool uploadPairingId)
+        {
+            if (await StartOverIfAccountDeleted())
+            {
+                return;
+            }
+
+            if (uploadPairingId)
+            {
+                await SendPairingId();
+            }
+
+            BackToMainScreen();
         }
 
         /// <summary>The drawer's Hearing aid setup entry: fine tuning, adjust loudness and redo fitting.</summary>
@@ -134,11 +173,11 @@ namespace HearingApp
 
         /// <summary>Fine tuning.</summary>
         internal Task StartFineTuning() =>
-            Services.GetRequiredService<IFirstFitService>().StartFineTuning(_ => BackToMainScreen(), BackToMainScreen, async () => await StartSignIn());
+            Services.GetRequiredService<IFirstFitService>().StartFineTuning(async _ => await OnMainScreenFlowDone(false), BackToMainScreen, async () => await StartSignIn());
 
         /// <summary>Adjust loudness; also the remote control's help link.</summary>
         internal Task StartAdjustLoudness() =>
-            Services.GetRequiredService<IFirstFitService>().StartAdjustLoudness(_ => BackToMainScreen(), BackToMainScreen, async () => await StartSignIn());
+            Services.GetRequiredService<IFirstFitService>().StartAdjustLoudness(async _ => await OnMainScreenFlowDone(false), BackToMainScreen, async () => await StartSignIn());
 
         /// <summary>Redo fitting; without device info on the phone (e.g. after a sign-out) the portal's is used.</summary>
         internal async Task StartRedoFitting()
@@ -149,7 +188,7 @@ namespace HearingApp
                 await configurationService.SetConfiguration(ConfigurationKeys.HIDeviceInfo, await Services.GetRequiredService<IPairingIdSyncService>().GetHiDeviceInfo(true));
             }
 
-            await Services.GetRequiredService<IFirstFitService>().StartRedoFitting(_ => BackToMainScreen(), BackToMainScreen, async () => await StartSignIn());
+            await Services.GetRequiredService<IFirstFitService>().StartRedoFitting(async isSuccess => await OnMainScreenFlowDone(isSuccess), BackToMainScreen, async () => await StartSignIn());
         }
 
         /// <summary>A flow started from the main screen ends on the page it was started from.</summary>

@@ -62,9 +62,9 @@ namespace Tests.Pairing
             Assert.Contains("Other", phone.Screen());
         }
 
-        /// <summary>F8: a deleted account ends the fitting as failed, not as success.</summary>
+        /// <summary>F8: a deleted account ends the fitting as failed, not as success; the app signs out and starts over at sign-in.</summary>
         [Fact]
-        public void ADeletedAccountEndsTheFittingAsFailed()
+        public void ADeletedAccountEndsTheFittingAsFailedAndStartsOverAtSignIn()
         {
             var phone = SetupTests.AtSetup("com.hicontrol.app");
             phone.Tap("Continue");
@@ -73,7 +73,9 @@ namespace Tests.Pairing
 
             Assert.False(phone.Config(ConfigurationKeys.IsWebConfigurationSuccess));
             Assert.True(phone.Config(ConfigurationKeys.IsAccountDeleted));
-            Assert.Contains("== Remote control ==", phone.Screen());
+            Assert.Contains("[1] (button) Sign up", phone.Screen());
+            phone.Restart();
+            Assert.Contains("[1] (button) Sign up", phone.Screen());
         }
     }
 }

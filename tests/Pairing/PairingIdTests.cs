@@ -57,6 +57,27 @@ namespace Tests.Pairing
         }
 
         [Fact]
+        public void ARedoFittingUploadsItsPairingIdAndALaterStartKeepsIt()
+        {
+            var phone = SetupTests.AtSetup("com.hicontrol.app");
+            phone.Tap("Continue");
+            SetupTests.Link(phone, "appexit:fitting/success/firstfitArc?leftArc=5&rightArc=5");
+            phone.Tap("menu");
+            phone.Tap("Hearing aid setup");
+            phone.Tap("Redo the fitting");
+            phone.Tap("Continue");
+
+            SetupTests.Link(phone, "appexit:fitting/success/redofitArc?leftArc=3&rightArc=4");
+            var token = SignIn.SignInTests.Token(phone, true);
+            PairingId portal = null;
+            phone.OnUiThread(async () => portal = await phone.Get<IPairingIdSyncService>().GetPairingId(token));
+            Assert.Equal((3, 4), (portal.Left, portal.Right));
+
+            phone.Restart();
+            Assert.Equal((3, 4), (phone.Config(ConfigurationKeys.PairingId).Left, phone.Config(ConfigurationKeys.PairingId).Right));
+        }
+
+        [Fact]
         public void DeviceInfoUploadedIsCachedAndReadBackFromThePortal()
         {
             var (phone, sync, _) = SignedIn();
