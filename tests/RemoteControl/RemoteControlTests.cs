@@ -50,6 +50,15 @@ namespace Tests.RemoteControl
             Assert.Contains("Move the slider towards *bass*", screen);
 
             Assert.DoesNotContain("--- popup ---", phone.Tap("ic_help_black.png"));
+            // The back button closes the popup too, and Help opens it again, on the home and on directional hearing.
+            phone.Tap("Help");
+            Assert.Null(phone.Input("back"));
+            Assert.Contains("--- popup ---", phone.Tap("Help"));
+            Assert.Null(phone.Input("back"));
+            phone.Tap("Directional hearing");
+            phone.Tap("Help");
+            Assert.Null(phone.Input("back"));
+            Assert.Contains("--- popup ---", phone.Tap("Help"));
             Assert.DoesNotContain("(button) Help", OnRemoteControl("package=com.hicontrol.app").Screen());
         }
 
@@ -61,6 +70,13 @@ namespace Tests.RemoteControl
             var screen = phone.Tap("Adjust loudness");
             Assert.DoesNotContain("--- popup ---", screen);
             Assert.Contains("== Adjust loudness ==", screen);
+
+            // Directional hearing's view model has no HelpLinkCommand, so its help shows no link.
+            phone = OnRemoteControl();
+            phone.Tap("Directional hearing");
+            screen = phone.Tap("Help");
+            Assert.Contains("--- popup ---", screen);
+            Assert.DoesNotContain("Adjust loudness", screen);
         }
 
         [Fact]

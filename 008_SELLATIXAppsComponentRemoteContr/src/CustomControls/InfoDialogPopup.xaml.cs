@@ -30,6 +30,11 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
             base.OnAppearing();
             // Overrides the XAML FontSize="Small" every time the popup appears.
             descriptionLabel.FontSize = FontSize;
+            // Only the home view model has HelpLinkCommand, so only its help shows the link.
+            if (!(BindingContext is HomeViewModel))
+            {
+                helpLink.IsVisible = false;
+            }
         }
 
         ///<inheritdoc/>
@@ -48,6 +53,14 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
             // True lets Rg.Plugins.Popup close the popup on this tap when
             // CloseWhenBackgroundIsClicked is set.
             return true;
+        }
+
+        ///<inheritdoc/>
+        protected override bool OnBackButtonPressed()
+        {
+            // The back button closes the popup too, so it takes the same reset; false lets it close.
+            OnBackgroundClicked();
+            return false;
         }
     }
 }
