@@ -13,8 +13,9 @@ namespace FapiAccessLayer
         }
 
         /// <summary>
-        /// Compares by reference. That works because the constructor is private, so only the two
-        /// static instances can exist.
+        /// Compares by reference. That works because the constructor is private, so only the
+        /// three instances built by the static constructor (Disabled, Enabled and the unknown
+        /// step) can exist.
         /// </summary>
         public override bool ToBool()
         {

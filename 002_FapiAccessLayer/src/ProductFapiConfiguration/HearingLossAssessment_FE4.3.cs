@@ -10,8 +10,8 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         {
 
             /// <summary>
-            /// The constructor is private, so the values built in the static constructor are the
-            /// only instances of this type.
+            /// The constructor is private, so the values built by the field initializers in the
+            /// other part of this class are the only instances of this type.
             /// </summary>
             private CommandInput_ToneDurationForTimeOffStep_4_3(int id, string name)
                 : base(id, name)

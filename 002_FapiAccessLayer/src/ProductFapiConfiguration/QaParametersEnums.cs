@@ -10,17 +10,17 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             /// <summary>
             /// Explicit so turning a raw id into a step is always a visible choice at the call
             /// site. The cast yields an instance from Steps rather than building one. Any access to
-            /// a static member first runs the static constructor, so Steps is already assigned
+            /// a static member first runs the field initializers, so Steps is already assigned
             /// here.
             /// </summary>
             public static explicit operator AmplTestStatusIcRetrimmedStep_1_1(int id) => Steps.GetStepByID(id);
             /// <summary>
-            /// Matches against the labels given in the static constructor, e.g. "IC retrimmed".
+            /// Matches against the labels given in the field initializers, e.g. "IC retrimmed".
             /// Editing a label changes which strings this cast accepts.
             /// </summary>
             public static explicit operator AmplTestStatusIcRetrimmedStep_1_1(string name) => Steps.GetStepByName(name);
             /// <summary>
-            /// Private, so only this class's static constructor can create values and the set stays
+            /// Private, so only this class's field initializers can create values and the set stays
             /// fixed at three.
             /// </summary>
             private AmplTestStatusIcRetrimmedStep_1_1(int id, string name) : base(id, name) { }

@@ -5,8 +5,8 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 		public sealed partial class TinnitusFrequencyShapingSet4Step_3_1 : Step {
 
 			/// <summary>
-			/// The constructor is private, so the steps built in the static constructor are the
-			/// only instances of this type that can exist.
+			/// The constructor is private, so the steps built by the field initializers in the
+			/// other part of this class are the only instances of this type that can exist.
 			/// </summary>
 			private TinnitusFrequencyShapingSet4Step_3_1( int id , string name ) : base(id, name) {}
 		}

@@ -430,8 +430,9 @@ namespace FapiAccessLayer.ProductFapiService
 
 
       /// <summary>
-      /// The histograms have 3 elements for Nfc and Snr, while Vc below has 4. Copying one
-      /// histogram method to make another needs the element count adjusted.
+      /// The histograms have 3 elements for Nfc and Snr, while Vc, read in another part of this
+      /// class, has 4. Copying one histogram method to make another needs the element count
+      /// adjusted.
       /// </summary>
       public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramNfc()
       {

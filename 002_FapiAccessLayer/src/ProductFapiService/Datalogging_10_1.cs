@@ -10,9 +10,9 @@ namespace FapiAccessLayer.ProductFapiService
             #region * AOM Properties
 
             /// <summary>
-            /// Each accessor is fetched through the base viewer's factory on every read of the
-            /// property, so callers should read the value off one accessor rather than re-reading
-            /// the property in a loop if they want a consistent snapshot object.
+            /// Each accessor is built once, in the constructor, so every read of the property
+            /// returns the same accessor object; re-reading the property in a loop gives the same
+            /// snapshot object each time.
             /// </summary>
             public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioHiLinkActive { get; }
             public virtual ReadOnlyNumberParameterAccessor DataLoggingMiAudioLinkActive { get; }
@@ -47,7 +47,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ReadOnlyNumberParameterAccessor DataLoggingStreaming { get; }
             /// <summary>
             /// DataLoggingTime is read as a vector while DataLoggingOverallTime is a single number;
-            /// swapping the two accessor factories would give a type that does not match the
+            /// swapping the two accessor types would give a type that does not match the
             /// parameter's shape.
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor DataLoggingTime { get; }
@@ -76,7 +76,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ReadOnlyNumberVectorParameterAccessor FitPacketWindActivity { get; }
             /// <summary>
             /// This is the only accessor here typed as a yes/no step rather than a number, so it
-            /// goes through the dedicated yes/no factory instead of the generic number one.
+            /// is built as a yes/no step accessor instead of a number accessor.
             /// </summary>
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsLoggedDataModifiedByProgramHandling { get; }
             public virtual ReadOnlyNumberParameterAccessor LatestFitPacket { get; }
@@ -127,9 +127,9 @@ namespace FapiAccessLayer.ProductFapiService
         public static partial class Parameters_10_1
         {
             /// <summary>
-            /// Each field is a straight alias of the matching Parameters_10_0 entry rather than a
-            /// new parameter, so code comparing parameters by reference sees the two versions as
-            /// equal.
+            /// Each field with an initializer starts as an alias of the matching Parameters_10_0
+            /// entry, but the static constructor in Datalogging_4.6.cs then sets every field to a
+            /// new parameter, so no field is the same object as its Parameters_10_0 entry.
             /// </summary>
             public static readonly FapiParameter BsohCellCapacity = Datalogging.Parameters_10_0.BsohCellCapacity;
             public static readonly FapiParameter BsohChargeCurrent = Datalogging.Parameters_10_0.BsohChargeCurrent;
@@ -197,8 +197,9 @@ namespace FapiAccessLayer.ProductFapiService
             public static readonly FapiParameter DataLoggingRfReboot = Datalogging.Parameters_10_0.DataLoggingRfReboot;
             public static readonly FapiParameter DataLoggingSbcErrorFlagCount = Datalogging.Parameters_10_0.DataLoggingSbcErrorFlagCount;
             /// <summary>
-            /// The Rear variants of the SBC counters and flag times are listed only in this table;
-            /// the viewer above exposes just the non-rear error flag count and fault count.
+            /// The SBC flag times and the Rear variants have no Parameters_10_0 entry to alias, so
+            /// only the static constructor sets them; the viewer above exposes just the non-rear
+            /// error flag count and fault count.
             /// </summary>
             public static readonly FapiParameter DataLoggingSbcErrorFlagCountRear;
             public static readonly FapiParameter DataLoggingSbcErrorFlagTimes;

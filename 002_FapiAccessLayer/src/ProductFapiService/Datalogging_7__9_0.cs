@@ -6,8 +6,9 @@ namespace FapiAccessLayer.ProductFapiService
     public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
     {
         /// <summary>
-        /// Every request built by this class uses service 7, matching the ID in this attribute. A
-        /// change to the service ID here must be made in every RequestBuilder call below as well.
+        /// Every request built by this class uses service 7, matching the ID in the class's
+        /// ImplementsService attribute. A change to that ID must be made in every RequestBuilder
+        /// call below as well.
         /// Each method adds one request to RequestBuilder and returns this, so callers can chain
         /// several reads, writes and commands into one batch.
         /// </summary>

@@ -8,9 +8,9 @@ namespace FapiAccessLayer.ProductFapiService
 		public partial class SettingViewer_4_1 : FapiSettingViewer
 		{
 			/// <summary>
-			/// Every viewer property wraps the matching parameter of the enclosing detection
-			/// configuration through a Safe accessor helper, so adding a parameter means adding
-			/// both the configuration entry and a line here with the same name.
+			/// Every viewer property is set once by the constructor, which builds its accessor
+			/// from the parameter's numeric ID, so adding a parameter means adding both a
+			/// constructor line and a line here with the same name.
 			/// </summary>
 			public virtual ReadOnlyNumberParameterAccessor DianaChipSubversion { get; }
 			public virtual ReadOnlyNumberParameterAccessor FapiRulesetBuildNumber { get; }

@@ -22,8 +22,9 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster3Coupling2(uint vectorID)
             {
-                // Every offsets table in this file uses service 30, parameter 6 and ProductInput,
-                // and only contentID changes. Across this file contentID = 24 + 4 × (cluster − 1)
+                // Every offsets table in this file uses service 30, bit width 6, 4 elements and
+                // ProductInput, and only the parameter number changes; the comments here call it
+                // contentID. Across this file contentID = 24 + 4 × (cluster − 1)
                 // + coupling, so Cluster3Coupling2 gives 24 + 8 + 2 = 34. A copied method with a
                 // mistyped contentID would silently address another cluster's table.
                 RequestBuilder.ReadVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.ProductInput);
@@ -43,7 +44,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster3Coupling2(IEnumerable<double> mpoOffsetsCluster3Coupling2)
             {
                 // Scaled whole-vector write. Each double passes through the "fix<6,0>" format
-                // before it is sent. No element size or count is given, so the number of elements
+                // before it is sent. No element count is given, so the number of elements
                 // sent is whatever the caller's sequence yields, and nothing here checks it
                 // against the table length.
                 RequestBuilder.WriteVector(30, 34, 6, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster3Coupling2);
@@ -55,7 +56,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster3Coupling2(uint vectorID, double mpoOffsetsCluster3Coupling2)
             {
-                // Single-element scaled write. It uses the same "fix<6,0>" format and 4-byte
+                // Single-element scaled write. It uses the same "fix<6,0>" format and 6-bit
                 // element width as the whole-vector write, so a value written here encodes the
                 // same way. Being uint, vectorID cannot be negative, but no upper bound is checked
                 // here.
@@ -84,7 +85,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetRawMpoOffsetsCluster3Coupling2(uint vectorID, uint mpoOffsetsCluster3Coupling2)
             {
-                // Raw element write. The uint is sent as given in a 4-byte slot with no format
+                // Raw element write. The uint is sent as given in a 6-bit slot with no format
                 // conversion, so it must already be in the device's encoding.
                 RequestBuilder.WriteRawVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.ProductInput, mpoOffsetsCluster3Coupling2);
                 return this;
@@ -100,7 +101,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster3Coupling3()
             {
                 // Cluster3Coupling3: 24 + 8 + 3 = 35. The whole-vector read passes no vectorID and
-                // declares 4-byte elements, the same width the element calls use.
+                // declares 4 elements of 6 bits, as the element calls do.
                 RequestBuilder.ReadVector(30, 35, 6, 4, FapiParameterType.ProductInput);
                 return this;
             }
@@ -114,8 +115,8 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster3Coupling3(uint vectorID)
             {
-                // Element read of contentID 35. vectorID picks the element, and the 4-byte width
-                // must match the whole-vector read so both views index the same layout.
+                // Element read of contentID 35. vectorID picks the element, and the 6-bit width and
+                // count of 4 must match the whole-vector read so both views index the same layout.
                 RequestBuilder.ReadVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
@@ -416,8 +417,8 @@ namespace FapiAccessLayer.ProductFapiService
             /// </remarks>
             public virtual EasyFit.Communication_1_7 GetMpoOffsetsCluster4Coupling3(uint vectorID)
             {
-                // Element read of contentID 39 at the 4-byte element width shared by every table
-                // here.
+                // Element read of contentID 39 at the 6-bit width and count of 4 shared by every
+                // table here.
                 RequestBuilder.ReadVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.ProductInput);
                 return this;
             }
@@ -1102,7 +1103,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_7 SetMpoOffsetsCluster6Coupling4(uint vectorID, double mpoOffsetsCluster6Coupling4)
             {
-                // Element write to contentID 48 at the shared 4-byte width, with "fix<6,0>".
+                // Element write to contentID 48 at the shared 6-bit width, with "fix<6,0>".
                 RequestBuilder.WriteVectorElement(30, 48, 6, vectorID, 4, FapiParameterType.ProductInput, new FormatParameter("fix<6,0>"), mpoOffsetsCluster6Coupling4);
                 return this;
             }
@@ -1143,7 +1144,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The gain position is converted to a raw value with the "fix<4,0>" format, not
                 // the "fix<6,0>" used by the offset tables, so the same double encodes differently
-                // here. It is then packed into a 4-byte binary argument. The conversion runs
+                // here. It is then packed into a 4-bit binary argument. The conversion runs
                 // immediately while the argument is built, so any exception it throws surfaces
                 // from this call.
                 RequestBuilder.SendCommand(30, 0, new FapiCommandParameters(new BinaryArgument(new FormatParameter("fix<4,0>").ConvertDoubleToRawValue(value: emgPosition), 4)));

@@ -83,8 +83,8 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ReadOnlyStepParameterAccessor<YesNoStep> IsEasyFitDevice { get; }
             /// <summary>
-            /// The MPO offset family keeps the same grid order. The property name writes Mpo, while
-            /// the matching ARC identifier in Parameters_1_4 writes MPO.
+            /// The MPO offset family keeps the same grid order. The property name writes Mpo, as
+            /// does the matching named ID in Parameters_1_4.
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling2 { get; }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster1Coupling3 { get; }
@@ -147,14 +147,14 @@ namespace FapiAccessLayer.ProductFapiService
             public static readonly FapiParameter CrOffsetsCluster6Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 70, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster6Coupling3"));
             public static readonly FapiParameter CrOffsetsCluster6Coupling4 = new FapiParameter(new NumericFapiParameterID(30, 71, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "CrOffsetsCluster6Coupling4"));
             /// <summary>
-            /// This entry and IsEasyFitDevice take their ARC identifiers without the EF_ prefix
-            /// that the offset and control entries carry.
+            /// This is ClientOutputStatus number 0; EasyFitCluster uses number 0 as ClientInput,
+            /// so only the type tells the two apart.
             /// </summary>
             public static readonly FapiParameter CurrentEasyFitMasterGainPosition = new FapiParameter(new NumericFapiParameterID(30, 0, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("EasyFit", "CurrentEasyFitMasterGainPosition"));
             /// <summary>
-            /// The entries from EasyFitChannelGain to EasyFitTestSettingOverride map to the
-            /// EF_C-prefixed ARC identifiers. Each field name is the readable form of its
-            /// identifier, for example EF_CCtrlKP1 becoming EasyFitCompressionKneepoint1.
+            /// The entries from EasyFitChannelGain to EasyFitTestSettingOverride are the EasyFit
+            /// controls. Each is keyed by its numeric ID and by its field name, for example
+            /// EasyFitCompressionKneepoint1 at ProductInput 76.
             /// </summary>
             public static readonly FapiParameter EasyFitChannelGain = new FapiParameter(new NumericFapiParameterID(30, 73, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitChannelGain"));
             public static readonly FapiParameter EasyFitChannelMpo = new FapiParameter(new NumericFapiParameterID(30, 75, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitChannelMpo"));
@@ -175,8 +175,8 @@ namespace FapiAccessLayer.ProductFapiService
             public static readonly FapiParameter EasyFitGainBundleOffset = new FapiParameter(new NumericFapiParameterID(30, 74, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "EasyFitGainBundleOffset"));
             public static readonly FapiParameter EasyFitTestSettingOverride = new FapiParameter(new NumericFapiParameterID(30, 72, FapiParameterType.ClientInput), new NamedFapiParameterID("EasyFit", "EasyFitTestSettingOverride"));
             /// <summary>
-            /// The gain offset fields follow the same grid and mapping as the Cr entries. For
-            /// example, GainOffsetsCluster4Coupling3 maps to EF_GainOffsCluster4Cpl3.
+            /// The gain offset fields follow the same grid as the Cr entries. For example,
+            /// GainOffsetsCluster4Coupling3 is ProductInput 16.
             /// </summary>
             public static readonly FapiParameter GainOffsetsCluster1Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 3, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster1Coupling2"));
             public static readonly FapiParameter GainOffsetsCluster1Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 4, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "GainOffsetsCluster1Coupling3"));
@@ -207,8 +207,8 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public static readonly FapiParameter IsEasyFitDevice = new FapiParameter(new NumericFapiParameterID(30, 2, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "IsEasyFitDevice"));
             /// <summary>
-            /// The MPO offset fields follow the same grid. Note the letter case differs: the field
-            /// writes Mpo, while the ARC identifier writes MPO, as in EF_MPOOffsCluster6Cpl4.
+            /// The MPO offset fields follow the same grid, ProductInput 26 to 48. The field and its
+            /// named ID both write Mpo, as in MpoOffsetsCluster6Coupling4.
             /// </summary>
             public static readonly FapiParameter MpoOffsetsCluster1Coupling2 = new FapiParameter(new NumericFapiParameterID(30, 26, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster1Coupling2"));
             public static readonly FapiParameter MpoOffsetsCluster1Coupling3 = new FapiParameter(new NumericFapiParameterID(30, 27, FapiParameterType.ProductInput), new NamedFapiParameterID("EasyFit", "MpoOffsetsCluster1Coupling3"));

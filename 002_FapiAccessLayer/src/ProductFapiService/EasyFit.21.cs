@@ -7,8 +7,8 @@ namespace FapiAccessLayer.ProductFapiService
         public partial class SettingViewer_1_6 : FapiSettingViewer
         {
             /// <summary>
-            /// Each getter builds a new accessor on every read, so two reads of the same property
-            /// never return the same instance. Cache the result locally if identity matters. The
+            /// Each property returns the accessor that the constructor built once, so two reads of
+            /// the same property return the same instance, and no local cache is needed. The
             /// viewer is read-only. None of these accessors can change a parameter value.
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster2Coupling3
@@ -203,7 +203,7 @@ namespace FapiAccessLayer.ProductFapiService
             }
             /// <summary>
             /// This follows the same read-only command pattern as SetEasyFitCtrlsToDefault, with
-            /// the same "EasyFit" group.
+            /// the same service 30.
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitMasterGain
             {
@@ -213,9 +213,9 @@ namespace FapiAccessLayer.ProductFapiService
 
         /// <summary>
         /// This is the static catalogue of every parameter in the EasyFit service. Each parameter
-        /// is defined once and shared by every viewer that refers to it. Each entry pairs a numeric
-        /// ID (group, index, parameter type) with a named ID (group, name). Both must stay
-        /// consistent with what the device and serializer expect.
+        /// is defined once; the viewer above does not read it but builds its own IDs. Each entry
+        /// pairs a numeric ID (group, index, parameter type) with a named ID (group, name). Both
+        /// must stay consistent with what the device and serializer expect.
         /// </summary>
         public static class Parameters_1_7
         {
@@ -308,7 +308,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// The static constructor runs once, before the first use of any field. After that the
             /// readonly fields cannot be reassigned. If any field were left unassigned here, it
-            /// would stay null and every accessor built from it would receive null.
+            /// would stay null for every caller that reads it.
             /// </summary>
             static Parameters_1_7()
             {

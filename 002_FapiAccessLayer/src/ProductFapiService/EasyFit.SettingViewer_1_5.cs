@@ -5,9 +5,9 @@ namespace FapiAccessLayer.ProductFapiService
         public partial class SettingViewer_1_5 : FapiSettingViewer
         {
             /// <summary>
-            /// The viewer is named 1_5 but every accessor reads from Parameters_1_6 and
-            /// Commands_1_6, so renumbering or moving a parameter there changes what these
-            /// properties return.
+            /// The viewer is named 1_5. Its constructor builds every accessor from numeric IDs of
+            /// its own, so renumbering or moving a parameter in Parameters_1_6 or Commands_1_6 does
+            /// not change what these properties return.
             /// </summary>
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling1 { get; }
             public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling2 { get; }
@@ -60,8 +60,8 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling3 { get; }
             public virtual ReadOnlyNumberVectorParameterAccessor MpoOffsetsCluster6Coupling4 { get; }
             /// <summary>
-            /// The two commands are exposed as read-only command accessors, built from the factory
-            /// methods in Commands_1_6. Both use service 30 and differ only in their command
+            /// The two commands are exposed as read-only command accessors that the constructor
+            /// builds as Command parameters. Both use service 30 and differ only in their command
             /// sub-ID, 1 here and 0 for master gain.
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor SetEasyFitCtrlsToDefault { get; }

@@ -22,9 +22,11 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>This service instance.</returns>
             public virtual ElectroAcousticTest.Communication_2_0 GetAgcoLowfreqFrequency()
             {
-                // Reads address a parameter by the triple of service 213, opCode and parameter id.
-                // Parameter id 2 is shared with other entries, such as 'AGCo Reserve', 'Broadband
-                // MPO Mode' and the FMM limits, so the opCode (27 here) is what tells them apart.
+                // Each call passes service 213, the parameter number (called opCode in these
+                // comments), its bit width (called parameter id) and, for vectors, the element
+                // count (called length). Parameter id 2 is shared with other entries, such as
+                // 'AGCo Reserve', 'Broadband MPO Mode' and the FMM limits, so the opCode (27 here)
+                // is what tells them apart.
                 // A copied method with a stale opCode would address a different parameter and
                 // still compile.
                 RequestBuilder.ReadVector(213, 27, 2, 4, FapiParameterType.ProductInput);
@@ -309,7 +311,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Positional order here is service, opCode, parameter id, vector ID, length, type,
                 // value. The length of 16 and the ids 36 and 7 must stay equal to the
-                // named-argument calls above for the same parameter. A swap between vectorID and
+                // other calls above for the same parameter. A swap between vectorID and
                 // length compiles without error.
                 RequestBuilder.WriteRawVectorElement(213, 36, 7, vectorID, 16, FapiParameterType.ProductInput, amixerDirUpper);
 

@@ -18,7 +18,8 @@ namespace FapiAccessLayer.ProductFapiService
 		#region Element setter/getter CurveRec2ccIndex4
 
          /// <summary>
-         /// Writes the whole CurveRec2ccIndex4 vector at element 57 on channel 9 of service 41. The
+         /// Writes the whole CurveRec2ccIndex4 vector at element 57 on channel 9 of service 41 (the
+         /// comments here call the parameter number the element and the bit width the channel). The
          /// builder converts each double using the "ufix&lt;9,2&gt;" format. Every CurveRec2ccIndex
          /// element uses this same format and channel, so only the element ID (57 to 60) tells them
          /// apart. Changing the ID on one overload but not its siblings sends a read and a write to
@@ -32,7 +33,7 @@ namespace FapiAccessLayer.ProductFapiService
          /// <summary>
          /// Writes one element of the vector at position vectorID. vectorID is passed through
          /// without a range check here, so any bounds check is left to the builder or the device.
-         /// The trailing 31u is passed positionally and matches the value every element-level call
+         /// The trailing 31u is the element count and matches the value every element-level call
          /// in this class passes.
          /// </summary>
          public virtual HearingLossAssessment.Communication_4_0 SetCurveRec2ccIndex4(uint vectorID, double curveRec2ccIndex4)
@@ -190,7 +191,7 @@ namespace FapiAccessLayer.ProductFapiService
          {
             // This is a scalar read at element 0, channel 1. Element 0 is also used by
             // maxLevelHlCurve, but that one is on channel 10 with the ClientOutput type. The
-            // channel and parameter type are what keep these two apart.
+            // parameter type, not the channel (only a width), keeps these two apart.
             RequestBuilder.ReadScalar(41, 0, 1, FapiParameterType.ProductInput);
             return this;
          }

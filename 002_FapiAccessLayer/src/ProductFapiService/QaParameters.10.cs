@@ -16,7 +16,8 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual Communication_1_1 SetFinalFailOspl(FinalFailOsplStep_1_1 finalFailOspl)
             {
                 // The Step type decides how the value is encoded into this 1-unit field at offset
-                // 95, so no separate format or raw value is passed. Each setter only queues an
+                // 95 (these comments call the parameter number the offset and the bit width the
+                // size), so no separate format or raw value is passed. Each setter only queues an
                 // operation on RequestBuilder and returns this, so calls can be chained into one
                 // request.
                 RequestBuilder.WriteScalar(214, 95, 1, FapiParameterType.ClientInput, finalFailOspl);
@@ -213,7 +214,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <param name="finalPartNumLsb">FinalPartNumLsb</param>
             public virtual Communication_1_1 SetFinalPartNumLsb(double finalPartNumLsb)
             {
-                // The format ufix<3,0> has the same width as rawSize and no fraction bits, so
+                // The format ufix<3,0> has the same width as the size 3 and no fraction bits, so
                 // whole values from 0 to 7 fit (2^3 - 1 = 7). The double is passed through the
                 // format rather than written as given.
                 RequestBuilder.WriteScalar(214, 120, 3, FapiParameterType.ClientInput, new FormatParameter("ufix<3,0>"), finalPartNumLsb);

@@ -9,9 +9,9 @@ namespace FapiAccessLayer.ProductFapiService
             /// <summary>
             /// Every method in this class only queues a request on RequestBuilder and returns this,
             /// so calls can be chained. Nothing is sent to the device here. Service id 214 is
-            /// shared by every QA parameter. The featureId and serviceVersion passed must match
-            /// exactly between a Get and its Set, or the read and the write address different
-            /// records.
+            /// shared by every QA parameter. The featureId (the parameter number, second argument)
+            /// and serviceVersion (the bit width, third argument) passed must match exactly
+            /// between a Get and its Set, or the read and the write address different records.
             /// </summary>
             public virtual QaParameters.Communication_1_0 SetAmplFailMic3(QaParameters.AmplFailMic3Step_1_0 amplFailMic3)
             {

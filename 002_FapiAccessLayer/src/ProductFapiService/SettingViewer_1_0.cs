@@ -8,8 +8,8 @@ namespace FapiAccessLayer.ProductFapiService
         public partial class SettingViewer_1_0 : FapiSettingViewer
         {
             /// <summary>
-            /// Every getter builds a new accessor on each call, so it reflects whatever
-            /// CurrentSettings holds at that moment rather than a value captured earlier.
+            /// Every accessor is built once, in the constructor, over the viewer's request; each
+            /// read reflects what that request holds at that moment, not a value captured earlier.
             /// </summary>
             public virtual ReadOnlyNumberParameterAccessor FirmwareVersionBranch
             {
@@ -144,8 +144,8 @@ namespace FapiAccessLayer.ProductFapiService
                 get;
             }
             /// <summary>
-            /// The command accessors below are read-only views of command parameters in
-            /// CurrentSettings; they do not issue the command themselves.
+            /// The command accessors below are read-only views of command parameters in the
+            /// viewer's request; they do not issue the command themselves.
             /// </summary>
             public virtual ReadOnlyNumberCommandParameterAccessor DeleteFwFile
             {

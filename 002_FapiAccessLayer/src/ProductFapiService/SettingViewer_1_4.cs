@@ -17,7 +17,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling2 {
 				// Same parameter group as Coupling1 but for coupling 2; the cluster and coupling
-				// numbers in the name must match the ParameterID member exactly, since the ID
+				// numbers in the name must match the constructor's parameter ID exactly, since the ID
 				// alone selects the device value.
 				get;
 			}
@@ -26,7 +26,7 @@ namespace FapiAccessLayer.ProductFapiService {
 			///	Z4634x (Multibitrate product only): Gainfilter of filterbundle 5, variant: out
 			/// </summary>
 			public virtual ReadOnlyNumberVectorParameterAccessor GainOffsetsCluster5Coupling3 {
-				// Coupling 3 of cluster 5; keep the name and the ParameterID member in step when
+				// Coupling 3 of cluster 5; keep the name and the constructor's parameter ID in step when
 				// adding or renaming entries.
 				get;
 			}

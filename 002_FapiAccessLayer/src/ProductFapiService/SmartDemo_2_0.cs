@@ -66,7 +66,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual SmartDemo.Communication_2_0 GetReminderTimerEnable()
             {
-                // Reads one element, matching the vectorSize of 1 used by the setter.
+                // Reads one bit, matching the bitSize of 1 used by the setter.
                 RequestBuilder.ReadScalar(serviceID:39, bitSize:1, parameterID: 1, parameterType: FapiParameterType.ClientInput);
                 return this;
             }
@@ -88,7 +88,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual SmartDemo.Communication_2_0 GetReminderTimerLimit()
             {
-                // vectorSize 24 matches the ufix<24,0> width used when the limit is written, so
+                // bitSize 24 matches the ufix<24,0> width used when the limit is written, so
                 // read and write cover the same bits.
                 RequestBuilder.ReadScalar(serviceID:39, bitSize:24, parameterID: 0, parameterType: FapiParameterType.ClientInput);
                 return this;

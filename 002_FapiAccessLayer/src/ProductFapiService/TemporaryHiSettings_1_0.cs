@@ -113,7 +113,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual TemporaryHiSettings.Communication_1_0 GetThisModeState(int program)
             {
-                // vectorSize 3 matches the 3-bit mode argument sent by SendSetThisModeCommand.
+                // bitSize 3 matches the 3-bit mode argument sent by SendSetThisModeCommand.
                 RequestBuilder.ReadScalar(serviceID:57, parameterID: 1, bitSize:3, parameterType: FapiParameterType.ClientOutputStatus, program);
                 return this;
             }

@@ -45,7 +45,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// <returns>The current FAPI request generator to enable method chaining.</returns>
             public virtual TestCaseService.Communication_1_0 GetClientTestCase()
             {
-                // vectorSize 3 must match the setter, so test case step IDs fit in 3 bits.
+                // bitSize 3 must match the setter, so test case step IDs fit in 3 bits.
                 RequestBuilder.ReadScalar(serviceID:222, bitSize:3, parameterID: 0, parameterType: FapiParameterType.ClientInput);
                 return this;
             }

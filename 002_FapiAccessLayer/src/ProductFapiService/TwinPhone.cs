@@ -63,9 +63,9 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_1_0 GetTwinPhoneRemoteMicLevel(int program)
             {
-                // The mic level is per program and takes 3 bytes, while the sender flag is
-                // device-wide and takes 1 byte; the read and the write for a parameter must use
-                // the same block size.
+                // The mic level is per program and takes 3 bits, while the sender flag is
+                // device-wide and takes 1 bit; the read and the write for a parameter must use
+                // the same bit size.
                 this.RequestBuilder.ReadScalar(34, 1, 3, FapiParameterType.ClientInput, program);
                 return this;
             }

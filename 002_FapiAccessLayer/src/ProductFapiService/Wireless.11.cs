@@ -80,8 +80,8 @@ namespace FapiAccessLayer.ProductFapiService
                     ),
                     unknownStepCallback
                 );
-                // fix<6,0> is a signed 6-bit integer covering -32 to 31. The declared range of -15
-                // to 15 sits inside it.
+                // fix<6,0> is a signed 6-bit integer covering -32 to 31; no narrower range is
+                // checked here.
                 FelixWirelessFrTrimOffset = new ReadOnlyNumberParameterAccessor(
                     new FapiRequestParameterAccessor(
                         fapiRequest,
@@ -105,8 +105,8 @@ namespace FapiAccessLayer.ProductFapiService
                     ),
                     unknownStepCallback
                 );
-                // The local and remote bit error rates share the ufix<24,23> format, but their
-                // range is 0 to 1, wider than the 0 to 0.5 allowed for the acceptable thresholds.
+                // The local and remote bit error rates share the ufix<24,23> format of the
+                // acceptable thresholds; no narrower range is checked here.
                 MiBerTestLocalBer = new ReadOnlyNumberParameterAccessor(
                     new FapiRequestParameterAccessor(
                         fapiRequest,
@@ -153,7 +153,7 @@ namespace FapiAccessLayer.ProductFapiService
                     )
                 );
                 // Vector accessor: the parameter spans several consecutive elements, not one
-                // value. The element count comes from the parameter definition (68 here).
+                // value. The element count is whatever the vector in the reply holds.
                 MiWlsReceiverFilterCoeff = new ReadOnlyNumberVectorParameterAccessor(
                     new FapiRequestParameterAccessor(
                         fapiRequest,
@@ -226,8 +226,8 @@ namespace FapiAccessLayer.ProductFapiService
                         format: new FormatParameter("ufix<4,0>")
                     )
                 );
-                // The only signed power level. fix<8,0> covers -128 to 127, and its declared range
-                // is -127 to 127.
+                // The only signed power level. fix<8,0> covers -128 to 127; no narrower range is
+                // checked here.
                 RafTxPowerLevelPairingInAdData = new ReadOnlyNumberParameterAccessor(
                     new FapiRequestParameterAccessor(
                         fapiRequest,
@@ -363,9 +363,9 @@ namespace FapiAccessLayer.ProductFapiService
                         format: new FormatParameter("ufix<24,0>")
                     )
                 );
-                // ufix<32,0> can reach 4294967295, which exceeds int's range. That is why the
-                // matching FapiParameter declares this one as long while the other integer
-                // parameters use int.
+                // ufix<32,0> can reach 4294967295, which exceeds int's range. The accessor returns
+                // the value as a double, which holds every 32-bit value exactly, so nothing is
+                // lost.
                 RfProductionTestOutput = new ReadOnlyNumberParameterAccessor(
                     new FapiRequestParameterAccessor(
                         fapiRequest,

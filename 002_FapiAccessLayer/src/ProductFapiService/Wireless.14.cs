@@ -46,8 +46,8 @@ namespace FapiAccessLayer.ProductFapiService
                MiBerTestRemoteBer = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38, 10, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<24,23>")));
                MiBerTestResult = new ReadOnlyStepParameterAccessor<MiBerTestResultStep_6_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38, 12, FapiParameterType.ClientOutputStatus), MiBerTestResultStep_6_0.Steps), unknownStepCallback);
                // The three MiBer trim values differ in width. F0 has 9 bits (0 to 511) and Fm and
-               // Fp have 6 bits (0 to 63). Keep these formats matched to the service definition in
-               // Parameters_7_0.
+               // Fp have 6 bits (0 to 63). Keep these formats matched to SettingViewer_7_0, which
+               // reads the same IDs.
                MiBerTestTrimValueF0 = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38, 15, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<9,0>")));
                MiBerTestTrimValueFm = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38, 13, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<6,0>")));
                MiBerTestTrimValueFp = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38, 14, FapiParameterType.ClientOutputStatus), new FormatParameter("ufix<6,0>")));

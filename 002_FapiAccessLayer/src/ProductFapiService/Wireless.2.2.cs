@@ -13,17 +13,17 @@ namespace FapiAccessLayer.ProductFapiService
          public static readonly FapiParameter AcceptableBerMaster = new FapiParameter(new NumericFapiParameterID(38, 22, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "AcceptableBerMaster"));
          public static readonly FapiParameter AcceptableBerSlave = new FapiParameter(new NumericFapiParameterID(38, 14, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "AcceptableBerSlave"));
          /// <summary>
-         /// Step-based definitions pass the step table in place of a FormatParameter, which limits
-         /// the value to the listed steps. Shared tables such as OnOffStep, YesNoStep and
-         /// OnOffLowercaseStep are not versioned.
+         /// Definitions here carry no format or step table. SettingViewer_7_0 reads step-based
+         /// parameters through a step table, which limits the value to the listed steps. Shared
+         /// tables such as OnOffStep, YesNoStep and OnOffLowercaseStep are not versioned.
          /// </summary>
          public static readonly FapiParameter DynamicAdvertisingEnable = new FapiParameter(new NumericFapiParameterID(38, 32, FapiParameterType.ClientInput), new NamedFapiParameterID("Wireless", "DynamicAdvertisingEnable"));
          public static readonly FapiParameter E2eLightModeAvailable = new FapiParameter(new NumericFapiParameterID(38, 33, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "E2eLightModeAvailable"));
          public static readonly FapiParameter E2eLightModeEnable = new FapiParameter(new NumericFapiParameterID(38, 19, FapiParameterType.ClientInput), new NamedFapiParameterID("Wireless", "E2eLightModeEnable"));
          public static readonly FapiParameter E2eLightModeIsActive = new FapiParameter(new NumericFapiParameterID(38, 9, FapiParameterType.ClientOutput), new NamedFapiParameterID("Wireless", "E2eLightModeIsActive"));
          /// <summary>
-         /// This is a signed 6-bit format, while the other formats on integer-only values in this
-         /// table are unsigned.
+         /// SettingViewer_7_0 reads this as a signed 6-bit format; it reads the other integer-only
+         /// values of this table as unsigned, except RafTxPowerLevelPairingInAdData.
          /// </summary>
          public static readonly FapiParameter FelixWirelessFrTrimOffset = new FapiParameter(new NumericFapiParameterID(38, 16, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "FelixWirelessFrTrimOffset"));
          public static readonly FapiParameter IsRfAvailable = new FapiParameter(new NumericFapiParameterID(38, 1, FapiParameterType.ClientOutput), new NamedFapiParameterID("Wireless", "IsRfAvailable"));
@@ -31,9 +31,9 @@ namespace FapiAccessLayer.ProductFapiService
          public static readonly FapiParameter MiBerTestLocalBer = new FapiParameter(new NumericFapiParameterID(38, 11, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("Wireless", "MiBerTestLocalBer"));
          public static readonly FapiParameter MiBerTestRemoteBer = new FapiParameter(new NumericFapiParameterID(38, 10, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("Wireless", "MiBerTestRemoteBer"));
          /// <summary>
-         /// The result, boot state, operating mode and similar status enumerations use _7_0 step
-         /// tables. Their allowed steps may differ from the 6.0 ones, so the versions must not be
-         /// mixed.
+         /// SettingViewer_7_0 reads the result, boot state, operating mode and similar status
+         /// enumerations through _7_0 step tables. Their allowed steps may differ from the 6.0
+         /// ones, so the versions must not be mixed.
          /// </summary>
          public static readonly FapiParameter MiBerTestResult = new FapiParameter(new NumericFapiParameterID(38, 12, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("Wireless", "MiBerTestResult"));
          /// <summary>
@@ -59,7 +59,8 @@ namespace FapiAccessLayer.ProductFapiService
          public static readonly FapiParameter RafTxPowerLevelNonPairing = new FapiParameter(new NumericFapiParameterID(38, 28, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "RafTxPowerLevelNonPairing"));
          public static readonly FapiParameter RafTxPowerLevelPairing = new FapiParameter(new NumericFapiParameterID(38, 29, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "RafTxPowerLevelPairing"));
          /// <summary>
-         /// This is signed 8 bits (-128 to 127), unlike the 4-bit unsigned power levels around it.
+         /// SettingViewer_7_0 reads this as signed 8 bits (-128 to 127), unlike the 4-bit unsigned
+         /// power levels around it.
          /// </summary>
          public static readonly FapiParameter RafTxPowerLevelPairingInAdData = new FapiParameter(new NumericFapiParameterID(38, 31, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "RafTxPowerLevelPairingInAdData"));
          public static readonly FapiParameter RafTxPowerLevelScan = new FapiParameter(new NumericFapiParameterID(38, 30, FapiParameterType.ProductInput), new NamedFapiParameterID("Wireless", "RafTxPowerLevelScan"));
@@ -77,7 +78,7 @@ namespace FapiAccessLayer.ProductFapiService
          public static readonly FapiParameter RfOperatingMode = new FapiParameter(new NumericFapiParameterID(38, 4, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("Wireless", "RfOperatingMode"));
          public static readonly FapiParameter RfPartnerId = new FapiParameter(new NumericFapiParameterID(38, 7, FapiParameterType.ClientInput), new NamedFapiParameterID("Wireless", "RfPartnerId"));
          /// <summary>
-         /// This is a 32-bit unsigned integer, the widest value defined for this service.
+         /// SettingViewer_7_0 reads this as a 32-bit unsigned integer, the widest value it reads.
          /// </summary>
          public static readonly FapiParameter RfProductionTestOutput = new FapiParameter(new NumericFapiParameterID(38, 6, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("Wireless", "RfProductionTestOutput"));
          public static readonly FapiParameter RfProductionTestStatus = new FapiParameter(new NumericFapiParameterID(38, 7, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID("Wireless", "RfProductionTestStatus"));
