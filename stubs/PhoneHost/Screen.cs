@@ -226,7 +226,7 @@ namespace PhoneHost
                     AddTouchable(text, active && button.IsEnabled, button.Text, button.IsEnabled ? "(button)" : "(button, off)", _ => button.SendClicked());
                     return;
                 case Slider slider:
-                    AddTouchable(text, active, slider.AutomationId ?? "slider", string.Format(CultureInfo.InvariantCulture, "(slider {0} of {1}..{2})", slider.Value, slider.Minimum, slider.Maximum), value =>
+                    AddTouchable(text, active && slider.IsEnabled, slider.AutomationId ?? "slider", string.Format(CultureInfo.InvariantCulture, slider.IsEnabled ? "(slider {0} of {1}..{2})" : "(slider, off, {0} of {1}..{2})", slider.Value, slider.Minimum, slider.Maximum), value =>
                     {
                         ((ISliderController)slider).SendDragStarted();
                         slider.Value = double.Parse(value, CultureInfo.InvariantCulture);

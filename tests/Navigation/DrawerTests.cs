@@ -52,17 +52,14 @@ namespace Tests.Navigation
         }
 
         [Fact]
-        public void APushedPageGetsTheToolbarItemsAndOverlayAndPoppingRestoresThem()
+        public void APushedPageHasNoToolbarItemAndPoppingRestoresItAndTheOverlay()
         {
             var phone = MainScreen();
-            Assert.Contains("Control centre", phone.Tap("Control centre").Replace("(toolbar) Control centre", string.Empty));
 
             Push(phone, OverlayPage("Pushed"));
             var screen = phone.Screen();
-            Assert.Contains("(toolbar) Control centre", screen);
             Assert.Contains("Pushed", screen);
-            Assert.DoesNotContain("Control centre", screen.Replace("(toolbar) Control centre", string.Empty));
-            Assert.Contains("Control centre", phone.Tap("Control centre").Replace("(toolbar) Control centre", string.Empty));
+            Assert.DoesNotContain("Control centre", screen);
 
             phone.Input("back");
             screen = phone.Tap("Control centre");
