@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;
 using Xunit;
@@ -20,11 +21,14 @@ namespace Tests.Fapi
         }
 
         [Fact]
-        public void FormulasAreEvaluated()
+        public async Task FormulasAreEvaluated()
         {
             Assert.Equal(120, new FormulaParameter("20*log10( <value> ) + 120").ApplyFormula(1), 9);
             Assert.Equal(0.25, new FormulaParameter("1/(1+<value>)").ApplyFormula(3), 9);
             Assert.Equal(9, new FormulaParameter("pow(val,2)").ApplyFormula(3), 9);
+            var longNumber = Task.Run(() => new FormulaParameter("<value>+12345678901234567890123456789").ApplyFormula(1));
+            Assert.Same(longNumber, await Task.WhenAny(longNumber, Task.Delay(TimeSpan.FromSeconds(5))));
+            Assert.Equal(1.2345678901234568E+28, await longNumber);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace FapiAccessLayer.Util
         /// Matches text whose parentheses are balanced; the "open" group counts unclosed '(' and
         /// the final conditional fails the match if any remain.
         /// </summary>
-        public const string BalancedParenthesesRegex = @"([^()]*|(?<open>\()|(?<-open>\)))+(?(open)(?!))";
+        public const string BalancedParenthesesRegex = @"([^()]|(?<open>\()|(?<-open>\)))*(?(open)(?!))";
 
         /// <summary>
         /// Base for one grammar rule: it tries its regex against the whole fragment and builds an
