@@ -50,6 +50,12 @@ namespace FapiAccessLayer.Util
         /// <returns>a hash code as an int value</returns>
         public int GetHashCode(object obj)
         {
+            // Enumerables are compared by content regardless of their type, so they are hashed
+            // by content as well.
+            if (obj is IEnumerable)
+            {
+                return GetHashCode(GetObjectsFromEnumerable((IEnumerable)obj));
+            }
             // The type hash is the seed, so equal content in different types tends to hash
             // differently.
             int currentHashCode = obj.GetType().GetHashCode();
@@ -78,7 +84,7 @@ namespace FapiAccessLayer.Util
             foreach (var item in obj.ToList())
             {
                 // XOR makes this hash independent of element order.
-                currentHashCode ^= item.GetHashCode();
+                currentHashCode ^= (item == null) ? 0 : GetHashCode(item);
             }
             return currentHashCode;
         }
