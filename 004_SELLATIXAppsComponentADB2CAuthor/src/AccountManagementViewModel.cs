@@ -110,11 +110,11 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization
         }
 
         // INavigatedAware implmentation
-        public virtual void OnNavigatedTo(INavigationParameters parameters)
+        public virtual async void OnNavigatedTo(INavigationParameters parameters)
         {
-            // Blocks the navigation thread until the feature checks finish, so the list is
-            // complete before the page shows.
-            Initialize().Wait();
+            // Awaits the feature checks without blocking the navigation thread; the list is
+            // filled as they finish.
+            await Initialize();
 
             _logger.LogInformation(
                 $"Component.ADB2C.AccountManagementViewModel, OnNavigatedTo-Start");
