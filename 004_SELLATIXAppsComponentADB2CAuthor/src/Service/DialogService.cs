@@ -100,7 +100,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         }
 
         /// <summary>
-        /// Single-button dialog. Only Title, Message, ConfirmCommand and ImageSource are set here.
+        /// Single-button dialog. Only Title, Message, ConfirmCommand, ImageSource and IsCancelButtonVisible are set here.
         /// Other view-model properties keep the values the previous dialog left.
         /// </summary>
         private async Task<bool> CreateDialog(string title, string message, bool checkInternet = false)
@@ -123,6 +123,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             dialogAndPopUpPageViewModel.Title = title;
             dialogAndPopUpPageViewModel.Message = message;
             dialogAndPopUpPageViewModel.ConfirmCommand = ConfirmCommand;
+            dialogAndPopUpPageViewModel.IsCancelButtonVisible = false;
             dialogAndPopUpPageViewModel.ImageSource = _resourcePathService.GetImagePath("WarningIcon.svg");
 
             await _popupNavigationService.ShowPopupAsync("SELLATIX.Apps.Component.ADB2CAuthorization/view/dialogue", dialogAndPopUpPageViewModel);
