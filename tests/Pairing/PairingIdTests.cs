@@ -54,6 +54,10 @@ namespace Tests.Pairing
             phone.Restart();
             Assert.Equal(3, phone.Config(ConfigurationKeys.PairingId).Right);
             Assert.Contains("== Remote control ==", phone.Screen());
+
+            phone.OnUiThread(async () => await sync.SendPairingId(new PairingId { Left = 4, Right = 3 }, token));
+            phone.Restart();
+            Assert.Equal(4, phone.Config(ConfigurationKeys.PairingId).Left);
         }
 
         [Fact]

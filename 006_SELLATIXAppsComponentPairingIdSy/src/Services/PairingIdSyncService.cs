@@ -154,7 +154,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
                 PairingId pairingId = await _pairingIdWebService.GetPairingId(accessToken, true);
                 _logger.LogInformation($"Pairing Id received during SyncPairingIdSilently : {pairingId}");
 
-                if (!pairingId.IsValid())
+                if (pairingId == null || !pairingId.IsValid())
                 {
                     _logger.LogInformation("Pairing Id in the portal is invalid. Hence, sending local pairing address to the EasyFit");
                     // The portal holds no valid id, so the one built from the local pairing
@@ -167,9 +167,9 @@ namespace SELLATIX.Apps.Component.PairingIdSync.Services
                     var localPairingId = await _configurationService.GetConfiguration<PairingId>(ConfigurationKeys.PairingId);
                     _logger.LogInformation($"Pairing Id saved in the database : {localPairingId}");
 
-                    // Only Right is compared, so a change in Left alone does not update the local
+                    // Left and Right are both compared, so a change in either updates the local
                     // copy. A missing local id counts as different and gets stored.
-                    if (localPairingId?.Right != pairingId?.Right)
+                    if (localPairingId?.Right != pairingId?.Right || localPairingId?.Left != pairingId?.Left)
                     {
                         _logger.LogInformation("Since pairing id is not same in th easy fit and local db, hence updating local db");
                         await _configurationService.SetConfiguration(ConfigurationKeys.PairingId, pairingId);
