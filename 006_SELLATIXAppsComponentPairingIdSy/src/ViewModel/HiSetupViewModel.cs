@@ -195,8 +195,16 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
             // value.
             if (parameters.TryGetValue("HiSetUpFeature", out HiSetUpFeature hiSetUpFeature))
             {
-                await _activityLoaderDialogService.ShowLoader();
-                await SetWebViewSourceAsync(hiSetUpFeature);
+                try
+                {
+                    await _activityLoaderDialogService.ShowLoader();
+                    await SetWebViewSourceAsync(hiSetUpFeature);
+                }
+                catch (Exception ex)
+                {
+                    _logger.LogError(ex, "Failed to set the web view source");
+                    await _activityLoaderDialogService.DismissLoader();
+                }
             }
         }
 
