@@ -356,8 +356,10 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             Logger.LogInformation($"OnProgramChangedByUser(), Program changed to {e.ProgramId}"); //SideConsolidation
 
             // Without BLE, a user program change resets the stored value to DefaultValue (8) for
-            // the now-current program. It does not touch the "soundbalance" preference.
+            // the now-current program. It also clears the "soundbalance" preference to -1, so the
+            // program's value is read.
             var soundBalance = _soundBalanceProvider.FromSlider(DefaultValue);
+            _preferenceService.SetPreferences("soundbalance", -1);
             try
             {
                 await UpdateSoundBalanceInStorageAsync(soundBalance);
