@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using Component.Contracts;
 using HearingApp;
+using SELLATIX.Apps.Component.RemoteControl.Contracts;
 using Microsoft.Extensions.DependencyInjection;
 using Xamarin.Essentials.Interfaces;
 using Xamarin.Forms;
@@ -44,16 +45,18 @@ namespace PhoneHost
             });
         }
 
-        /// <summary>Closes the app and starts it again; what the app stored stays on the phone.</summary>
+        /// <summary>Closes the app and starts it again; what the app stored (its settings and program table) stays on the phone.</summary>
         public void Restart()
         {
             var storage = App.Services.GetRequiredService<IConfigurationService>();
+            var programs = App.Services.GetRequiredService<IProgramClientHelper>();
             OnUiThread(() =>
             {
                 App = new App(services =>
                 {
                     AddPhoneServices(services);
                     services.AddSingleton(storage);
+                    services.AddSingleton(programs);
                 });
                 App.SendStart();
                 ShowAppearing();

@@ -25,6 +25,12 @@ namespace Tests.RemoteControl
             phone.Get<INotifyVolumeChanged>().VolumeChanged += (_, e) => change = e;
             phone.Tap("VolumeSlider", "12");
             Assert.Equal((10, 12, VolumeStatus.VolumeUp), (change.OldValue, change.NewValue, change.Action));
+
+            phone.Input("aid disconnect");
+            phone.Tap("VolumeSlider", "14");
+            Assert.Equal((12, 14, VolumeStatus.VolumeUp), (change.OldValue, change.NewValue, change.Action));
+            phone.Restart();
+            Assert.Contains("(slider 14 of 0..16) VolumeSlider", phone.Tap("guest"));
         }
 
         [Fact]

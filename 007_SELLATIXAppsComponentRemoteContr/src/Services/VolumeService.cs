@@ -87,18 +87,17 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             // then, when ble is not available, we need to extract the volume from the local storage
             int cachedVolume;
             // -1 means no preference is stored. Any other value is the last slider value passed to
-            // WriteAsync. It takes priority over the per-program, per-side values and is one key
+            // WriteAsync. It is used only when no current program exists and is one key
             // shared by both sides.
             var volumeObj = _preferenceService.GetPreferences("volume", -1);
-            if (volumeObj != -1)
+            var program = await _programService.GetCurrentProgram();
+            if (volumeObj != -1 && program == null)
             {
                 cachedVolume = Convert.ToInt32(volumeObj);
             }
             else
             {
                 // With no current program, DefaultValue is returned instead of failing.
-                var program = await _programService.GetCurrentProgram();
-
                 if (program == null)
                 {
                     Logger.LogInformation($"Cannot get volume from data base, as no program was found.");
@@ -181,9 +180,6 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
         public async Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken, ReceiverSide receiverSide)
         {
             IVolume volume = _volumeProvider.FromSlider(sliderValue);
-            // Stored before the write is attempted, so the preference holds the requested value
-            // even if the write returns false or throws.
-            _preferenceService.SetPreferences("volume", sliderValue);
 
             Logger.LogInformation($"WriteAsync called for Side {receiverSide} and volume {volume}.");
 
@@ -195,12 +191,16 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
                 // The old volume is read before writing so the notification can report a
                 // direction.
                 oldVolume = await GetAsync(receiverSide.ToSide(), cancellationToken);
+                // Stored after the old volume is read and before the write is attempted, so the
+                // preference holds the requested value even if the write returns false or throws.
+                _preferenceService.SetPreferences("volume", sliderValue);
                 isWrittenSuccessfully = await WriteAsync(volume, receiverSide.ToSide(), cancellationToken);
             }
             else
             {
                 // For both sides, the master side's volume stands for both.
                 oldVolume = await GetAsync(HearingSystemProvider.MasterSide, cancellationToken);
+                _preferenceService.SetPreferences("volume", sliderValue);
 
                 var bluetoothStatusListInBinaural = HearingSystemProvider.Sides.Select(side =>
                     HearingSystemProvider.BluetoothConnected(side)).ToList();
