@@ -1,4 +1,4 @@
-// Stand-in for the pairing back end (part 006, endpoints E1-E4): each user's pairing id and hearing-aid device
+// Stand-in for the pairing back end (part 006): each user's pairing id and hearing-aid device
 // info, kept in memory; the user is the account the bearer token was issued to.
 using System.Collections.Generic;
 using System.IdentityModel.Tokens.Jwt;

@@ -8,8 +8,7 @@ using Xunit;
 namespace Tests.Fapi
 {
     /// <summary>
-    /// The generated service classes of ProductFapiService: a round trip and the mended Wireless 5.1 index
-    /// (fapi-product 1).
+    /// The generated service classes of ProductFapiService: a round trip and the Wireless 5.1 index.
     /// </summary>
     public class FapiServiceTests : IUnknownStepCallback
     {

@@ -4,7 +4,7 @@ namespace Tests.Pairing
 {
     public class WebLinkTests
     {
-        /// <summary>Also fault F7: the dialer gets the number without its tel: scheme.</summary>
+        /// <summary>The dialer gets the number without its tel: scheme.</summary>
         [Fact]
         public void TelDialsMailtoOpensMailExternalHostsOpenTheBrowserAndOthersStayInTheWebView()
         {

@@ -191,7 +191,7 @@ namespace Tests.RemoteControl
             Assert.False(await information.IsAnyProgramSupportsSoundBalance());
             Assert.False(await information.IsDirectionalHearingSupported());
 
-            // Fault 10: directional hearing in any program, not only in Universal.
+            // Directional hearing in any program, not only in Universal.
             Assert.True(await OnRemoteControl("aid-lacks=IntelliZoom@Universal").Get<IInformationProvider>().IsDirectionalHearingSupported());
         }
     }

@@ -14,11 +14,11 @@ using static Tests.RemoteControl.RemoteControlTests;
 
 namespace Tests.RemoteControl
 {
-    /// <summary>The faults of parts 007/008 marked MEND, by their number in the parts file.</summary>
-    public class RemoteControlFaultTests
+    /// <summary>Volume changes, tab fall-backs, directional hearing, help and touch details of the remote control.</summary>
+    public class RemoteControlDetailTests
     {
         [Fact]
-        public void Fault2_AVolumeWriteToBothSidesReportsTheChangeFromTheAidsOldVolume()
+        public void AVolumeWriteToBothSidesReportsTheChangeFromTheAidsOldVolume()
         {
             var phone = OnRemoteControl();
             VolumeChangedEventArgs change = null;
@@ -34,7 +34,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Faults1And12_ADirectionalHearingTabThatGoesFallsBackToTheCrosTab()
+        public void ADirectionalHearingTabThatGoesFallsBackToTheCrosTab()
         {
             var phone = OnRemoteControl("fitting=cros", "aid-lacks=IntelliZoom@Program2");
             phone.Tap("Directional hearing");
@@ -45,7 +45,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Fault6_WithoutSlnfTheImageFollowsTheAidsZoom()
+        public void WithoutSlnfTheImageFollowsTheAidsZoom()
         {
             var phone = OnRemoteControl("aid-lacks=Slnf");
             phone.Tap("Directional hearing");
@@ -54,7 +54,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Fault7_TheAidsZoom5AndFrontShow()
+        public void TheAidsZoom5AndFrontShow()
         {
             var phone = OnRemoteControl();
             phone.Tap("Directional hearing");
@@ -68,7 +68,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Fault9_AReconnectedAidIsAskedForItsFittingAgain()
+        public void AReconnectedAidIsAskedForItsFittingAgain()
         {
             var phone = OnRemoteControl("fitting=cros");
             phone.Input("aid fitting bicros");
@@ -78,13 +78,13 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public async Task Fault11_NoHearingSystemHasNoSoundBalance()
+        public async Task NoHearingSystemHasNoSoundBalance()
         {
             Assert.False(await OnRemoteControl("aid=none").Get<IHomeViewModelHelper>().IsSoundBalanceSupported());
         }
 
         [Fact]
-        public void Fault13_TheCrosTabShowsTheVolumeHelp()
+        public void TheCrosTabShowsTheVolumeHelp()
         {
             var phone = OnRemoteControl("fitting=cros");
             phone.Tap("CROS/BiCROS");
@@ -93,7 +93,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Fault14_ADisposedHomeViewModelNoLongerRefreshes()
+        public void ADisposedHomeViewModelNoLongerRefreshes()
         {
             var phone = OnRemoteControl();
             phone.Get<HomeViewModel>().Dispose();
@@ -101,7 +101,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Fault15_DraggingAnAsymmetricRingTurnsItInDegrees()
+        public void DraggingAnAsymmetricRingTurnsItInDegrees()
         {
             var phone = OnRemoteControl();
             CircularSlider ring = null;
@@ -116,7 +116,7 @@ namespace Tests.RemoteControl
         }
 
         [Fact]
-        public void Fault16_TheTouchCommandsAreChangedUnderTheirNames()
+        public void TheTouchCommandsAreChangedUnderTheirNames()
         {
             var names = new List<string>();
             var ring = new CircularSlider();

@@ -9,9 +9,9 @@ using Xunit;
 namespace Tests.Fapi
 {
     /// <summary>
-    /// One test per mended fault of 002 (fapi-core 1, 2, 3, 6, 7, 8, 12; fapi-product 2, 3).
+    /// Step tables, vector element ids and error codes, and the order of ids.
     /// </summary>
-    public class FapiFaultTests
+    public class FapiStepAndIdTests
     {
         [Fact]
         public void BoolStepsKeepTheirZeroStepAndAnUnknownStep()

@@ -10,9 +10,9 @@ using Xunit;
 
 namespace Tests.Pairing
 {
-    public class FaultTests
+    public class SetupServiceTests
     {
-        /// <summary>Branding fault 6 in 006's copy: a fault in fire-and-forget work is logged.</summary>
+        /// <summary>006's copy of the fire-and-forget helper: a fault in fire-and-forget work is logged.</summary>
         [Fact]
         public void AFaultInFireAndForgetWorkIsLogged()
         {
@@ -25,7 +25,7 @@ namespace Tests.Pairing
             Assert.True(SpinWait.SpinUntil(() => logged.Contains("task continuation failed during FireAndForgetSafeAsync"), 5000));
         }
 
-        /// <summary>F1: a brand other than Orion is Vibe, whose addresses the part then uses.</summary>
+        /// <summary>A brand other than Orion is Vibe, whose addresses the part then uses.</summary>
         [Fact]
         public async Task TheVibeBrandIsKnownAsVibe()
         {
@@ -35,7 +35,7 @@ namespace Tests.Pairing
             Assert.Equal("https://now.vibe-hearing.example", await phone.Get<IUrlService>().GetConfigurationUrl());
         }
 
-        /// <summary>F2: a skipped fitting keeps its done flag and reports it done.</summary>
+        /// <summary>A skipped fitting keeps its done flag and reports it done.</summary>
         [Fact]
         public void AFittingAlreadyDoneIsReportedDoneAndStaysDone()
         {
@@ -49,7 +49,7 @@ namespace Tests.Pairing
             Assert.True(phone.Config(ConfigurationKeys.IsWebConfigurationSuccess));
         }
 
-        /// <summary>F6: a call that showed no loader leaves the popup on top alone.</summary>
+        /// <summary>A call that showed no loader leaves the popup on top alone.</summary>
         [Fact]
         public void ACallWithoutLoaderLeavesAnotherPopupOpen()
         {
@@ -62,7 +62,7 @@ namespace Tests.Pairing
             Assert.Contains("Other", phone.Screen());
         }
 
-        /// <summary>F8: a deleted account ends the fitting as failed, not as success; the app signs out and starts over at sign-in.</summary>
+        /// <summary>A deleted account ends the fitting as failed, not as success; the app signs out and starts over at sign-in.</summary>
         [Fact]
         public void ADeletedAccountEndsTheFittingAsFailedAndStartsOverAtSignIn()
         {
