@@ -128,8 +128,9 @@ namespace FapiAccessLayer.ProductFapiService
         {
             /// <summary>
             /// Each field with an initializer starts as an alias of the matching Parameters_10_0
-            /// entry, but the static constructor in Datalogging_4.6.cs then sets every field to a
-            /// new parameter, so no field is the same object as its Parameters_10_0 entry.
+            /// entry, but the static constructor in
+            /// Datalogging.Communication_10_1.Constructor-GetDataLoggingAdvValidRteSlope.cs then sets
+            /// every field to a new parameter, so no field is the same object as its Parameters_10_0 entry.
             /// </summary>
             public static readonly FapiParameter BsohCellCapacity = Datalogging.Parameters_10_0.BsohCellCapacity;
             public static readonly FapiParameter BsohChargeCurrent = Datalogging.Parameters_10_0.BsohChargeCurrent;

@@ -1,7 +1,0 @@
-
-namespace FapiAccessLayer.ProductFapiConfiguration
-{
-	public partial class EasyFit
-	{
-	}
-}
