@@ -36,7 +36,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         
         private IntelliZoom _currentIntellizoom = IntelliZoom.IntelliZoom5;
         
-        private bool _isOrion;
+        private bool _isHelpOptionVisible;
         
         private string _helpTitle;
         
@@ -125,10 +125,10 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             set => Set(ref _isAutoButtonActive, value);
         }
         
-        public bool IsOrion
+        public bool IsHelpOptionVisible
         {
-            get => _isOrion;
-            set => Set(ref _isOrion, value);
+            get => _isHelpOptionVisible;
+            set => Set(ref _isHelpOptionVisible, value);
         }
 
         public double IntelliZoomValue
@@ -204,17 +204,17 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         {
             InitializeCommands();
             RegisterToEvents();
-            // Fire-and-forget: IsOrion may become true some time after construction.
-            GetHelpFeatureStatus().SafeFireAndForget();
+            // Fire-and-forget: IsHelpOptionVisible may become true some time after construction.
+            UpdateHelpOptionVisibilityAsync().SafeFireAndForget();
             IsPopupClosed = true;
         }
 
-        private async Task GetHelpFeatureStatus()
+        private async Task UpdateHelpOptionVisibilityAsync()
         {
-            var orionFeatureSatus = await _featureToggleHelper.GetHelpFeatureStatus();
-            if (orionFeatureSatus == FeatureStatus.Enabled)
+            var helpFeatureStatus = await _featureToggleHelper.GetHelpFeatureStatus();
+            if (helpFeatureStatus == FeatureStatus.Enabled)
             {
-                IsOrion = true;
+                IsHelpOptionVisible = true;
             }
         }
 

@@ -49,7 +49,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         private HomeModel _homeModel;
         private bool _isProgramBarVisible;
         private Tab _controlView;
-        private bool _isOrion;
+        private bool _isHelpOptionVisible;
         private bool _isPopupClosed;
         private Tab _currentTab;
 
@@ -103,10 +103,10 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
 
         public string Description { get; set; }
 
-        public bool IsOrion
+        public bool IsHelpOptionVisible
         {
-            get => _isOrion;
-            set => Set(ref _isOrion, value);
+            get => _isHelpOptionVisible;
+            set => Set(ref _isHelpOptionVisible, value);
         }
 
         public bool IsPopupClosed
@@ -150,13 +150,13 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             InfoCommand = new AsyncCommand(OnInfoButtonPressed);
             ClosePopupCommand = new AsyncCommand(OnClosePopupClicked);
             HelpLinkCommand = new AsyncCommand(OnHelpLinkClicked);
-            GetHelpFeatureStatus().SafeFireAndForget();
+            UpdateHelpOptionVisibilityAsync().SafeFireAndForget();
         }
         
-        private async Task GetHelpFeatureStatus()
+        private async Task UpdateHelpOptionVisibilityAsync()
         {
             var helpFeatureStatus = await _featureToggleHelper.GetHelpFeatureStatus();
-            IsOrion = helpFeatureStatus == FeatureStatus.Enabled;
+            IsHelpOptionVisible = helpFeatureStatus == FeatureStatus.Enabled;
         }
         
         private async Task SelectTabContent()
