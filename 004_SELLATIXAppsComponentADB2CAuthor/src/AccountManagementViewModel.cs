@@ -87,7 +87,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization
             // duplicates entries.
             AccountManagementItems = new ObservableCollection<AccountManagementItem>();
 
-            if (await GetApplicationFeatureStatus(FeatureToggleKeys.LogoutFeature))
+            if (await IsFeatureEnabled(FeatureToggleKeys.LogoutFeature))
             {
                 AccountManagementItems.Add(new AccountManagementItem()
                 {
@@ -97,7 +97,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization
                     IsDestructive = false
                 });
             }
-            if (await GetApplicationFeatureStatus(FeatureToggleKeys.DeleteUserAccountFeature))
+            if (await IsFeatureEnabled(FeatureToggleKeys.DeleteUserAccountFeature))
             {
                 AccountManagementItems.Add(new AccountManagementItem()
                 {
@@ -216,7 +216,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization
         /// <summary>
         /// Treats any status other than Enabled as off.
         /// </summary>
-        private async Task<bool> GetApplicationFeatureStatus(string featureName)
+        private async Task<bool> IsFeatureEnabled(string featureName)
         {
             return await _applicationFeatureService.GetApplicationFeatureStatus(featureName) == FeatureStatus.Enabled;
         }

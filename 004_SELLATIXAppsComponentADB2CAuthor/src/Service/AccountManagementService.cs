@@ -48,8 +48,8 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
         /// </summary>
         public async Task<bool> ConfirmUserAccountExistInDirectory()
         {
-            var backendConfiguration = await _internetConnectivityWatchdog.IsInternetConnected();
-            if(!backendConfiguration)
+            var isInternetConnected = await _internetConnectivityWatchdog.IsInternetConnected();
+            if(!isInternetConnected)
             {
                 return true;
             }

@@ -63,9 +63,9 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Forms.Services
             object uiParent = uiContextProvider.UIContext;
             // The variable is true when no account id is stored, so a first-time user sees the
             // introduction page instead of silent sign-in.
-            var isAAccountIdAvailable = string.IsNullOrEmpty(await _userDataService.GetAccountId());
+            var hasNoStoredAccountId = string.IsNullOrEmpty(await _userDataService.GetAccountId());
 
-            if (isAAccountIdAvailable)
+            if (hasNoStoredAccountId)
             {
                 var tcs = new TaskCompletionSource<string>();
                 // The two commands are handed to the introduction page, and the returned task
