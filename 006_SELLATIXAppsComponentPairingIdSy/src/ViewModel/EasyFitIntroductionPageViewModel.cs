@@ -29,7 +29,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
         private readonly IUserAuthService _userAuthService;
         private bool _canExecute;
         private bool _isBackButtonVisible;
-        private bool _isBackButtonEnabled;
+        private bool _isBackButtonTapped;
         private string _title;
         private string _description;
         private string _buttonText;
@@ -70,7 +70,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
 
             // Not awaited, so the back button visibility may be set after the constructor returns;
             // exceptions are handled by the extension.
-            TaskExtension.FireAndForgetSafeAsync(IsBackButtonVisibleForOrion());
+            TaskExtension.FireAndForgetSafeAsync(UpdateBackButtonVisibility());
             _userAuthService = userAuthService;
         }
 
@@ -86,10 +86,10 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
             set => SetProperty(ref _isBackButtonVisible, value);
         }
 
-        public bool IsBackButtonEnabled
+        public bool IsBackButtonTapped
         {
-            get { return _isBackButtonEnabled; }
-            set => SetProperty(ref _isBackButtonEnabled, value);
+            get { return _isBackButtonTapped; }
+            set => SetProperty(ref _isBackButtonTapped, value);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
             }
         }
 
-        private async Task IsBackButtonVisibleForOrion()
+        private async Task UpdateBackButtonVisibility()
         {
             var isReselectionOfDeviceAllowed = await _configurationService.GetConfiguration(ConfigurationKeys.IsReselectionOfDeviceAllowed);
             IsBackButtonVisible = isReselectionOfDeviceAllowed && Startup.BrandIdentifier == BrandDisplayId.Orion;
@@ -207,14 +207,14 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
 
         private async Task OnBackCommand()
         {
-            // IsBackButtonEnabled works as a once-only latch: after the first tap later taps do
+            // IsBackButtonTapped works as a once-only latch: after the first tap later taps do
             // nothing.
-            if (IsBackButtonEnabled)
+            if (IsBackButtonTapped)
             {
                 return;
             }
 
-            IsBackButtonEnabled = true;
+            IsBackButtonTapped = true;
             await _configurationService.SetConfiguration(ConfigurationKeys.IsBackButtonClicked, true);
         }
 

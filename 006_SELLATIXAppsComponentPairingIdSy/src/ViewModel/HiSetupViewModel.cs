@@ -111,17 +111,17 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
             // always uses the stored device info.
             BrandDisplayId brand = Startup.BrandIdentifier;
             // If valid server pairing id then treated as auto redo fitting and 
-            // invalid pairing id then treated as manual redo fitting which require userId.
-            // Redo Fitting for other brands does not require userId as it is already available with user.
+            // invalid pairing id then treated as manual redo fitting which require deviceModelId.
+            // Redo Fitting for other brands does not require deviceModelId as it is already available with user.
             if (await _configurationService.GetConfiguration<bool>(ConfigurationKeys.IsManual) &&
                 brand == BrandDisplayId.Orion)
             {
-                var userId = await _configurationService.GetConfiguration<string>(ConfigurationKeys.AcousticDeviceModelId);
+                var deviceModelId = await _configurationService.GetConfiguration<string>(ConfigurationKeys.AcousticDeviceModelId);
                 var platformId = await _configurationService.GetConfiguration<string>(ConfigurationKeys.AcousticDevicePlatform);
                 // The same stored value fills both the first and second placeholders of the manual
                 // format.
                 webViewUrl += string.Format(CultureInfo.CurrentCulture, Constants.HiRedoFittingManual,
-                    userId, userId, platformId, await GetAppVersionNumber());
+                    deviceModelId, deviceModelId, platformId, await GetAppVersionNumber());
             }
             else
             {
@@ -145,15 +145,15 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
         private async Task<string> SetUpFittingUrl(string webViewUrl)
         {
             // If valid server pairing id then treated as auto first fitting and 
-            // invalid pairing id then treated as manual first fitting which require userId.
-            // First Fitting for other brands does not require userId as it is already available with user.
+            // invalid pairing id then treated as manual first fitting which require deviceModelId.
+            // First Fitting for other brands does not require deviceModelId as it is already available with user.
             if (await _configurationService.GetConfiguration<bool>(ConfigurationKeys.IsManual) &&
                 Startup.BrandIdentifier == BrandDisplayId.Orion)
             {
-                var userId = await _configurationService.GetConfiguration<string>(ConfigurationKeys.AcousticDeviceModelId);
+                var deviceModelId = await _configurationService.GetConfiguration<string>(ConfigurationKeys.AcousticDeviceModelId);
                 var platformId = await _configurationService.GetConfiguration<string>(ConfigurationKeys.AcousticDevicePlatform);
                 webViewUrl += string.Format(CultureInfo.CurrentCulture, Constants.HiFittingUrlManual,
-                    userId, userId, platformId, await GetAppVersionNumber());
+                    deviceModelId, deviceModelId, platformId, await GetAppVersionNumber());
             }
             else
             {
