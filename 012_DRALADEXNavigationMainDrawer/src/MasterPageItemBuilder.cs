@@ -89,9 +89,9 @@ namespace DRALADEX.Navigation.MainDrawer
         }
 
         /// <summary>
-        /// Despite the name, this takes the colour itself and not a resource key.
+        /// Takes the colour itself and not a resource key.
         /// </summary>
-        public MasterPageItemBuilder WithTitleColorKey(Color titleColor)
+        public MasterPageItemBuilder WithTitleColor(Color titleColor)
         {
             _titleTextColor = titleColor;
             return this;

@@ -17,7 +17,7 @@ namespace DRALADEX.Navigation.MainDrawer
         private string _menuText;
         private string _burgerLogoImage;
         private bool _burgerLogoImageIsVisible;
-        private bool _isDeviceTypeOrion;
+        private bool _hasSelectedDeviceType;
         private MasterPageItem _selectedItem;
         private ICommand _masterPageItemSelectedCommand;
 
@@ -30,7 +30,7 @@ namespace DRALADEX.Navigation.MainDrawer
         public MasterPageViewModel(IEnumerable<MasterPageItem> masterPageItems, string selectedDeviceType)
         {
             _selectedDeviceType = selectedDeviceType;
-            _isDeviceTypeOrion = false;
+            _hasSelectedDeviceType = false;
             // This must run before the command is set up, because that setup reads MasterPageItems
             // and calls Any() on it. A null collection throws there.
             MasterPageItems = masterPageItems;
@@ -68,14 +68,14 @@ namespace DRALADEX.Navigation.MainDrawer
             set { SetValue(ref _burgerLogoImageIsVisible, value); }
         }
 
-        public bool IsDeviceTypeOrion
+        public bool HasSelectedDeviceType
         {
             get
             {
-                return _isDeviceTypeOrion;
+                return _hasSelectedDeviceType;
             }
 
-            set { SetValue(ref _isDeviceTypeOrion, value); }
+            set { SetValue(ref _hasSelectedDeviceType, value); }
         }
 
         public MasterPageItem SelectedItem
@@ -107,7 +107,7 @@ namespace DRALADEX.Navigation.MainDrawer
 
                 _menuText = menuText[0];
 
-                _isDeviceTypeOrion = true;
+                _hasSelectedDeviceType = true;
             }
 
             MasterPageItemSelectedCommand = new Command(itemTitleAsObject =>
