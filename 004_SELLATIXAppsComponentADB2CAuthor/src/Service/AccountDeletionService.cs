@@ -119,7 +119,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
 
         private async Task<bool> DeleteAccount()
         {
-            var deleteUsersInfromationApiUrl = await _urlService.GetAccountDeletionUrl();
+            var accountDeletionUrl = await _urlService.GetAccountDeletionUrl();
             var backendConfiguration = await _activeBackendConfigurationService.GetActiveBackendConfiguration();
             // The second argument is the negation of the login flag. When the backend requires a
             // login to delete, it is passed as false; otherwise it is passed as true.
@@ -133,7 +133,7 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
             // requests made through the same client.
             _httpClient.SetBearerToken(accessToken.Token);
 
-            var response = await _httpClient.DeleteAsync(deleteUsersInfromationApiUrl);
+            var response = await _httpClient.DeleteAsync(accountDeletionUrl);
             if (!response.IsSuccessStatusCode)
             {
                 _logger.LogInformation(string.Format("AccountDeletionService : DeleteAccount api failed with status code : {0}", response.StatusCode));

@@ -21,7 +21,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
         private readonly INavigationService _navigationService;
         private readonly INetworkService _networkService;
         private readonly IErrorDialogService _errorDialogService;
-        private INavigationParameters _navigationParamters;
+        private INavigationParameters _navigationParameters;
         private readonly IConfigurationService _configurationService;
         private readonly IAuthenticationService _authenticationService;
         private readonly ILocalizationService _localizationService;
@@ -202,7 +202,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
             // The token is stored before navigating so the setup screen can read it from
             // configuration.
             await _configurationService.SetConfiguration(ConfigurationKeys.AccessToken, authenticationToken.Token);
-            await _navigationService.NavigateAsync(Constants.HiSetUpViewPath, _navigationParamters);
+            await _navigationService.NavigateAsync(Constants.HiSetUpViewPath, _navigationParameters);
         }
 
         private async Task OnBackCommand()
@@ -221,7 +221,7 @@ namespace SELLATIX.Apps.Component.PairingIdSync.ViewModel
         public void OnNavigatedTo(INavigationParameters parameters)
         {
             _logger.LogInformation("SELLATIX.Apps.Component.PairingIdSync.ViewModelHiSetUpIntroductionPageViewModel, OnNavigatedTo-Start");
-            _navigationParamters = parameters;
+            _navigationParameters = parameters;
 
             // Only the Orion brand picks text by setup feature; without a feature parameter the
             // text stays unset.

@@ -10,7 +10,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
     using WSA.Foundation.Shared.Abstractions.Models;
 
     using BluetoothConnectionStatus = WSA.Foundation.Bluetooth.Abstractions.Models.ConnectionStatus;
-    using AcousticHearingSytem = WSA.Foundation.Acoustic.Abstractions.IHearingSystem;
+    using IAcousticHearingSystem = WSA.Foundation.Acoustic.Abstractions.IHearingSystem;
     using IArcHearingSystemProvider = global::Component.HearingAidConnection.Abstractions.IArcHearingSystemProvider;
     using IBleHearingSystemProvider = global::Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider;
     using IBluetoothHearingSystemProvider = global::Component.HearingAidConnection.Abstractions.IBluetoothHearingSystemProvider;
@@ -42,7 +42,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Helpers
         /// </summary>
         public bool AcousticAvailable => ArcHearingSystem != null;
 
-        public AcousticHearingSytem ArcHearingSystem => _arcHearingSystemProvider.ArcHearingSystem;
+        public IAcousticHearingSystem ArcHearingSystem => _arcHearingSystemProvider.ArcHearingSystem;
 
         public IBluetoothHearingSystem BleHearingSystem => _bleHearingSystemProvider.BleHearingSystem;
 

@@ -519,17 +519,17 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             await Refresh();
         }
 
-        private void UnRegisterBluetoothEvents(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem bleHearingSyetem)
+        private void UnRegisterBluetoothEvents(WSA.Foundation.Bluetooth.Abstractions.IHearingSystem bleHearingSystem)
         {
-            bleHearingSyetem.CrosVolume().Changed -= CrosVolumeChanged;
-            bleHearingSyetem.Program().Changed -= OnProgramChanged;
-            bleHearingSyetem.DeviceState().ConnectionStatusChanged -= OnConnectionStateChanged;
+            bleHearingSystem.CrosVolume().Changed -= CrosVolumeChanged;
+            bleHearingSystem.Program().Changed -= OnProgramChanged;
+            bleHearingSystem.DeviceState().ConnectionStatusChanged -= OnConnectionStateChanged;
 
             // Volume events are removed under the same condition they were added, so the
             // unsubscription follows IsBiCrosSetupSupported as it is now.
             if (IsBiCrosSetupSupported)
             {
-                bleHearingSyetem.Volume().Changed -= VolumeChanged;
+                bleHearingSystem.Volume().Changed -= VolumeChanged;
             }
         }
 
@@ -709,12 +709,12 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
         /// </summary>
         private async Task UpdateVolumeSliderUiBasedOnAvailability()
         {
-            bool shouldEnableVolumeSLider = true;
+            bool shouldEnableVolumeSlider = true;
 
             try
             {
                 var masterSide = HearingSystemProvider.MasterSide;
-                shouldEnableVolumeSLider = await _volumeService.IsAvailableAsync(masterSide);
+                shouldEnableVolumeSlider = await _volumeService.IsAvailableAsync(masterSide);
             }
             catch (HearingSystemNotAvailableException hearingSystemNotAvailableException)
             {
@@ -725,20 +725,20 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
                 Logger.LogError(appBaseException, ": AppBaseException at : UpdateVolumeSliderUiBasedOnAvailability");
             }
 
-            UpdateVolumeSliderOpacity(shouldEnableVolumeSLider);
+            UpdateVolumeSliderOpacity(shouldEnableVolumeSlider);
         }
 
-        private void UpdateVolumeSliderOpacity(bool shouldEnableVolumeSLider)
+        private void UpdateVolumeSliderOpacity(bool shouldEnableVolumeSlider)
         {
             if (Side.Right == GetCrosReceiverSide())
             {
-                RightSliderOpacity = GetSliderOpacity(shouldEnableVolumeSLider);
-                IsRightSliderEnabled = shouldEnableVolumeSLider;
+                RightSliderOpacity = GetSliderOpacity(shouldEnableVolumeSlider);
+                IsRightSliderEnabled = shouldEnableVolumeSlider;
             }
             else
             {
-                LeftSliderOpacity = GetSliderOpacity(shouldEnableVolumeSLider);
-                IsLeftSliderEnabled = shouldEnableVolumeSLider;
+                LeftSliderOpacity = GetSliderOpacity(shouldEnableVolumeSlider);
+                IsLeftSliderEnabled = shouldEnableVolumeSlider;
             }
         }
 

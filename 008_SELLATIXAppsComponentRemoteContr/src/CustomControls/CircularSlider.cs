@@ -794,25 +794,25 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
                 }
 
                 highAngle = correctedAngle;
-                var tmpAngleVal = GetRotationValue(lowAngle, highAngle);
-                SliderRotation = 180 * tmpAngleVal / Math.PI;
+                var rotationAngle = GetRotationValue(lowAngle, highAngle);
+                SliderRotation = 180 * rotationAngle / Math.PI;
             }
         }
 
         private static double GetRotationValue(double lowAngle, double highAngle)
         {
-            var tmpAngleVal = (lowAngle + highAngle + Math.PI) / 2;
-            if (tmpAngleVal >= 2 * Math.PI)
+            var rotationAngle = (lowAngle + highAngle + Math.PI) / 2;
+            if (rotationAngle >= 2 * Math.PI)
             {
-                tmpAngleVal -= 2 * Math.PI;
+                rotationAngle -= 2 * Math.PI;
             }
 
-            if (tmpAngleVal < 0)
+            if (rotationAngle < 0)
             {
-                tmpAngleVal += 2 * Math.PI;
+                rotationAngle += 2 * Math.PI;
             }
 
-            return tmpAngleVal;
+            return rotationAngle;
         }
 
         private void SetSliderRotationOnLowValue(out double lowAngle, ref double highAngle, double correctedAngle)
@@ -842,18 +842,18 @@ namespace SELLATIX.Apps.Component.RemoteControl.Forms.Views.CustomControls
                 }
 
                 lowAngle = correctedAngle;
-                var tmpAngleVal = (lowAngle + highAngle + Math.PI) / 2;
-                if (tmpAngleVal >= 2 * Math.PI)
+                var rotationAngle = (lowAngle + highAngle + Math.PI) / 2;
+                if (rotationAngle >= 2 * Math.PI)
                 {
-                    tmpAngleVal -= 2 * Math.PI;
+                    rotationAngle -= 2 * Math.PI;
                 }
 
-                if (tmpAngleVal < 0)
+                if (rotationAngle < 0)
                 {
-                    tmpAngleVal += 2 * Math.PI;
+                    rotationAngle += 2 * Math.PI;
                 }
 
-                SliderRotation = 180 * tmpAngleVal / Math.PI;
+                SliderRotation = 180 * rotationAngle / Math.PI;
             }
         }
 

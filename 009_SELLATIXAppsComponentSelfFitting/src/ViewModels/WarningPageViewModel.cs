@@ -72,13 +72,13 @@ namespace SELLATIX.Apps.Component.Self_Fitting_Compliance.ViewModels
             WarningText2  = _localizationService.GetLocalizedString("SafetyInfo_Message3");
             // The bullet items are separated by "<^>". Empty entries are kept, so a trailing
             // separator yields an empty last bullet.
-            var safteyInfo2SplitData = _localizationService.GetLocalizedString("SafetyInfo_Message2").Split(new string[] { "<^>" }, StringSplitOptions.None);
+            var safetyInfo2SplitData = _localizationService.GetLocalizedString("SafetyInfo_Message2").Split(new string[] { "<^>" }, StringSplitOptions.None);
             int bulletPointCount = 0;
             int warningTextCount = 0;
             // ToList runs the Select once, so each item is numbered exactly once from 1. Three
             // items give TA_Warning_BulletPoint1..3 and TA_Warning_Text1..3. The anonymous objects
             // are stored as object, so the view binds to them by property name.
-            SafetyInformationList = safteyInfo2SplitData.Select(item => new
+            SafetyInformationList = safetyInfo2SplitData.Select(item => new
             {
                 WarningBulletPoint = string.Format("TA_Warning_BulletPoint{0}", ++bulletPointCount),
                 WarningText = string.Format("TA_Warning_Text{0}", ++warningTextCount),

@@ -55,7 +55,7 @@ namespace DRALADEX.Branding.Services
 
                 var assemblyName = "DRALADEX.Branding";
                 var brandFolder = "Brand";
-                var spaceSeperatedQueryString = string.Empty;
+                var spaceSeparatedQueryString = string.Empty;
 
                 _logger.LogInformation("Packagename - " + packageName);
 
@@ -67,7 +67,7 @@ namespace DRALADEX.Branding.Services
 
                 // The type lookup ignores case and throws when no class matches. An unknown
                 // package segment therefore ends in the catch, not in a null brand.
-                var brand = (IBrand)Activator.CreateInstance(typeof(ActiveBrandProvider).Assembly.GetType(assemblyName + "." + brandFolder + spaceSeperatedQueryString + "." + brandClassName, throwOnError: true, ignoreCase: true));
+                var brand = (IBrand)Activator.CreateInstance(typeof(ActiveBrandProvider).Assembly.GetType(assemblyName + "." + brandFolder + spaceSeparatedQueryString + "." + brandClassName, throwOnError: true, ignoreCase: true));
 
                 _logger.LogInformation($"Active brand created  - {brand}");
 

@@ -42,12 +42,12 @@ namespace DRALADEX.Branding.Services
 
             var supportedBrands = new List<BrandInfo>();
 
-            var assembleyName = "DRALADEX.Branding";
+            var assemblyName = "DRALADEX.Branding";
             var brandFolder = "Brand";
           
-            var query = assembleyName + "." + brandFolder;
+            var query = assemblyName + "." + brandFolder;
             var brandClassName = ActiveBrandProvider.GetBrandClass(packageName);
-            var spaceSeperatedQueryString = string.Empty;
+            var spaceSeparatedQueryString = string.Empty;
 
             #region reflection
             // This selects the brand class of the package in DRALADEX.Branding.Brand, ignoring
@@ -84,13 +84,13 @@ namespace DRALADEX.Branding.Services
             _logger.LogInformation("GetDefaultBrand - Packagename - " + packageName);
 
             var brandFolder = "Brand";
-            var assembleyName = "DRALADEX.Branding";
+            var assemblyName = "DRALADEX.Branding";
             // This looks for a class named Default<segment> inside the brand namespace, e.g.
             // Brand.hicontrol.Defaulthicontrol, matched ignoring case, and falls back to the
             // package's brand class as ActiveBrandProvider maps it. If neither exists it throws.
             var brandAssembly = typeof(ActiveBrandProvider).Assembly;
-            var brandType = brandAssembly.GetType(assembleyName + "." + brandFolder + "." + packageName + ".Default" + packageName, throwOnError: false, ignoreCase: true)
-                ?? brandAssembly.GetType(assembleyName + "." + brandFolder + "." + ActiveBrandProvider.GetBrandClass(packageName), throwOnError: true, ignoreCase: true);
+            var brandType = brandAssembly.GetType(assemblyName + "." + brandFolder + "." + packageName + ".Default" + packageName, throwOnError: false, ignoreCase: true)
+                ?? brandAssembly.GetType(assemblyName + "." + brandFolder + "." + ActiveBrandProvider.GetBrandClass(packageName), throwOnError: true, ignoreCase: true);
             var haControlBrands = (IBrand)Activator.CreateInstance(brandType);
 
             _logger.LogInformation($"GetDefaultBrand - ActiveBrand {haControlBrands} with Brandinfo {haControlBrands.BrandInfo}.");
