@@ -1,9 +1,9 @@
 using System.Linq;
-using Component.Self_Fitting_Compliance.Forms.Views.Converters;
+using SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.Views.Converters;
 using SELLATIX.Apps.Component.Self_Fitting_Compliance;
 using SELLATIX.Apps.Component.Self_Fitting_Compliance.Contracts;
 using SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.Views;
-using SELLATIX.AppsComponent.Self_Fitting_Compliance.Forms.CustomControls;
+using SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.CustomControls;
 using Xamarin.Forms;
 using Xunit;
 

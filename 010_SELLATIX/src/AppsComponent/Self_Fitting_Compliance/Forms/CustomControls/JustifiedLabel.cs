@@ -1,4 +1,4 @@
-namespace SELLATIX.AppsComponent.Self_Fitting_Compliance.Forms.CustomControls
+namespace SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.CustomControls
 {
     using Xamarin.Forms;
 

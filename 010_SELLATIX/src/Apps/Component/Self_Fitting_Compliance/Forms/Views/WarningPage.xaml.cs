@@ -1,4 +1,4 @@
-using Component.Self_Fitting_Compliance.Forms.Views.Converters;
+using SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.Views.Converters;
 using SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.Views.Widgets;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;

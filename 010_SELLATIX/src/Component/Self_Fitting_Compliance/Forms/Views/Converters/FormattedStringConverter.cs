@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Xamarin.Forms;
 
-namespace Component.Self_Fitting_Compliance.Forms.Views.Converters
+namespace SELLATIX.Apps.Component.Self_Fitting_Compliance.Forms.Views.Converters
 {
     /// <summary>
     /// <see cref="IValueConverter"/> to convert text with basic format rules to <see cref="FormattedString"/>
