@@ -21,7 +21,7 @@ namespace Tests
         public static TestPhone Run(params string[] settings)
         {
             var phone = new TestPhone(PhoneSettings.Parse(settings), new StringWriter());
-            ((Phone)phone).Start();
+            phone.Start();
             return phone;
         }
 

@@ -42,10 +42,10 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization.Service
                 _configurationService.SetConfiguration<string>(ConfigurationKeys.ClaimEmailId, null),
                 _configurationService.SetConfiguration<string>(ConfigurationKeys.ClaimUserId, null),
                 _configurationService.SetConfiguration<string>(ConfigurationKeys.ClaimUserFirstName, null),
-                _configurationService.SetConfiguration(ConfigurationKeys.Adb2CUserAccountId, (string)null),
+                _configurationService.SetConfiguration<string>(ConfigurationKeys.Adb2CUserAccountId, null),
                 _configurationService.SetConfiguration(ConfigurationKeys.Adb2CUserSignedInDate, default(DateTime)),
                 _configurationService.SetConfiguration(ConfigurationKeys.OnboardingCompleted, false),
-                _configurationService.SetConfiguration(ConsumedConfigurationKeys.HIDeviceInfo, (object)null));
+                _configurationService.SetConfiguration<object>(ConsumedConfigurationKeys.HIDeviceInfo, null));
         }
     }
 }

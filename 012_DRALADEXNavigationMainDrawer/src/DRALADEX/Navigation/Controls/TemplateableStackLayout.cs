@@ -10,11 +10,11 @@ namespace DRALADEX.Navigation.Controls
     {
         public static readonly BindableProperty ItemsProperty =
             BindableProperty.Create(nameof(Items), typeof(IEnumerable), typeof(TemplateableStackLayout),
-                propertyChanged: (bindable, oldValue, newValue) => BindableLayout.SetItemsSource((BindableObject)bindable, (IEnumerable)newValue));
+                propertyChanged: (bindable, oldValue, newValue) => BindableLayout.SetItemsSource(bindable, (IEnumerable)newValue));
 
         public static readonly BindableProperty ItemTemplateProperty =
             BindableProperty.Create(nameof(ItemTemplate), typeof(DataTemplate), typeof(TemplateableStackLayout),
-                propertyChanged: (bindable, oldValue, newValue) => BindableLayout.SetItemTemplate((BindableObject)bindable, (DataTemplate)newValue));
+                propertyChanged: (bindable, oldValue, newValue) => BindableLayout.SetItemTemplate(bindable, (DataTemplate)newValue));
 
         public IEnumerable Items
         {
