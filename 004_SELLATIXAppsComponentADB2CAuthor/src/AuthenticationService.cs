@@ -64,11 +64,9 @@ namespace SELLATIX.Apps.Component.ADB2CAuthorization
             _logger.LogInformation("account counts:-> " + accounts.Count().ToString());
 
             // When no cached account matches accountID, FirstOrDefault passes null as the account.
-            var result = await client
+            return await client
                 .AcquireTokenSilent(configs.Scopes, accounts.FirstOrDefault(acc => acc.HomeAccountId.Identifier.Equals(accountID)))
                 .ExecuteAsync();
-
-            return result;
         }
 
         private async Task<IPublicClientApplication> CreateIPublicClientApplicationAsync()
