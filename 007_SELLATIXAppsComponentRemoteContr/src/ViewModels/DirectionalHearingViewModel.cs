@@ -514,7 +514,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             }
             // A negative slider value gives iZoomValue above 10 and no write is done. There is no
             // lower bound check, so a slider value above 10 is already capped by the Min above.
-            if (iZoomValue <= 10)
+            if (iZoomValue <= MaxZoomValue)
             {
                 var intelliZoomValue = (IntelliZoom)(int)iZoomValue;
                 IsSlider360 = intelliZoomValue == IntelliZoom.IntelliZoom0;
