@@ -120,7 +120,7 @@ namespace Tests.Navigation
             var first = Item(phone, "First");
             var second = Item(phone, "Second");
             second.IsSelected = true;
-            var drawer = ShowDrawer(phone, first, second);
+            ShowDrawer(phone, first, second);
 
             Assert.Contains("== Second ==", phone.Screen());
             Assert.False(first.IsSelected);

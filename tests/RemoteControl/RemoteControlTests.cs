@@ -44,8 +44,8 @@ namespace Tests.RemoteControl
         public void TheHelpPopupShowsTheTabsHelpAndCloses()
         {
             var phone = OnRemoteControl();
-            var screen = phone.Tap("Sound balance");
-            screen = phone.Tap("Help");
+            phone.Tap("Sound balance");
+            var screen = phone.Tap("Help");
             Assert.Contains("--- popup ---", screen);
             Assert.Contains("Move the slider towards *bass*", screen);
 
@@ -145,7 +145,7 @@ namespace Tests.RemoteControl
             Assert.Equal(Slnf.Left, Ear(phone, Side.Right).Slnf);
             phone.Tap("Auto");
             Assert.Equal(Slnf.Auto, Ear(phone, Side.Left).Slnf);
-            var screen = phone.Tap("Front");
+            phone.Tap("Front");
             Assert.Equal(Slnf.Front, Ear(phone, Side.Left).Slnf);
 
             // The ring (300 px, centre 150,150, radius 132) from step 5 (right) to step 8.
