@@ -67,12 +67,12 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
                 var programId = (ProgramId)((byte)program.Program.ProgramID);
                 if (await IsSupportedAsync(programId, side, cancellationToken))
                 {
-                    Logger.LogInformation($"IsSupportedInAnyProgram(), {$"Side {side}, programId {programId}, Supported"}"); //SideConsolidation
+                    Logger.LogInformation($"IsSupportedInAnyProgram(), {$"Side {side}, programId {programId}, Supported"}");
                     return true;
                 }
             }
 
-            Logger.LogInformation($"IsSupportedInAnyProgram(), {$"Side {side}, Not Supported."}"); //SideConsolidation
+            Logger.LogInformation($"IsSupportedInAnyProgram(), {$"Side {side}, Not Supported."}");
             return false;
         }
 
@@ -93,7 +93,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             if (HearingSystemProvider.BluetoothConnected(side))
             {
                 var soundBalance = await BleHearingSystem.SoundBalance().GetAsync(side, cancellationToken);
-                Logger.LogInformation($"GetAsync called for Side {side}," + //SideConsolidation
+                Logger.LogInformation($"GetAsync called for Side {side}," +
                                       $" with value {soundBalance.SliderValue}.");
                 // Every BLE read is copied into the current program, so later reads without BLE
                 // can fall back to this value.
@@ -123,7 +123,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
                 }
 
                 soundBalanceValue = program.ScValue;
-                Logger.LogInformation($"GetAsync called for Side {side}, " + //SideConsolidation
+                Logger.LogInformation($"GetAsync called for Side {side}, " +
                                       $"soundBalance value from program {soundBalanceValue}.");
             }
             
@@ -142,7 +142,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             if (HearingSystemProvider.BluetoothConnected(side))
             {
                 var sbResult = await BleHearingSystem.SoundBalance().GetMaximalPositionAsync(side, cancellationToken);
-                Logger.LogInformation($"GetMaximumPositionAsync(),  called for Side {side}"+ //SideConsolidation
+                Logger.LogInformation($"GetMaximumPositionAsync(),  called for Side {side}"+
                                       $"with BLE and Max Position as {sbResult}");
                 return sbResult;
             }
@@ -150,7 +150,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             if (HearingSystemProvider.AcousticAvailable)
             {
                 var sbARCResult = await ArcHearingSystem.SoundBalance().GetMaximalPositionAsync(side, cancellationToken);
-                Logger.LogInformation($"GetMaximumPositionAsync(),  called for Side {side}" + //SideConsolidation
+                Logger.LogInformation($"GetMaximumPositionAsync(),  called for Side {side}" +
                                       $"with ARC and Max Position as {sbARCResult}");
                 return sbARCResult;
             }
@@ -175,14 +175,14 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             // acoustic link for that side alone.
             if (receiverSide != ReceiverSide.Both)
             {
-                result = await WriteAsync(soundBalance, receiverSide.ToSide(), cancellationToken); //SideConsolidation
+                result = await WriteAsync(soundBalance, receiverSide.ToSide(), cancellationToken);
             }
             else
             {
                 // Connection state is taken once per side before anything is written. Its shape
                 // picks the route: all connected uses a single BLE write, none connected uses the
                 // acoustic link, and a mix writes per side.
-                var hearingAidsConnected = HearingSystemProvider.Sides.Select(side => HearingSystemProvider.BluetoothConnected(side)).ToList(); //SideConsolidation
+                var hearingAidsConnected = HearingSystemProvider.Sides.Select(side => HearingSystemProvider.BluetoothConnected(side)).ToList();
 
                 if (hearingAidsConnected.All(x => x))
                 {
@@ -207,7 +207,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
                 }
                 else
                 {
-                    var tasks = HearingSystemProvider.Sides.Select(side => WriteAsync(soundBalance, side, cancellationToken)).ToList(); //SideConsolidation
+                    var tasks = HearingSystemProvider.Sides.Select(side => WriteAsync(soundBalance, side, cancellationToken)).ToList();
                     // Task.WhenAll waits for every side's write to finish, so if one side throws,
                     // the other side's write has still been attempted. The result is true only
                     // when every side reports success.
@@ -232,7 +232,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             // neither is available, this throws.
             if (HearingSystemProvider.BluetoothConnected(side))
             {
-                var result = await BleHearingSystem.SoundBalance().WriteAsync(soundBalance, cancellationToken, side.ToReceiverSide()); //SideConsolidation
+                var result = await BleHearingSystem.SoundBalance().WriteAsync(soundBalance, cancellationToken, side.ToReceiverSide());
                 var resultMessage = $"WriteAsync(), sound balance value {soundBalance} " +
                                     $"to {side} via Ble was successful {result}";
                 Logger.LogInformation(resultMessage);
@@ -242,7 +242,7 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
             if (HearingSystemProvider.AcousticAvailable)
             {
                 //ARC does not know a "both" side, that's why the conversion is happening in the write method
-                var result = await ArcHearingSystem.SoundBalance().WriteAsync(soundBalance, cancellationToken, side.ToReceiverSide()); //SideConsolidation
+                var result = await ArcHearingSystem.SoundBalance().WriteAsync(soundBalance, cancellationToken, side.ToReceiverSide());
                 var resultMessage = $"WriteAsync(), sound balance value {soundBalance} " +
                                     $"to {side} via acoustically was successful {result}";
                 Logger.LogInformation(resultMessage);
@@ -325,12 +325,12 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
         {
             // Only the master side's change is stored, so one change reported by both aids updates
             // storage once.
-            if (e.Side != HearingSystemProvider.MasterSide) //SideConsolidation
+            if (e.Side != HearingSystemProvider.MasterSide)
             {
-                return; //SideConsolidation
+                return;
             }
 
-            Logger.LogInformation($"{e.Side} Sound Balance changed to {e.SoundBalance}."); //SideConsolidation
+            Logger.LogInformation($"{e.Side} Sound Balance changed to {e.SoundBalance}.");
             try
             {
                 await UpdateSoundBalanceInStorageAsync(e.SoundBalance);
@@ -348,12 +348,12 @@ namespace SELLATIX.Apps.Component.RemoteControl.Services
         {
             // While BLE is connected on the master side, this handler stores nothing and leaves
             // the new program's value as it was.
-            if (HearingSystemProvider.BluetoothConnected(HearingSystemProvider.MasterSide)) //SideConsolidation
+            if (HearingSystemProvider.BluetoothConnected(HearingSystemProvider.MasterSide))
             {
                 return;
             }
 
-            Logger.LogInformation($"OnProgramChangedByUser(), Program changed to {e.ProgramId}"); //SideConsolidation
+            Logger.LogInformation($"OnProgramChangedByUser(), Program changed to {e.ProgramId}");
 
             // Without BLE, a user program change resets the stored value to DefaultValue (8) for
             // the now-current program. It also clears the "soundbalance" preference to -1, so the
