@@ -69,11 +69,11 @@ namespace PhoneHost
                         return "The hearing aids are fitted " + _aidState.Fitting + ".";
                     case "connect":
                     case "disconnect":
-                        return Do(() => Aid.Connect(words[0] == "connect"));
+                        return RunOnUiThreadAndShow(() => Aid.Connect(words[0] == "connect"));
                     default:
                         var sides = words.Length > 2 ? new[] { Enum.Parse<Side>(words[1], true) } : Aid.Sides;
                         string answer = null;
-                        Do(() =>
+                        RunOnUiThreadAndShow(() =>
                         {
                             try
                             {

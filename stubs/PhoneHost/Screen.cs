@@ -68,15 +68,15 @@ namespace PhoneHost
                     break;
                 case "link":
                     var webView = Find<WebView>(ShownPage).FirstOrDefault();
-                    answer = webView == null ? "There is no web view on the screen." : Do(() => FollowLink(webView, argument));
+                    answer = webView == null ? "There is no web view on the screen." : RunOnUiThreadAndShow(() => FollowLink(webView, argument));
                     break;
                 case "menu":
                     answer = Application.Current.MainPage is FlyoutPage flyoutPage
-                        ? Do(() => flyoutPage.IsPresented = !flyoutPage.IsPresented)
+                        ? RunOnUiThreadAndShow(() => flyoutPage.IsPresented = !flyoutPage.IsPresented)
                         : "There is no menu on this screen.";
                     break;
                 case "back":
-                    answer = Do(Back);
+                    answer = RunOnUiThreadAndShow(Back);
                     break;
                 case "online":
                 case "offline":
@@ -114,10 +114,10 @@ namespace PhoneHost
                 return "Nothing to touch called '" + target + "'.";
             }
 
-            return Do(() => touchable.Touch(value));
+            return RunOnUiThreadAndShow(() => touchable.Touch(value));
         }
 
-        private string Do(Action action)
+        private string RunOnUiThreadAndShow(Action action)
         {
             OnUiThread(() =>
             {
