@@ -26,6 +26,7 @@ namespace Tests.Fapi
             Assert.Equal(120, new FormulaParameter("20*log10( <value> ) + 120").ApplyFormula(1), 9);
             Assert.Equal(0.25, new FormulaParameter("1/(1+<value>)").ApplyFormula(3), 9);
             Assert.Equal(9, new FormulaParameter("pow(val,2)").ApplyFormula(3), 9);
+            Assert.Throws<FapiAccessLayer.Exceptions.FormulaException>(() => new FormulaParameter("2*-3").ApplyFormula(1));
             var longNumber = Task.Run(() => new FormulaParameter("<value>+12345678901234567890123456789").ApplyFormula(1));
             Assert.Same(longNumber, await Task.WhenAny(longNumber, Task.Delay(TimeSpan.FromSeconds(5))));
             Assert.Equal(1.2345678901234568E+28, await longNumber);

@@ -91,15 +91,15 @@ namespace FapiAccessLayer.Util
         }
 
         /// <summary>
-        /// The whole pattern is optional, so an empty fragment also maps to the input parameter, as
-        /// do "val" and "&lt;value&gt;".
+        /// Maps "val" and "&lt;value&gt;" to the input parameter. An empty fragment, e.g. the
+        /// operand after the '*' in "2*-3", is no value and fails the formula.
         /// </summary>
         private class ValueParser : ExpressionParser
         {
             private readonly ParameterExpression _parameter;
 
             public ValueParser(ParameterExpression parameter)
-                : base(@"^(<value>|val)?$")
+                : base(@"^(<value>|val)$")
             {
                 _parameter = parameter;
             }

@@ -275,7 +275,14 @@ namespace SELLATIX.Apps.Component.RemoteControl.ViewModels
             }
 
             RegisterBluetoothEvents();
-            await Init();
+            try
+            {
+                await Init();
+            }
+            catch (HearingSystemNotAvailableException e)
+            {
+                Logger.LogError(e, $"{nameof(HearingSystemNotAvailableException)} at {nameof(OnBleHearingSystemChanged)}() ");
+            }
         }
 
         private void RegisterBluetoothEvents()
